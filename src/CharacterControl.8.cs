@@ -1,0 +1,14 @@
+public partial class CharacterControl : uScriptLogic{
+private void Relay_In_339()
+{
+// Each call overwrites every out field.
+logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_339.In(out logic_uScriptAct_ApplicationInfo_levelCount_339, out logic_uScriptAct_ApplicationInfo_loadedLevel_339, out logic_uScriptAct_ApplicationInfo_loadedLevelName_339, out logic_uScriptAct_ApplicationInfo_isEditor_339, out logic_uScriptAct_ApplicationInfo_isLoadingLevel_339, out logic_uScriptAct_ApplicationInfo_isPlaying_339, out logic_uScriptAct_ApplicationInfo_isWebPlayer_339, out logic_uScriptAct_ApplicationInfo_streamedBytes_339, out logic_uScriptAct_ApplicationInfo_platform_339, out logic_uScriptAct_ApplicationInfo_dataPath_339, out logic_uScriptAct_ApplicationInfo_persistentDataPath_339, out logic_uScriptAct_ApplicationInfo_temporaryCachePath_339, out logic_uScriptAct_ApplicationInfo_srcValue_339, out logic_uScriptAct_ApplicationInfo_absoluteURL_339, out logic_uScriptAct_ApplicationInfo_systemLanguage_339, out logic_uScriptAct_ApplicationInfo_internetReachability_339, out logic_uScriptAct_ApplicationInfo_webSecurityEnabled_339, out logic_uScriptAct_ApplicationInfo_webSecurityHostUrl_339, out logic_uScriptAct_ApplicationInfo_runInBackground_339, out logic_uScriptAct_ApplicationInfo_targetFrameRate_339, out logic_uScriptAct_ApplicationInfo_backgroundLoadingPriority_339, out logic_uScriptAct_ApplicationInfo_unityVersion_339);
+// Of all the values read, only the editor flag reaches a graph variable; the rest stay in their
+// own fields.
+local_337_System_Boolean = logic_uScriptAct_ApplicationInfo_isEditor_339;
+bool test_1 = logic_uScriptAct_ApplicationInfo_uScriptAct_ApplicationInfo_339.Out; 
+// Relay_In_338 runs only when the node's Out flag is true; otherwise the chain stops here, with
+// the editor flag already stored.
+if (test_1 == true)Relay_In_338();
+}
+}

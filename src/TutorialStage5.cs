@@ -1,0 +1,462 @@
+using System;
+using UnityEngine;
+using Parse;
+using SuperSplines;
+
+
+
+
+public partial class TutorialStage5 : uScriptLogic
+{
+   /// <summary>
+   /// LaneOffset is a public, inspector-tunable scale factor, with a default of half a unit.
+   /// </summary>
+   public float LaneOffset = (float)0.5;
+   /// <summary>
+   /// LineEnd is the default end value for the line parameter. A value of 1 means the full length.
+   /// </summary>
+   public float LineEnd = (float)1;
+   /// <summary>
+   /// The data_ and stage keys below are literal lookup strings. They must match the names that
+   /// other parts of the game use exactly, including case and spaces.
+   /// </summary>
+   private string local_228_System_String = (string)"data_jackpot_active";
+   /// <summary>
+   /// "stage 5" and "stage 5b" are two separate keys. The 5b variant is kept apart so that its text
+   /// is fetched and shown on its own.
+   /// </summary>
+   private string local_31_System_String = (string)"stage 5";
+   private string local_67_System_String = (string)"stage 5b";
+   private string local_83_System_String = (string)"data_got_all";
+   /// <summary>
+   /// Every bounds colour starts as opaque black (alpha 1). The colour is not meaningful until the
+   /// graph reads and writes it.
+   /// </summary>
+   private Color local_BoundsColor_UnityEngine_Color = new Color((float)0, (float)0, (float)0, (float)1);
+   private Color local_BoundsFinalColor_UnityEngine_Color = new Color((float)0, (float)0, (float)0, (float)1);
+   /// <summary>
+   /// BoundsPos1 and BoundsPos2 start at the origin. They hold a real position only after the
+   /// row/lane position nodes have succeeded.
+   /// </summary>
+   private Vector3 local_BoundsPos1_UnityEngine_Vector3 = new Vector3((float)0, (float)0, (float)0);
+   private Vector3 local_BoundsPos2_UnityEngine_Vector3 = new Vector3((float)0, (float)0, (float)0);
+   private Color local_BoundsStartColor_UnityEngine_Color = new Color((float)0, (float)0, (float)0, (float)1);
+   private string local_EventName_System_String = string.Empty;
+   private Vector3 local_LaneUp_UnityEngine_Vector3 = new Vector3((float)0, (float)0, (float)0);
+   /// <summary>
+   /// The list starts empty, not null. Any index read on it before it has been filled has no
+   /// element to return.
+   /// </summary>
+   private GameObject[] local_List_UnityEngine_GameObjectArray = new GameObject[]{
+        };
+   private string local_S5BText_System_String = string.Empty;
+   private string local_S5Text_System_String = string.Empty;
+   private string local_SignalName_System_String = string.Empty;
+   /// <summary>
+   /// StageComplete and StageStart are signal names. Renaming either one breaks any listener that
+   /// matches on the literal text.
+   /// </summary>
+   private string local_StageComplete_System_String = (string)"StageComplete";
+   private string local_StageStart_System_String = (string)"StageStart";
+   /// <summary>
+   /// OverlayDrawDelay is in seconds, like the other overlay timings.
+   /// </summary>
+   public float OverlayDrawDelay = (float)3;
+   public float OverlayDrawTime = (float)1;
+   public float OverlayDrawTimeL = (float)1;
+   /// <summary>
+   /// OverlayFadeTime is shorter than the draw times by default, so the fade finishes before a full
+   /// redraw would.
+   /// </summary>
+   public float OverlayFadeTime = (float)0.5;
+   /// <summary>
+   /// OverlaySpineMin and OverlaySpineMax set a sub-range of the spline line parameter. With these
+   /// defaults the overlay spans 0.83 - 0.15 = 0.68 of the line. Keep Min below Max, or the range
+   /// collapses or inverts.
+   /// </summary>
+   public float OverlaySpineMax = (float)0.83;
+   /// <summary>
+   /// This is the lower end of the spline range and should stay below OverlaySpineMax.
+   /// </summary>
+   public float OverlaySpineMin = (float)0.15;
+   public string PatternConfigName = string.Empty;
+   /// <summary>
+   /// The Pos1 and Pos2 lane and row indices pick the two play-field points that bound the
+   /// highlighted area. By default these are lane 1 in row 4 and lane 2 in row 1, so the two points
+   /// differ in both lane and row.
+   /// </summary>
+   public int Pos1LaneIndex = (int)1;
+   public int Pos1RowIndex = (int)4;
+   public int Pos2LaneIndex = (int)2;
+   public int Pos2RowIndex = (int)1;
+   //Logic
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_3 = new uScriptCon_CompareString();
+   string logic_uScriptCon_CompareString_A_3 = string.Empty;
+   string logic_uScriptCon_CompareString_B_3 = string.Empty;
+   bool logic_uScriptCon_CompareString_Same_3 = true;
+   bool logic_uScriptCon_CompareString_Different_3 = true;
+   uScriptAct_ActivateSpawnManagerSpecialPattern logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_5 = new uScriptAct_ActivateSpawnManagerSpecialPattern( );
+   System.String logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_5 = string.Empty;
+   /// <summary>
+   /// Because spawnDistanceIsOffset is true, the 30 is treated as an offset rather than an absolute
+   /// distance.
+   /// </summary>
+   System.Single logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistance_5 = (float)30;
+   System.Boolean logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistanceIsOffset_5 = (bool)true;
+   System.Boolean logic_uScriptAct_ActivateSpawnManagerSpecialPattern_Out_5 = true;
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_10 = new uScriptAct_SetBool( );
+   bool logic_uScriptAct_SetBool_Out_10 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_10 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_10 = true;
+   uScriptAct_ReplaceLaneObjects logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_11 = new uScriptAct_ReplaceLaneObjects( );
+   LaneObjectCategory logic_uScriptAct_ReplaceLaneObjects_objectCategory_11 = (LaneObjectCategory)((object)LaneObjectCategory.Special);
+   /// <summary>
+   /// The value 3 is an index within the Special category, so it only has meaning together with
+   /// that category. The replace step spawns only one object.
+   /// </summary>
+   System.Int32 logic_uScriptAct_ReplaceLaneObjects_objectCategoryIndex_11 = (int)3;
+   System.Int32 logic_uScriptAct_ReplaceLaneObjects_spawnCount_11 = (int)1;
+   System.Boolean logic_uScriptAct_ReplaceLaneObjects_spawnDistanceIsOffset_11 = (bool)true;
+   /// <summary>
+   /// This extent matches the lookup node's 100. If you change one without the other, the replace
+   /// step will cover a different span than the one the lookup searched.
+   /// </summary>
+   System.Single logic_uScriptAct_ReplaceLaneObjects_spawnDistanceExtent_11 = (float)100;
+   /// <summary>
+   /// The integer 512 converts implicitly to a LayerMask, so it selects a single layer by bit: 512
+   /// = 1 &lt;&lt; 9, which is layer 9 and no other. Keep it equal to the mask on the lane-object
+   /// lookup so that the replace step works on the same layer the lookup searches.
+   /// </summary>
+   UnityEngine.LayerMask logic_uScriptAct_ReplaceLaneObjects_replaceOnLayer_11 = (int)512;
+   UnityEngine.GameObject[] logic_uScriptAct_ReplaceLaneObjects_objectsToReplace_11 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_ReplaceLaneObjects_Out_11 = true;
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_13 = new uScriptCon_CompareInt();
+   /// <summary>
+   /// This compares against a fixed 2. Node 79 uses the same constant, so both checks share one
+   /// threshold.
+   /// </summary>
+   System.Int32 logic_uScriptCon_CompareInt_B_13 = (int)2;
+   bool logic_uScriptCon_CompareInt_GreaterThan_13 = true;
+   bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_13 = true;
+   bool logic_uScriptCon_CompareInt_EqualTo_13 = true;
+   bool logic_uScriptCon_CompareInt_NotEqualTo_13 = true;
+   bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_13 = true;
+   bool logic_uScriptCon_CompareInt_LessThan_13 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_14 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_14 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_14 = true;
+   uScriptAct_NGUI_Get_LocalizedString logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17 = new uScriptAct_NGUI_Get_LocalizedString( );
+   System.String[] logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_17 = new System.String[]{};
+   System.Boolean logic_uScriptAct_NGUI_Get_LocalizedString_Out_17 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_24 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_24 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_24 = true;
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_28 = new uScriptAct_Delay( );
+   /// <summary>
+   /// The delays in this graph are 1.5, 4.5 and 0.2 seconds, and node 120 has no fixed duration.
+   /// Each one is set to run immediately.
+   /// </summary>
+   System.Single logic_uScriptAct_Delay_Duration_28 = (float)1.5;
+   System.Boolean logic_uScriptAct_Delay_Immediate_28 = (bool)true;
+   bool logic_uScriptAct_Delay_AfterDelay_28 = true;
+   bool logic_uScriptAct_Delay_Stopped_28 = true;
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_29 = new uScriptAct_NGUI_ResetUITweeners( );
+   UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_29 = new UnityEngine.GameObject[]{};
+   /// <summary>
+   /// Tween group 1 is reset here, and again at nodes 54 and 80. Group 2 is reset at nodes 63 and
+   /// 90. Resetting the wrong group would restart a different set of tweens.
+   /// </summary>
+   System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_29 = (int)1;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_29 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_29 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_29 = true;
+   uScriptAct_NGUI_Set_LabelValue logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_30 = new uScriptAct_NGUI_Set_LabelValue( );
+   System.String logic_uScriptAct_NGUI_Set_LabelValue_targetValue_30 = string.Empty;
+   System.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugValues_30 = new System.Object[]{};
+   UnityEngine.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_30 = new UnityEngine.Object[]{};
+   System.Boolean logic_uScriptAct_NGUI_Set_LabelValue_Out_30 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_33 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_33 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_33 = true;
+   uScriptAct_GetLaneObjects logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_34 = new uScriptAct_GetLaneObjects( );
+   System.Single logic_uScriptAct_GetLaneObjects_distanceExtent_34 = (float)100;
+   /// <summary>
+   /// This is the same 512 (layer 9 only) mask as the replace node. The lookup reaches out the same
+   /// 100 units as the replace step, so both nodes cover one span of lane objects.
+   /// </summary>
+   UnityEngine.LayerMask logic_uScriptAct_GetLaneObjects_objectLayer_34 = (int)512;
+   System.Boolean logic_uScriptAct_GetLaneObjects_Success_34 = true;
+   bool logic_uScriptAct_GetLaneObjects_Failure_34 = true;
+   uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_36 = new uScriptAct_AccessListGameObject( );
+   UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_36 = new UnityEngine.GameObject[]{};
+   /// <summary>
+   /// The index 1 here is the second element of a zero-based array. A list with fewer than two
+   /// entries has no element at this index.
+   /// </summary>
+   System.Int32 logic_uScriptAct_AccessListGameObject_Index_36 = (int)1;
+   System.Boolean logic_uScriptAct_AccessListGameObject_Out_36 = true;
+   uScriptAct_GetPlayFieldRowLaneDistance logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_40 = new uScriptAct_GetPlayFieldRowLaneDistance( );
+   bool logic_uScriptAct_GetPlayFieldRowLaneDistance_Success_40 = true;
+   bool logic_uScriptAct_GetPlayFieldRowLaneDistance_Failure_40 = true;
+   uScriptAct_GetSequenceLaneAtIndex logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_46 = new uScriptAct_GetSequenceLaneAtIndex( );
+   /// <summary>
+   /// Sequence lane index 3 is the fourth lane of the sequence.
+   /// </summary>
+   System.Int32 logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLaneIndex_46 = (int)3;
+   System.Boolean logic_uScriptAct_GetSequenceLaneAtIndex_Success_46 = true;
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_Failure_46 = true;
+   uScriptAct_GetPlayFieldRowCurrentSequence logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_49 = new uScriptAct_GetPlayFieldRowCurrentSequence( );
+   System.Boolean logic_uScriptAct_GetPlayFieldRowCurrentSequence_Out_49 = true;
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_54 = new uScriptAct_NGUI_ResetUITweeners( );
+   UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_54 = new UnityEngine.GameObject[]{};
+   System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_54 = (int)1;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_54 = (bool)true;
+   /// <summary>
+   /// Unlike the other reset nodes, this one has no re-enable flag, so it only resets and samples.
+   /// </summary>
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_54 = true;
+   uScriptAct_GetParent logic_uScriptAct_GetParent_uScriptAct_GetParent_57 = new uScriptAct_GetParent( );
+   System.Boolean logic_uScriptAct_GetParent_Out_57 = true;
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_60 = new uScriptAct_Delay( );
+   System.Single logic_uScriptAct_Delay_Duration_60 = (float)4.5;
+   System.Boolean logic_uScriptAct_Delay_Immediate_60 = (bool)true;
+   bool logic_uScriptAct_Delay_AfterDelay_60 = true;
+   bool logic_uScriptAct_Delay_Stopped_60 = true;
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_63 = new uScriptAct_NGUI_ResetUITweeners( );
+   UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_63 = new UnityEngine.GameObject[]{};
+   System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_63 = (int)2;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_63 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_63 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_63 = true;
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_66 = new uScriptAct_SetBool( );
+   bool logic_uScriptAct_SetBool_Out_66 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_66 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_66 = true;
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_68 = new uScriptCon_CompareBool();
+   bool logic_uScriptCon_CompareBool_True_68 = true;
+   bool logic_uScriptCon_CompareBool_False_68 = true;
+   uScriptAct_NGUI_Set_LabelValue logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_69 = new uScriptAct_NGUI_Set_LabelValue( );
+   System.String logic_uScriptAct_NGUI_Set_LabelValue_targetValue_69 = string.Empty;
+   System.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugValues_69 = new System.Object[]{};
+   UnityEngine.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_69 = new UnityEngine.Object[]{};
+   System.Boolean logic_uScriptAct_NGUI_Set_LabelValue_Out_69 = true;
+   uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_71 = new uScriptCon_CompareString();
+   string logic_uScriptCon_CompareString_A_71 = string.Empty;
+   string logic_uScriptCon_CompareString_B_71 = string.Empty;
+   bool logic_uScriptCon_CompareString_Same_71 = true;
+   bool logic_uScriptCon_CompareString_Different_71 = true;
+   uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73 = new uScriptAct_SendSignal( );
+   System.String logic_uScriptAct_SendSignal_signalName_73 = string.Empty;
+   System.Boolean logic_uScriptAct_SendSignal_Out_73 = true;
+   uScriptAct_NGUI_Get_LocalizedString logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_74 = new uScriptAct_NGUI_Get_LocalizedString( );
+   System.String[] logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_74 = new System.String[]{};
+   System.Boolean logic_uScriptAct_NGUI_Get_LocalizedString_Out_74 = true;
+   uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_77 = new uScriptAct_IsActive( );
+   System.Boolean logic_uScriptAct_IsActive_Out_77 = true;
+   bool logic_uScriptAct_IsActive_Active_77 = true;
+   bool logic_uScriptAct_IsActive_Inactive_77 = true;
+   uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_79 = new uScriptCon_CompareInt();
+   /// <summary>
+   /// This matches the threshold of 2 used at node 71.
+   /// </summary>
+   System.Int32 logic_uScriptCon_CompareInt_B_79 = (int)2;
+   bool logic_uScriptCon_CompareInt_GreaterThan_79 = true;
+   bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_79 = true;
+   bool logic_uScriptCon_CompareInt_EqualTo_79 = true;
+   bool logic_uScriptCon_CompareInt_NotEqualTo_79 = true;
+   bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_79 = true;
+   bool logic_uScriptCon_CompareInt_LessThan_79 = true;
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_80 = new uScriptAct_NGUI_ResetUITweeners( );
+   UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_80 = new UnityEngine.GameObject[]{};
+   System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_80 = (int)1;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_80 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_80 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_80 = true;
+   uScriptAct_NGUI_ResetUITweeners logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_90 = new uScriptAct_NGUI_ResetUITweeners( );
+   UnityEngine.GameObject[] logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_90 = new UnityEngine.GameObject[]{};
+   System.Int32 logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_90 = (int)2;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_90 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_90 = (bool)true;
+   System.Boolean logic_uScriptAct_NGUI_ResetUITweeners_Out_90 = true;
+   uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_95 = new uScriptCon_CompareBool();
+   bool logic_uScriptCon_CompareBool_True_95 = true;
+   bool logic_uScriptCon_CompareBool_False_95 = true;
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_97 = new uScriptAct_SetBool( );
+   bool logic_uScriptAct_SetBool_Out_97 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_97 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_97 = true;
+   uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_98 = new uScriptAct_SetBool( );
+   bool logic_uScriptAct_SetBool_Out_98 = true;
+   bool logic_uScriptAct_SetBool_SetTrue_98 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_98 = true;
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_100 = new uScriptAct_Delay( );
+   /// <summary>
+   /// This short 0.2 s delay spaces out steps that would otherwise run in the same frame.
+   /// </summary>
+   System.Single logic_uScriptAct_Delay_Duration_100 = (float)0.2;
+   System.Boolean logic_uScriptAct_Delay_Immediate_100 = (bool)true;
+   bool logic_uScriptAct_Delay_AfterDelay_100 = true;
+   bool logic_uScriptAct_Delay_Stopped_100 = true;
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_110 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_110 = (bool)true;
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_111 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_111 = (bool)true;
+   /// <summary>
+   /// This three-way sequential gate sends each successive entry to the next output in turn. Its
+   /// state lives in this one instance, so repeated entries advance it.
+   /// </summary>
+   uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114 = new uScriptCon_SequentialGate3Way();
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_117 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_117 = (bool)true;
+   uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_120 = new uScriptAct_Delay( );
+   System.Boolean logic_uScriptAct_Delay_Immediate_120 = (bool)true;
+   bool logic_uScriptAct_Delay_AfterDelay_120 = true;
+   bool logic_uScriptAct_Delay_Stopped_120 = true;
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_122 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_122 = (bool)true;
+   uScriptAct_GetSequenceLaneAtIndex logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_124 = new uScriptAct_GetSequenceLaneAtIndex( );
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_Success_124 = true;
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_Failure_124 = true;
+   uScriptAct_GetPlayFieldRowLanePosition logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_129 = new uScriptAct_GetPlayFieldRowLanePosition( );
+   bool logic_uScriptAct_GetPlayFieldRowLanePosition_Success_129 = true;
+   bool logic_uScriptAct_GetPlayFieldRowLanePosition_Failure_129 = true;
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_130 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_130 = (bool)true;
+   /// <summary>
+   /// The loop count is stored as -1 rather than zero or a positive count. The same -1 appears on
+   /// every interpolation node in this graph, so change them together if the looping behaviour
+   /// should stay consistent.
+   /// </summary>
+   System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_130 = (System.Int32)( -1 );
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_130 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_130 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_130 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_130 = true;
+   uScriptAct_GetPlayFieldRowLanePosition logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_131 = new uScriptAct_GetPlayFieldRowLanePosition( );
+   bool logic_uScriptAct_GetPlayFieldRowLanePosition_Success_131 = true;
+   bool logic_uScriptAct_GetPlayFieldRowLanePosition_Failure_131 = true;
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_132 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_132 = (bool)true;
+   System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_132 = (System.Int32)( -1 );
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_132 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_132 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_132 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_132 = true;
+   uScriptAct_GetPlayFieldRowAtIndex logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_140 = new uScriptAct_GetPlayFieldRowAtIndex( );
+   bool logic_uScriptAct_GetPlayFieldRowAtIndex_Success_140 = true;
+   bool logic_uScriptAct_GetPlayFieldRowAtIndex_Failure_140 = true;
+   uScriptAct_GetPlayFieldRowAtIndex logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_141 = new uScriptAct_GetPlayFieldRowAtIndex( );
+   bool logic_uScriptAct_GetPlayFieldRowAtIndex_Success_141 = true;
+   bool logic_uScriptAct_GetPlayFieldRowAtIndex_Failure_141 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_142 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_142 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_142 = true;
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_144 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_144 = (bool)true;
+   uScriptAct_GetSequenceCurrentValues logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_149 = new uScriptAct_GetSequenceCurrentValues( );
+   System.Boolean logic_uScriptAct_GetSequenceCurrentValues_Out_149 = true;
+   uScriptAct_GetSequenceLaneAtIndex logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_155 = new uScriptAct_GetSequenceLaneAtIndex( );
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_Success_155 = true;
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_Failure_155 = true;
+   uScriptAct_SetSplineLineParamMinMax logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_156 = new uScriptAct_SetSplineLineParamMinMax( );
+   System.Boolean logic_uScriptAct_SetSplineLineParamMinMax_Out_156 = (bool)true;
+   uScriptAct_SetColorAlpha logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_159 = new uScriptAct_SetColorAlpha( );
+   /// <summary>
+   /// The alpha-set starts from black, so the only value it contributes is the alpha.
+   /// </summary>
+   UnityEngine.Color logic_uScriptAct_SetColorAlpha_Value_159 = UnityEngine.Color.black;
+   System.Boolean logic_uScriptAct_SetColorAlpha_Out_159 = true;
+   uScriptAct_InterpolateColorLinearSmooth logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161 = new uScriptAct_InterpolateColorLinearSmooth( );
+   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_startValue_161 = UnityEngine.Color.black;
+   UnityEngine.Color logic_uScriptAct_InterpolateColorLinearSmooth_endValue_161 = UnityEngine.Color.black;
+   /// <summary>
+   /// This is the same -1 loop count used by the float interpolations. The start and end colours
+   /// are plain black here and serve only as initial values for the fade.
+   /// </summary>
+   System.Int32 logic_uScriptAct_InterpolateColorLinearSmooth_loopCount_161 = (System.Int32)( -1 );
+   bool logic_uScriptAct_InterpolateColorLinearSmooth_Started_161 = true;
+   bool logic_uScriptAct_InterpolateColorLinearSmooth_Stopped_161 = true;
+   bool logic_uScriptAct_InterpolateColorLinearSmooth_Interpolating_161 = true;
+   bool logic_uScriptAct_InterpolateColorLinearSmooth_Finished_161 = true;
+   uScriptAct_SetColorSettingsMainColors logic_uScriptAct_SetColorSettingsMainColors_uScriptAct_SetColorSettingsMainColors_163 = new uScriptAct_SetColorSettingsMainColors( );
+   UnityEngine.GameObject[] logic_uScriptAct_SetColorSettingsMainColors_settingsObjects_163 = new UnityEngine.GameObject[]{};
+   UnityEngine.Color logic_uScriptAct_SetColorSettingsMainColors_mainColor_163 = UnityEngine.Color.black;
+   /// <summary>
+   /// With applyToRenderers set to true, the main colour is pushed to the renderers and not only
+   /// stored on the settings.
+   /// </summary>
+   System.Boolean logic_uScriptAct_SetColorSettingsMainColors_applyToRenderers_163 = (bool)true;
+   System.Boolean logic_uScriptAct_SetColorSettingsMainColors_Out_163 = true;
+   uScriptAct_GetColorSettingsMainColor logic_uScriptAct_GetColorSettingsMainColor_uScriptAct_GetColorSettingsMainColor_168 = new uScriptAct_GetColorSettingsMainColor( );
+   System.Boolean logic_uScriptAct_GetColorSettingsMainColor_Out_168 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_176 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_176 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_176 = true;
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_180 = new uScriptAct_GetPositionAndRotation( );
+   System.Boolean logic_uScriptAct_GetPositionAndRotation_Out_180 = true;
+   uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_193 = new uScriptAct_SetGameObjectPosition( );
+   UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_193 = new UnityEngine.GameObject[]{};
+   UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_193 = new Vector3( );
+   System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_193 = true;
+   uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_195 = new uScriptAct_MultiplyVector3WithFloat( );
+   UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_195 = new Vector3( );
+   System.Boolean logic_uScriptAct_MultiplyVector3WithFloat_Out_195 = true;
+   uScriptAct_AddVector3 logic_uScriptAct_AddVector3_uScriptAct_AddVector3_196 = new uScriptAct_AddVector3( );
+   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_A_196 = new Vector3[]{};
+   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_B_196 = new Vector3[]{};
+   System.Boolean logic_uScriptAct_AddVector3_Out_196 = true;
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_199 = new uScriptCon_CompareGameObjects();
+   bool logic_uScriptCon_CompareGameObjects_Same_199 = true;
+   bool logic_uScriptCon_CompareGameObjects_Different_199 = true;
+   uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_203 = new uScriptAct_GetPositionAndRotation( );
+   System.Boolean logic_uScriptAct_GetPositionAndRotation_Out_203 = true;
+   uScriptAct_AddVector3 logic_uScriptAct_AddVector3_uScriptAct_AddVector3_204 = new uScriptAct_AddVector3( );
+   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_A_204 = new Vector3[]{};
+   UnityEngine.Vector3[] logic_uScriptAct_AddVector3_B_204 = new Vector3[]{};
+   System.Boolean logic_uScriptAct_AddVector3_Out_204 = true;
+   uScriptAct_MultiplyVector3WithFloat logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_211 = new uScriptAct_MultiplyVector3WithFloat( );
+   UnityEngine.Vector3 logic_uScriptAct_MultiplyVector3WithFloat_targetVector3_211 = new Vector3( );
+   System.Boolean logic_uScriptAct_MultiplyVector3WithFloat_Out_211 = true;
+   uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_212 = new uScriptCon_CompareGameObjects();
+   bool logic_uScriptCon_CompareGameObjects_Same_212 = true;
+   bool logic_uScriptCon_CompareGameObjects_Different_212 = true;
+   uScriptAct_SetGameObjectPosition logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_214 = new uScriptAct_SetGameObjectPosition( );
+   UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectPosition_Target_214 = new UnityEngine.GameObject[]{};
+   UnityEngine.Vector3 logic_uScriptAct_SetGameObjectPosition_Position_214 = new Vector3( );
+   System.Boolean logic_uScriptAct_SetGameObjectPosition_Out_214 = true;
+   uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_219 = new uScriptAct_InterpolateFloatLinearSmooth( );
+   System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_219 = (bool)true;
+   System.Int32 logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_219 = (System.Int32)( -1 );
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Started_219 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Stopped_219 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_219 = true;
+   bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_219 = true;
+   /// <summary>
+   /// This is a second three-way gate, with its own state separate from node 114.
+   /// </summary>
+   uScriptCon_SequentialGate3Way logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222 = new uScriptCon_SequentialGate3Way();
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_223 = new uScriptAct_Passthrough( );
+   System.Boolean logic_uScriptAct_Passthrough_Out_223 = true;
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_224 = new uScriptAct_Passthrough( );
+   System.Boolean logic_uScriptAct_Passthrough_Out_224 = true;
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_225 = new uScriptAct_Passthrough( );
+   System.Boolean logic_uScriptAct_Passthrough_Out_225 = true;
+   uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_226 = new uScriptAct_Passthrough( );
+   System.Boolean logic_uScriptAct_Passthrough_Out_226 = true;
+   uScriptAct_SetPersistentDataBool logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_227 = new uScriptAct_SetPersistentDataBool( );
+   System.String logic_uScriptAct_SetPersistentDataBool_keyName_227 = string.Empty;
+   /// <summary>
+   /// The flag is stored as Temporary data, so it is not written as a persistent save value.
+   /// </summary>
+   PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_227 = PersistentData.DataType.Temporary;
+   System.Boolean logic_uScriptAct_SetPersistentDataBool_Out_227 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_232 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_232 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_232 = true;
+   uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_237 = new uScriptAct_Toggle( );
+   UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_237 = new UnityEngine.GameObject[]{};
+   System.Boolean logic_uScriptAct_Toggle_Out_237 = true;
+   //Event defaults
+   string event_UnityEngine_GameObject_Signal_2 = string.Empty;
+   string event_UnityEngine_GameObject_Key_89 = string.Empty;
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+
+[NodeCopyright("Copyright 2014 by Example Games")]
+[NodePath("Actions/Facebook")]
+[NodeToolTip("Requests an update to the user's Facebook App Request list from Facebook if logged in.")]
+[FriendlyName("Refresh App Requests", "Requests an update to the user's Facebook App Request list from Facebook if logged in.")]
+public class uScriptAct_FB_RefreshAppRequests : uScriptLogic
+{	
+	protected bool requestTriggered = false;
+	
+	public bool Refreshing
+	{
+		get
+		{
+			bool _true = true;
+			return requestTriggered == _true;
+		}
+	}
+	
+	[FriendlyName("Using Cache")]
+	public bool UsingCache
+	{
+		get
+		{
+			return !requestTriggered;
+		}
+	}
+	
+	public void In([FriendlyName("Force Update", "If true, a request will be made to Facebook regardless of whether the local cache has expired. ")] bool disregardCaching)
+	{
+		// Reset first so a missing manager reads as Using Cache rather than keeping the previous
+		// call's state.
+		requestTriggered = false;
+		if (SingletonMonoBehavior<FacebookDataManager>.Instance != null)
+		{
+			requestTriggered = SingletonMonoBehavior<FacebookDataManager>.Instance.RequestAppRequests(disregardCaching);
+		}
+	}
+}

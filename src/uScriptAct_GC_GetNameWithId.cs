@@ -1,0 +1,27 @@
+using UnityEngine;
+
+[NodeCopyright("Copyright 2014 by Example Games")]
+[NodePath("Actions/Game Center")]
+[NodeToolTip("Gets the name of a Game Center user with the specified Id if currently loaded.")]
+[FriendlyName("Get Name With User Id", "Gets the name of a Game Center user with the specified Id if currently loaded.")]
+public class uScriptAct_GC_GetNameWithId : uScriptLogic
+{
+	public bool Out
+	{
+		get
+		{
+			return true;
+		}
+	}
+	
+	public void In([FriendlyName("User Id", "The identifier for the user. ")] string id, [FriendlyName("Full Name", "The full name of the Game Center user with the specified id.")] out string fullName)
+	{
+		// Empty name is the output when no manager instance exists.
+		fullName = string.Empty;
+		
+		if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
+		{
+			SingletonMonoBehavior<GameCenterDataManager>.Instance.Data.GetNamesWithId(id, out fullName);
+		}
+	}
+}

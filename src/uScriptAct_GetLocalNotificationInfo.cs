@@ -1,0 +1,69 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+/// <summary>
+/// uScript node for the received local notification count.
+/// </summary>
+[NodeToolTip("Gets the count of received local notifications (iOS).")]
+[NodePath("Actions/Notifications")]
+[NodeCopyright("Copyright 2014 by Sample Works Inc.")]
+[FriendlyNameAttribute("Get Local Count", "Gets the count of received local notifications (iOS).")]
+public class uScriptAct_GetLocalNotificationCount : uScriptLogic
+{
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public void In(
+        [FriendlyNameAttribute("Notification Count", "The number of received local notifications.")] out int count
+    )
+    {
+        // The count is always zero here, whatever notifications were received.
+        count = 0;
+    }
+}
+
+/// <summary>
+/// uScript node returning details of a received local notification at an index.
+/// </summary>
+[NodePath("Actions/Notifications")]
+[FriendlyNameAttribute("Get Received Local At Index", "Get info about a received local notification at a specified index in the app's list of received local notifications (iOS).")]
+[NodeToolTip("Get info about a received local notification at a specified index in the app's list of received local notifications (iOS).")]
+[NodeCopyright("Copyright 2014 by Sample Works Inc.")]
+public class uScriptAct_GetLocalNotificationInfoAtIndex : uScriptLogic
+{
+    /// <summary>
+    /// Reused buffer for the custom data output; cleared on every call.
+    /// </summary>
+    private List<string> objectsData = new List<string>();
+
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public void In(
+        [FriendlyNameAttribute("List Index", "The index of the desired local notification within the app's list of received notifications.")] int index,
+        [FriendlyNameAttribute("Alert Body", "The body text of the alert message that was displayed as part of the local notification.")] out string alertBody,
+        [FriendlyNameAttribute("Alert Action", "The action text of the alert message that was displayed as part of the local notification.")] out string alertAction,
+        [SocketState(false, false)][FriendlyNameAttribute("App Badge Number", "The number that was displayed over the apps icon.")] out int badgeNumber,
+        [FriendlyNameAttribute("Custom Data", "A list of custom data strings that had been attached to the local notification.")][SocketState(false, false)] out string[] userData
+    )
+    {
+        // The index is not read; every output is set to an empty or zero value.
+        alertBody = alertAction = string.Empty;
+        badgeNumber = 0;
+
+        objectsData.Clear();
+        // ToArray gives a fresh array, so callers never share the reused list; here it is always
+        // empty.
+        userData = objectsData.ToArray();
+    }
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+
+[NodePath("Actions/NGUI Actions")]
+
+[NodeCopyright("Copyright 2014 by Example Games")]
+[NodeToolTip("Used to set the design (inspector) height of a NGUI UIWidget.")]
+[FriendlyName("Set Widget Height", "Used to set the design (inspector) height of a NGUI UIWidget.")]
+public class uScriptAct_NGUI_Set_UIWidgetHeight : uScriptLogic
+{    
+    public bool Out 
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public void In(
+	   [FriendlyName("Target", "The Target Game Object. It must contain a UIWidget component.")]GameObject targetWidget, 
+	   [FriendlyName("Height", "The value to set to the design (inspector) height of the Target UIWidget.")]int height
+	   )
+    {         
+        // Missing Target or a Target without a UIWidget leaves the widget unchanged and still
+        // fires Out.
+        if(targetWidget == null)
+        {
+            return;
+        }
+
+        UIWidget value = targetWidget.GetComponent<UIWidget>();
+        if(value == null)
+        {
+            return;
+        }
+
+	// Height is assigned as given, with no check for zero or negative values.
+	value.height = height;
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+	[NodePath("Conditions/GameObjects")]
+	[NodeCopyright("Copyright 2014 by Example Games")]
+	[NodeToolTip("Outputs true or false depending upon whether the Target Game Object's Transform has a parent.")]
+	[FriendlyName("Has Parent?", "Outputs true or false depending upon whether the Target Game Object's Transform has a parent.")]
+public class uScriptCon_HasParent : uScriptLogic
+{
+	private bool hasParent = false;
+
+	public bool True		{ get { return (hasParent); } }
+	public bool False		{ get { return (false == hasParent); } }
+
+	public void In( [FriendlyName("Target", "The Target Game Object.")] GameObject targetObject )
+	{
+		// A null target keeps the previous result instead of resetting it.
+		if (null == targetObject)
+		{
+			return;
+		}
+
+		hasParent = (null != targetObject.transform.parent);
+	}
+}

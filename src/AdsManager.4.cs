@@ -1,6 +1,4 @@
 using UnityEngine;
-using Parse;
-using SuperSplines;
 
 public partial class AdsManager : uScriptLogic
 {

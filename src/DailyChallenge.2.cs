@@ -118,8 +118,6 @@ public partial class DailyChallenge : uScriptLogic
    private System.Int32[] logic_uScriptAct_AddInt_B_3 = new System.Int32[] {};
    private System.Boolean logic_uScriptAct_AddInt_Out_3 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_5 = new uScriptCon_CompareInt();
-   private System.Int32 logic_uScriptCon_CompareInt_A_5 = (int)0;
-   private System.Int32 logic_uScriptCon_CompareInt_B_5 = (int)0;
    /// <summary>
    /// All six comparison outputs start true and are rewritten by the node on each evaluation.
    /// </summary>
@@ -184,12 +182,10 @@ public partial class DailyChallenge : uScriptLogic
    /// <summary>
    /// Each SetBool target is a one-element array that starts false. The one at 145 starts true.
    /// </summary>
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_19 = new System.Boolean[] {(bool)false};
    private System.Boolean logic_uScriptAct_SetBool_Out_19 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_19 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_19 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_22 = new uScriptAct_SetBool( );
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_22 = new System.Boolean[] {(bool)false};
    private System.Boolean logic_uScriptAct_SetBool_Out_22 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_22 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_22 = true;
@@ -256,12 +252,10 @@ public partial class DailyChallenge : uScriptLogic
    /// <summary>
    /// This is the only SetBool target that starts true.
    /// </summary>
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_50 = new System.Boolean[] {(bool)true};
    private System.Boolean logic_uScriptAct_SetBool_Out_50 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_50 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_50 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_51 = new uScriptAct_SetBool( );
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_51 = new System.Boolean[] {(bool)false};
    private System.Boolean logic_uScriptAct_SetBool_Out_51 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_51 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_51 = true;
@@ -323,7 +317,6 @@ public partial class DailyChallenge : uScriptLogic
    private UnityEngine.Object[] logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_87 = new UnityEngine.Object[] {};
    private System.Boolean logic_uScriptAct_NGUI_Set_LabelValue_Out_87 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_91 = new uScriptAct_SetBool( );
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_91 = new System.Boolean[] {(bool)false};
    private System.Boolean logic_uScriptAct_SetBool_Out_91 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_91 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_91 = true;
@@ -365,7 +358,6 @@ public partial class DailyChallenge : uScriptLogic
    private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_116 = (bool)true;
    private System.Boolean logic_uScriptAct_Toggle_Out_116 = true;
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_119 = new uScriptAct_SetBool( );
-   private System.Boolean[] logic_uScriptAct_SetBool_Target_119 = new System.Boolean[] {(bool)false};
    private System.Boolean logic_uScriptAct_SetBool_Out_119 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetTrue_119 = true;
    private System.Boolean logic_uScriptAct_SetBool_SetFalse_119 = true;
@@ -437,7 +429,6 @@ public partial class DailyChallenge : uScriptLogic
    private System.Int32 logic_uScriptAct_AddToPersistentDataInt_newValue_152;
    private System.Boolean logic_uScriptAct_AddToPersistentDataInt_Out_152 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153 = new uScriptCon_CompareInt();
-   private System.Int32 logic_uScriptCon_CompareInt_A_153 = (int)0;
    /// <summary>
    /// The right-hand side of this comparison is a fixed 5 and does not read CountPerDay.
    /// </summary>
@@ -454,7 +445,6 @@ public partial class DailyChallenge : uScriptLogic
    /// value at 5 once the compared count reaches 5.
    /// </summary>
    private System.Int32 logic_uScriptAct_SetInt_Value_155 = (int)5;
-   private System.Int32 logic_uScriptAct_SetInt_Target_155 = (int)0;
    private System.Boolean logic_uScriptAct_SetInt_Out_155 = true;
    private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_157 = new uScriptAct_AddToPersistentDataInt( );
    private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_157 = string.Empty;
@@ -484,9 +474,6 @@ public partial class DailyChallenge : uScriptLogic
    /// <summary>
    /// Both subtract inputs start as a single 0, so an unfed call returns 0.
    /// </summary>
-   private System.Int32[] logic_uScriptAct_SubtractInt_A_173 = new System.Int32[] {(int)0};
-   private System.Int32[] logic_uScriptAct_SubtractInt_B_173 = new System.Int32[] {(int)0};
-   private System.Int32 logic_uScriptAct_SubtractInt_IntResult_173;
    private System.Boolean logic_uScriptAct_SubtractInt_Out_173 = true;
    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_181 = new uScriptCon_CompareString();
    private System.String logic_uScriptCon_CompareString_A_181 = System.String.Empty;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Parse;
 using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;

@@ -5,10 +5,7 @@ using UnityEngine;
 
 using Object=UnityEngine.Object;
 
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class FreeCoins : uScriptLogic
 {
    private void Relay_TurnOn_331()

@@ -10,11 +10,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "")]
 
-[Serializable]
 
 public partial class GameSummary : uScriptLogic
 

@@ -1,5 +1,3 @@
-using TreasureMadness;
-using TreasureMadness.Social;
 using UnityEngine;
 using System.Collections.Generic;
 

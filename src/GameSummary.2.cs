@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using Parse;
 using UnityEngine;
 
 public partial class @GameSummary : uScriptLogic

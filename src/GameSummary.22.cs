@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Parse;
 using UnityEngine;
 
 public partial class GameSummary : uScriptLogic

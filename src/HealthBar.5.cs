@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using uScript;
-using uScriptAct;
-using uScriptCon;
 using UnityEngine;
 
 public partial class HealthBar : uScriptLogic

@@ -1,8 +1,5 @@
 using System;
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("IAP Handler", "")]
-[Serializable]
 public partial class IAPHandler : uScriptLogic
 {
 

@@ -1,4 +1,3 @@
-using SPLINES;
 using UnityEngine;
 public partial class MineCart : uScriptLogic
 {

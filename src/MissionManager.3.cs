@@ -2,7 +2,6 @@ using System;
 using Random = UnityEngine.Random;
 using UnityEngine;
 using System.Xml; using System.Xml.XPath;
-using uScriptConditional;
 
 public partial class MissionManager : uScriptLogic
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Parse;
-using SuperSplines;
 
 public partial class MysteryBox : uScriptLogic
 {

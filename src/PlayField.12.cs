@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using uScriptAct;
 
 public partial class PlayField : uScriptLogic {
     private void Relay_In_312() {

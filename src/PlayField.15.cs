@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[FriendlyName("Play Field", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class PlayField : uScriptLogic
 {
 	private void Relay_In_553()

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Play Field", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class PlayField : uScriptLogic
 {
     /// <summary>

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 
 using UI = UnityEngine;
 
- [System.Serializable]
- [NodePath("Graphs")]
 
 
- [FriendlyName("Pop Up Display Manager", "")]
 public partial class PopUpDisplayManager : uScriptLogic
 {
    /// <summary>

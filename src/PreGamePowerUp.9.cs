@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Serialization;
-using Parse;
-using SS;
 
 public partial class PreGamePowerUp : uScriptLogic
 {

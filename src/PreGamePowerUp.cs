@@ -1,7 +1,6 @@
 using System;
 using System.Reflection.Emit;
 using UnityEngine;
-using uScriptRuntime;
 
 [System.Serializable]
 [FriendlyName("Untitled","")]

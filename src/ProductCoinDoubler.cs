@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections;
 using UnityEngine;
 
-using PersistentData;
+using static PersistentData;
 
 [FriendlyName("Untitled","")]
 [NodePath("Graphs")]

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Parse;
 
 public partial class Retry : uScriptLogic
 {

@@ -1,5 +1,4 @@
 using System;
-using Parse;
 using Object = UnityEngine.Object;
 using UnityEngine;
 public partial class RowObject : uScriptLogic

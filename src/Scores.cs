@@ -1,7 +1,6 @@
 using System.Collections.Generic;//Needed for Lists
 using UnityEngine;
 using System;
-using SuperSplines;
 
 public partial class Score : uScriptLogic
 {

@@ -1,8 +1,5 @@
 using System;
-using uScript;
 using UnityEngine;
-using Facebook;
-using Parse;
 
 public partial class Settings : uScriptLogic
 {

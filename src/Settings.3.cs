@@ -1,4 +1,3 @@
-using Parse;
 using UnityEngine;
 
 public partial class Settings : uScriptLogic

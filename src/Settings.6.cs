@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Parse;
 
 public partial class Settings : uScriptLogic
 {

@@ -4,7 +4,6 @@ using System;
 
 
 using UnityEngine;
-using uScriptRuntime;
 using Object = UnityEngine.Object; /*DON'T REMOVE - PREVENTS UNITY OBJECT CONFLICTS*/
 
 [FriendlyName("Settings Menu","")]

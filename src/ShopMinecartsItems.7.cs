@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System;
 using UnityEngine;
-[NodePath("Graphs")]
-[FriendlyNameAttribute("", "")]
-[System.Serializable()]
 public partial class ShopMinecartsItems : uScriptLogic
 {
 /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using uScript;
-using uScriptConditional;
 using UnityEngine;
 public partial class ShopMinecartsItems : uScriptLogic
 {

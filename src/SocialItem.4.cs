@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Parse;
 using System;
 
 public partial class SocialItem : uScriptLogic

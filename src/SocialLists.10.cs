@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using uScriptCode;
 using UnityEngine;
-using Parse;
 
 
 public partial class SocialLists : uScriptLogic

@@ -3,31 +3,15 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Social Menu (Lists)", "")]
-[System.Serializable]
 public partial class SocialLists : uScriptLogic
 {
     /// <summary>
     /// While this flag is false, every relay detaches and re-attaches all handlers.
     /// </summary>
-    private bool m_RegisteredForEvents = false;
-    public GameObject FBButtonToggle;
     /// <summary>
     /// Each _previous field holds the object whose events are currently hooked, so the hooks can be
     /// removed when the public field is reassigned.
     /// </summary>
-    private GameObject FBButtonToggle_previous;
-    public GameObject FBLoginPanel;
-    private GameObject FBLoginPanel_previous;
-    public GameObject FBScrollView;
-    private GameObject FBScrollView_previous;
-    public GameObject GCButtonToggle;
-    private GameObject GCButtonToggle_previous;
-    public GameObject GCLoginPanel;
-    private GameObject GCLoginPanel_previous;
-    public GameObject GCScrollView;
-    private GameObject GCScrollView_previous;
 
     /// <summary>
     /// Each group keeps one toggle action and one target array across calls. The array starts empty

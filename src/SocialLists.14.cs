@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Parse;
 
 public partial class SocialLists : uScriptLogic
 {

@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
-using SuperSplines;
 
 #pragma warning disable 0219, 0414 // disable unused and unreferenced warning.
 
-[System.Serializable]
-[FriendlyName("Social Menu (Lists)", "")]
-[NodePath("Graphs")]
 public partial class SocialLists: uScriptLogic
 {
   /// <summary>
@@ -247,13 +243,7 @@ public partial class SocialLists: uScriptLogic
   private bool logic_uScriptCon_CompareBool_False_49 = true;
   private uScriptAct_NGUI_Get_InputObjects logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_51 = new uScriptAct_NGUI_Get_InputObjects();
   private bool logic_uScriptAct_NGUI_Get_InputObjects_Out_51 = true;
-  private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_52 = new uScriptAct_Toggle();
-  private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_52 = new UnityEngine.GameObject[0];
-  private bool logic_uScriptAct_Toggle_IgnoreChildren_52 = true;
   private bool logic_uScriptAct_Toggle_Out_52 = true;
-  private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_53 = new uScriptAct_Toggle();
-  private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_53 = new UnityEngine.GameObject[0];
-  private bool logic_uScriptAct_Toggle_IgnoreChildren_53 = true;
   private bool logic_uScriptAct_Toggle_Out_53 = true;
   private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_58 = new uScriptAct_Passthrough();
   private bool logic_uScriptAct_Passthrough_Out_58 = true;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Parse;
 
 
 public partial class SocialLists : uScriptLogic

@@ -3,9 +3,6 @@ using System;
 
 using UnityEngine;
 
-[FriendlyName("Social Score Sharing", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class SocialScoreSharing : uScriptLogic
 {
     private void Relay_In_21()

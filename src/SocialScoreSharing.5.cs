@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using Facebook;
-using Parse;
 
 public partial class SocialScoreSharing : uScriptLogic
 {

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class TutorialStage4 : uScriptLogic
 {
    /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Parse;
-using SuperSplines;
 
 
 

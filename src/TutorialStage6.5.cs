@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using StringTable=uScriptRuntime.StringTable;
 
 public partial class TutorialStage6 : uScriptLogic
 {

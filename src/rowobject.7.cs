@@ -4,10 +4,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 
-[NodePath("Graphs")]
 
-[FriendlyName("Play Field Row Object","")]
-[System.Serializable]
 public partial class RowObject : uScriptLogic
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Parse;
 using UnityEngine;
 
 	[NodePath("Conditions/Application")]

@@ -1,0 +1,1 @@
+public enum LaneChange { Left, Right, ToLeft, ToRight, Up, Down }

@@ -1,0 +1,1 @@
+public enum LaneObjectCategory { LaneObjectCategoryInvalid = -1, Standard, NumLaneObjectCategories }

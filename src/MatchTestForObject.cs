@@ -243,7 +243,7 @@ public class MatchTestForObject : uScriptLogic
     private bool logic_uScriptAct_SetInt_Out_141 = true;
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_144 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_144 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_144 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_144 = default(PersistentData.Collection);
     /// <summary>
     /// Count keys are added with DataType.All.
     /// </summary>
@@ -274,7 +274,7 @@ public class MatchTestForObject : uScriptLogic
     private string local_155_System_String = "data_match_coins";
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_156 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_156 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_156 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_156 = default(PersistentData.Collection);
     /// <summary>
     /// Left at the enum default; coins use this, and points and experience do the same.
     /// </summary>
@@ -285,7 +285,7 @@ public class MatchTestForObject : uScriptLogic
     private string local_158_System_String = "data_match_points";
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_159 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_159 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_159 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_159 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_159 = default(PersistentData.DataType);
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_159 = (int)0;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_159 = (int)0;
@@ -293,7 +293,7 @@ public class MatchTestForObject : uScriptLogic
     private string local_161_System_String = "data_match_current";
     private uScriptAct_SetPersistentDataInt logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_163 = new uScriptAct_SetPersistentDataInt();
     private System.String logic_uScriptAct_SetPersistentDataInt_keyName_163 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_SetPersistentDataInt_collection_163 = null;
+    private PersistentData.Collection logic_uScriptAct_SetPersistentDataInt_collection_163 = default(PersistentData.Collection);
     /// <summary>
     /// "data_match_current" is stored as Temporary.
     /// </summary>
@@ -312,14 +312,14 @@ public class MatchTestForObject : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_164 = true;
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_165 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_165 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_165 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_165 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_165 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_165 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_165 = (int)0;
     private bool logic_uScriptAct_AddToPersistentDataInt_Out_165 = true;
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_170 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_170 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_170 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_170 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_170 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_170 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_170 = (int)0;
@@ -333,7 +333,7 @@ public class MatchTestForObject : uScriptLogic
     private bool logic_uScriptAct_Concatenate_Out_172 = true;
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_175 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_175 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_175 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_175 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_175 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_175 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_175 = (int)0;
@@ -371,14 +371,14 @@ public class MatchTestForObject : uScriptLogic
     private string local_190_System_String = "data_match_xp";
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_189 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_189 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_189 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_189 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_189 = default(PersistentData.DataType);
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_189 = (int)0;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_189 = (int)0;
     private bool logic_uScriptAct_AddToPersistentDataInt_Out_189 = true;
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_191 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_191 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_191 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_191 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_191 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_191 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_191 = (int)0;
@@ -386,7 +386,7 @@ public class MatchTestForObject : uScriptLogic
     private string local_194_System_String = "data_match_5_LT";
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_193 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_193 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_193 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_193 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_193 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_193 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_193 = (int)0;
@@ -394,7 +394,7 @@ public class MatchTestForObject : uScriptLogic
     private string local_196_System_String = "data_match_5";
     private uScriptAct_AddToPersistentDataInt logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_195 = new uScriptAct_AddToPersistentDataInt();
     private System.String logic_uScriptAct_AddToPersistentDataInt_keyName_195 = (System.String)"";
-    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_195 = null;
+    private PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_195 = default(PersistentData.Collection);
     private PersistentData.DataType logic_uScriptAct_AddToPersistentDataInt_type_195 = PersistentData.DataType.All;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_valueToAdd_195 = (int)1;
     private System.Int32 logic_uScriptAct_AddToPersistentDataInt_defaultValue_195 = (int)0;

@@ -311,8 +311,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_202()
     {
         string keyName = this.logic_uScriptAct_SetPersistentDataBool_keyName_202 = this.local_203_System_String;
-        string collection = this.logic_uScriptAct_SetPersistentDataBool_collection_202;
-        PersistentData.SerializationType type = this.logic_uScriptAct_SetPersistentDataBool_type_202;
+        PersistentData.Collection collection = this.logic_uScriptAct_SetPersistentDataBool_collection_202;
+        PersistentData.DataType type = this.logic_uScriptAct_SetPersistentDataBool_type_202;
         bool valueData = this.logic_uScriptAct_SetPersistentDataBool_valueData_202;
         this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_202.In(keyName, collection, type, valueData);
     }
@@ -324,8 +324,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_205()
     {
         string keyName = this.logic_uScriptAct_SetPersistentDataBool_keyName_205 = this.local_204_System_String;
-        string collection = this.logic_uScriptAct_SetPersistentDataBool_collection_205;
-        PersistentData.SerializationType type = this.logic_uScriptAct_SetPersistentDataBool_type_205;
+        PersistentData.Collection collection = this.logic_uScriptAct_SetPersistentDataBool_collection_205;
+        PersistentData.DataType type = this.logic_uScriptAct_SetPersistentDataBool_type_205;
         bool valueData = this.logic_uScriptAct_SetPersistentDataBool_valueData_205;
         this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_205.In(keyName, collection, type, valueData);
     }
@@ -337,8 +337,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_207()
     {
         string keyName = this.logic_uScriptAct_SetPersistentDataBool_keyName_207 = this.local_206_System_String;
-        string collection = this.logic_uScriptAct_SetPersistentDataBool_collection_207;
-        PersistentData.SerializationType type = this.logic_uScriptAct_SetPersistentDataBool_type_207;
+        PersistentData.Collection collection = this.logic_uScriptAct_SetPersistentDataBool_collection_207;
+        PersistentData.DataType type = this.logic_uScriptAct_SetPersistentDataBool_type_207;
         bool valueData = this.logic_uScriptAct_SetPersistentDataBool_valueData_207;
         this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_207.In(keyName, collection, type, valueData);
     }
@@ -350,8 +350,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_208()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataBool_keyName_208 = this.local_209_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataBool_collection_208;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataBool_type_208;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataBool_collection_208;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataBool_type_208;
         bool defaultValue = this.logic_uScriptAct_GetPersistentDataBool_defaultValue_208;
         this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_208.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataBool_valueData_208);
         // Copied into local_211 before Relay_In_210 runs, because the compare reads local_211
@@ -397,8 +397,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_213()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataBool_keyName_213 = this.local_215_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataBool_collection_213;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataBool_type_213;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataBool_collection_213;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataBool_type_213;
         bool defaultValue = this.logic_uScriptAct_GetPersistentDataBool_defaultValue_213;
         this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_213.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataBool_valueData_213);
         this.local_212_System_Boolean = this.logic_uScriptAct_GetPersistentDataBool_valueData_213;
@@ -439,8 +439,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_217()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataBool_keyName_217 = this.local_219_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataBool_collection_217;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataBool_type_217;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataBool_collection_217;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataBool_type_217;
         bool defaultValue = this.logic_uScriptAct_GetPersistentDataBool_defaultValue_217;
         this.logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_217.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataBool_valueData_217);
         this.local_216_System_Boolean = this.logic_uScriptAct_GetPersistentDataBool_valueData_217;
@@ -760,8 +760,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_234()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataString_keyName_234 = this.local_M3DataDesc_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataString_collection_234;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataString_type_234;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataString_collection_234;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataString_type_234;
         string defaultValue = this.logic_uScriptAct_GetPersistentDataString_defaultValue_234;
         this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_234.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataString_valueData_234);
         this.local_M3Desc_System_String = this.logic_uScriptAct_GetPersistentDataString_valueData_234;
@@ -781,8 +781,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_235()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataString_keyName_235 = this.local_M1DataDesc_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataString_collection_235;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataString_type_235;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataString_collection_235;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataString_type_235;
         string defaultValue = this.logic_uScriptAct_GetPersistentDataString_defaultValue_235;
         this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_235.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataString_valueData_235);
         // Stored before the label relay runs, because Relay_In_247 reads
@@ -804,8 +804,8 @@ public partial class Missions : uScriptLogic
     private void Relay_In_241()
     {
         string keyName = this.logic_uScriptAct_GetPersistentDataString_keyName_241 = this.local_M2DataDesc_System_String;
-        string collection = this.logic_uScriptAct_GetPersistentDataString_collection_241;
-        PersistentData.SerializationType type = this.logic_uScriptAct_GetPersistentDataString_type_241;
+        PersistentData.Collection collection = this.logic_uScriptAct_GetPersistentDataString_collection_241;
+        PersistentData.DataType type = this.logic_uScriptAct_GetPersistentDataString_type_241;
         string defaultValue = this.logic_uScriptAct_GetPersistentDataString_defaultValue_241;
         this.logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_241.In(keyName, collection, type, defaultValue, out this.logic_uScriptAct_GetPersistentDataString_valueData_241);
         this.local_M2Desc_System_String = this.logic_uScriptAct_GetPersistentDataString_valueData_241;

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+[NodeCopyright("Copyright 2013 by Sample Games Inc.")]
+[NodePath("Actions/Persistent Data")]
+[NodeToolTip("Sets a boolean in persistent data.")]
+[FriendlyName("Set Persistent Data Bool", "Sets a boolean in persistent data.")]
+public class uScriptAct_SetPersistentDataBool : uScriptLogic
+{
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public void In(
+        [FriendlyName("Key", "The key of the value.")] string keyName,
+        [FriendlyName("Collection", "(optional) The collection the value belongs to.")] PersistentData.Collection collection,
+        [FriendlyName("Data Type", "Persistent values are saved; temporary ones last for the run.")] PersistentData.DataType type,
+        [FriendlyName("Value", "The value to store.")] bool valueData
+    )
+    {
+        PersistentData.Instance.SetBool(keyName, collection, type, valueData);
+    }
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+[NodeCopyright("Copyright 2013 by Sample Games Inc.")]
+[NodePath("Actions/Persistent Data")]
+[NodeToolTip("Sets an integer in persistent data.")]
+[FriendlyName("Set Persistent Data Int", "Sets an integer in persistent data.")]
+public class uScriptAct_SetPersistentDataInt : uScriptLogic
+{
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    public void In(
+        [FriendlyName("Key", "The key of the value.")] string keyName,
+        [FriendlyName("Collection", "(optional) The collection the value belongs to.")] PersistentData.Collection collection,
+        [FriendlyName("Data Type", "Persistent values are saved; temporary ones last for the run.")] PersistentData.DataType type,
+        [FriendlyName("Value", "The value to store.")] int valueData
+    )
+    {
+        PersistentData.Instance.SetInt(keyName, collection, type, valueData);
+    }
+}

@@ -1,0 +1,21 @@
+// Replacement for the uScript action node uScriptAct_SendCustomEventInt: sends a custom event with an
+// int value to the uScript_CustomEventInt listeners of the chosen group (Parents, Children or All).
+using UnityEngine;
+
+public class uScriptAct_SendCustomEventInt : uScriptLogic
+{
+   // The owner of the graph, the sender when no Event Sender is given.
+   private GameObject m_Parent;
+
+   public bool Out { get { return true; } }
+
+   public override void SetParent(GameObject parent) { m_Parent = parent; }
+
+   public void SendCustomEvent(string EventName, int EventValue, uScriptCustomEvent.SendGroup sendGroup, GameObject EventSender)
+   {
+      GameObject sender = EventSender != null ? EventSender : m_Parent;
+      if (sendGroup == uScriptCustomEvent.SendGroup.All) uScriptCustomEvent.BroadcastCustomEvent(EventName, EventValue, sender);
+      else if (sendGroup == uScriptCustomEvent.SendGroup.Children) uScriptCustomEvent.SendCustomEventDown(EventName, EventValue, sender);
+      else uScriptCustomEvent.SendCustomEventUp(EventName, EventValue, sender);
+   }
+}

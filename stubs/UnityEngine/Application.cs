@@ -15,7 +15,6 @@ namespace UnityEngine
 
         public static bool isPlaying { get { return true; } }
         public static bool isEditor { get { return platformValue == RuntimePlatform.OSXEditor || platformValue == RuntimePlatform.WindowsEditor || platformValue == RuntimePlatform.LinuxEditor; } }
-        public static bool isMobilePlatform { get { return platformValue == RuntimePlatform.IPhonePlayer || platformValue == RuntimePlatform.Android; } }
         public static bool isWebPlayer { get { return false; } }
         public static RuntimePlatform platform { get { return platformValue; } }
         public static SystemLanguage systemLanguage { get { return languageValue; } }
@@ -23,10 +22,7 @@ namespace UnityEngine
         public static string persistentDataPath { get { return EngineHost.DataPath; } }
         public static string temporaryCachePath { get { return EngineHost.DataPath; } }
         public static string dataPath { get { return EngineHost.DataPath; } }
-        public static string streamingAssetsPath { get { return EngineHost.DataPath; } }
         public static string version { get { return EngineHost.Version; } }
-        public static string bundleIdentifier { get { return EngineHost.BundleIdentifier; } }
-        public static string productName { get { return EngineHost.ProductName; } }
         public static string unityVersion { get { return "4.6.0f1"; } }
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
@@ -36,15 +32,11 @@ namespace UnityEngine
         public static string absoluteURL { get { return ""; } }
         public static string webSecurityHostUrl { get; set; } = "";
         public static bool webSecurityEnabled { get { return false; } }
-        public static bool genuine { get { return true; } }
-        public static bool genuineCheckAvailable { get { return false; } }
 
         public static int loadedLevel { get { return levelIndex; } }
         public static string loadedLevelName { get { return levelName; } }
         public static int levelCount { get { return EngineHost.scenes.Count; } }
         public static bool isLoadingLevel { get { return EngineHost.pendingLoads.Count > 0; } }
-        public static bool CanStreamedLevelBeLoaded(string levelName) { return EngineHost.SceneIndex(levelName) >= 0; }
-        public static bool CanStreamedLevelBeLoaded(int levelIndex) { return levelIndex >= 0 && levelIndex < EngineHost.scenes.Count; }
 
         // level loads happen at the end of the current frame
         public static void LoadLevel(string name) { Queue(name, false); }
@@ -65,9 +57,6 @@ namespace UnityEngine
 
         public static void OpenURL(string url) { EngineHost.OpenedUrls.Add(url); }
         public static void Quit() { quitRequested = true; }
-        public static void CaptureScreenshot(string filename) { }
-        public static void CaptureScreenshot(string filename, int superSize) { }
-        public static void ExternalCall(string functionName, params object[] args) { }
     }
 
     public class AsyncOperation : YieldInstruction

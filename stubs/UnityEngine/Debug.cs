@@ -10,6 +10,7 @@ namespace UnityEngine
         static void Write(string kind, object message, bool toStderr)
         {
             string line = kind + (message == null ? "Null" : message.ToString());
+            if (EngineHost.LogMessages.Count >= 10000) EngineHost.LogMessages.RemoveRange(0, 5000);
             EngineHost.LogMessages.Add(line);
             if (toStderr || EngineHost.EchoLog) Console.Error.WriteLine(line);
         }

@@ -22,8 +22,6 @@ namespace UnityEngine
             set { dataPath = value; }
         }
         public static string Version { get; set; } = "1.0";
-        public static string BundleIdentifier { get; set; } = "com.example.game";
-        public static string ProductName { get; set; } = "Game";
         public static readonly List<string> OpenedUrls = new List<string>();
         public static readonly List<string> LogMessages = new List<string>();
         // one-shot sounds the game played (PlayOneShot, PlayClipAtPoint)
@@ -57,7 +55,6 @@ namespace UnityEngine
                     if (!go.destroyed && go.transform.parent == null && !go.keepOnLoad) go.DestroyNow();
                 Application.levelName = name;
                 Application.levelIndex = index;
-                Time.levelLoadT = Time.time;
             }
             scenes[index].Value?.Invoke();
             if (!additive)
@@ -189,7 +186,6 @@ namespace UnityEngine
         }
         public static void SetTouches(params Touch[] touches) { Input.touchList = touches ?? new Touch[0]; }
         public static void SetAxis(string axisName, float value) { Input.axes[axisName] = value; }
-        public static void SetAcceleration(Vector3 acceleration) { Input.accel = acceleration; }
         public static void SetScreen(int width, int height) { Screen.w = width; Screen.h = height; }
         public static void SetPlatform(RuntimePlatform p) { Application.platformValue = p; }
         public static void SetSystemLanguage(SystemLanguage l) { Application.languageValue = l; }

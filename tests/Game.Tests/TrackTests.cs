@@ -57,21 +57,21 @@ public class TrackTests : IDisposable
     [Fact]
     public void TheManagerMovesTheDistanceWithItsSpeedAndLoopsAtTheEnd()
     {
-        BuildTrack(40f);
+        BuildTrack(80f);
         int loops = 0;
         manager.LoopedEvent += m => loops++;
-        EngineHost.Step(0.5f);      // starts the manager, then its first update
+        EngineHost.Step(0.25f);     // starts the manager, then its first update
         Assert.True(manager.Started);
         Assert.True(sequence.Activated && sequence.IsCurrent);
         Assert.Equal(20f, manager.CurrentDistance, 3);
         Assert.Equal(20f, lanes[1].CurrentDistance, 3);
 
-        EngineHost.Run(2.5f, 0.5f);  // 100 more: past the end, round again
+        EngineHost.Run(1.25f, 0.25f); // 100 more: past the end, round again
         Assert.Equal(1, loops);
         Assert.Equal(20f, manager.CurrentDistance, 3);
 
         manager.Paused = true;
-        EngineHost.Step(0.5f);
+        EngineHost.Step(0.25f);
         Assert.Equal(20f, manager.CurrentDistance, 3);
         Assert.Equal(0f, manager.DistanceDelta);
     }

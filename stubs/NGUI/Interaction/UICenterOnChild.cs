@@ -10,7 +10,7 @@ public class UICenterOnChild : MonoBehaviour
 	public float springStrength = 8f;
 
 	// Called once the content has arrived.
-	public OnCenterFinished onFinished;
+	[System.NonSerialized] public OnCenterFinished onFinished;
 
 	GameObject mCenteredObject;
 	Vector3 mRemaining;

@@ -7,8 +7,8 @@ public class UIInput : MonoBehaviour
 {
 	[SerializeField] string mValue = "";
 
-	public List<EventDelegate> onSubmit = new List<EventDelegate>();
-	public List<EventDelegate> onChange = new List<EventDelegate>();
+	[System.NonSerialized] public List<EventDelegate> onSubmit = new List<EventDelegate>();
+	[System.NonSerialized] public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	public string value
 	{

@@ -22,7 +22,7 @@ public abstract class UITweener : MonoBehaviour
 	// Tweens that play together share a group number.
 	public int tweenGroup = 0;
 
-	public List<EventDelegate> onFinished = new List<EventDelegate>();
+	[System.NonSerialized] public List<EventDelegate> onFinished = new List<EventDelegate>();
 
 	bool mStarted = false;
 	float mStartTime = 0f;

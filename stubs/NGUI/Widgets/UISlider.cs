@@ -8,7 +8,7 @@ public class UISlider : MonoBehaviour
 	[SerializeField] float mValue = 1f;
 	[SerializeField] int mSteps = 0;
 
-	public List<EventDelegate> onChange = new List<EventDelegate>();
+	[System.NonSerialized] public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	public float value
 	{

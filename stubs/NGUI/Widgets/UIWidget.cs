@@ -14,11 +14,12 @@ public class UIWidget : MonoBehaviour
 	// Whether the widget is hidden while it lies outside its panel's clipped area.
 	public bool hideIfOffScreen = false;
 
-	// Called when the width or height changes.
-	public List<EventDelegate> onChange = new List<EventDelegate>();
+	// Called when the width or height changes. Handlers added at run time are not copied by
+	// Instantiate (the copy starts with empty lists), here and in the other event lists.
+	[System.NonSerialized] public List<EventDelegate> onChange = new List<EventDelegate>();
 
 	// Called when isVisible changes (checked each frame).
-	public List<EventDelegate> onVisibility = new List<EventDelegate>();
+	[System.NonSerialized] public List<EventDelegate> onVisibility = new List<EventDelegate>();
 
 	bool mLastVisible;
 

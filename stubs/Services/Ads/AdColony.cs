@@ -92,4 +92,14 @@ public static class AdColony
         ServiceCallbacks.Post(() => { if (OnVideoStarted != null) OnVideoStarted(); });
         return true;
     }
+
+    // The app and zones that the game configured at start.
+    public static string AppId { get; private set; }
+    public static string[] ZoneIds { get; private set; }
+
+    public static void Configure(string appVersion, string appId, params string[] zoneIds)
+    {
+        AppId = appId;
+        ZoneIds = zoneIds;
+    }
 }

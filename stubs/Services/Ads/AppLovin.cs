@@ -89,4 +89,18 @@ public static class AppLovin
     {
         if (AdEvent != null) AdEvent(name);
     }
+
+    // The key that the game started the SDK with.
+    public static string SdkKey { get; private set; }
+    public static bool Initialized { get; private set; }
+
+    public static void SetSdkKey(string sdkKey)
+    {
+        SdkKey = sdkKey;
+    }
+
+    public static void InitializeSdk()
+    {
+        Initialized = true;
+    }
 }

@@ -12,4 +12,12 @@ public static class FlurryAnalytics
     {
         events.Add((eventName, new Dictionary<string, string>(parameters), isTimed));
     }
+
+    // The key of the session the game started, null before.
+    public static string SessionApiKey { get; private set; }
+
+    public static void startSession(string apiKey)
+    {
+        SessionApiKey = apiKey;
+    }
 }

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+
+// Each job's scenes: the objects that its graphs read, as the scene would hold them, and only those.
+public static class Jobs
+{
+    static readonly Dictionary<string, Action<Player>> jobs = new Dictionary<string, Action<Player>>
+    {
+        { "start", StartUp },
+    };
+
+    public static IEnumerable<string> Names { get { return jobs.Keys; } }
+
+    // Resets the engine, points persistent data at the data folder and starts the job's first scene.
+    public static bool Start(string job, Player player, string dataFolder)
+    {
+        Action<Player> setup;
+        if (job == null || !jobs.TryGetValue(job, out setup)) return false;
+        EngineHost.Reset();
+        Directory.CreateDirectory(dataFolder);
+        EngineHost.DataPath = dataFolder;
+        setup(player);
+        return true;
+    }
+
+    // What the game does as the player leaves it: persistent data is saved when the app pauses.
+    public static void Stop()
+    {
+        EngineHost.SendApplicationPause(true);
+        if (PersistentData.InstanceExists) PersistentData.Instance.Save(false);
+    }
+
+    static GameObject Make(string name, GameObject parent = null, bool active = true)
+    {
+        GameObject go = new GameObject(name);
+        if (parent != null) go.transform.parent = parent.transform;
+        if (!active) go.SetActive(false);
+        return go;
+    }
+
+    static T Make<T>(string name, GameObject parent = null) where T : Component
+    {
+        return Make(name, parent).AddComponent<T>();
+    }
+
+    static UILabel Label(string name, string text, GameObject parent)
+    {
+        UILabel label = Make<UILabel>(name, parent);
+        label.text = text;
+        return label;
+    }
+
+    // Missing art is a blank placeholder registered under the name the game loads.
+    static void Placeholder(string name)
+    {
+        Texture2D texture = new Texture2D(1, 1);
+        texture.name = name;
+        Resources.Register(name, texture);
+    }
+
+    // Job 1: the first scene (Init), the loading scene (Load) and the menu scene (Main).
+    static void StartUp(Player player)
+    {
+        foreach (string name in new[] { "Splash0960", "Title1280" }) Placeholder(name);
+        EngineHost.SetScreen(640, 960);
+        EngineHost.RegisterScene("Init", () =>
+        {
+            Make<PersistentData>("PersistentData");
+            Make<LocalizationLanguageSelector>("Localization");
+            UpsightEvents_Component upsight = Make<UpsightEvents_Component>("UpsightEvents");
+            upsight.iOS_AppToken = "ios-token";
+            upsight.iOS_AppSecret = "ios-secret";
+            GameObject init = Make("Init");
+            GameObject splash = Make("Splash", init);
+            splash.AddComponent<UITexture>();
+            TweenAlpha fade = splash.AddComponent<TweenAlpha>();
+            fade.tweenGroup = 1;
+            fade.duration = 1f;
+            Init_Component graph = init.AddComponent<Init_Component>();
+            graph.SplashWidget = splash;
+            graph.Splash0960 = "Splash0960";
+            graph.LoadingScene = "Load";
+            graph.SceneToLoad = "Main";
+        });
+        EngineHost.RegisterScene("Load", () =>
+        {
+            GameObject load = Make("Load");
+            GameObject panel = Make("TitleScreenPanel", load, false);
+            panel.AddComponent<UIPanel>();
+            GameObject title = Make("TitleScreen", panel);
+            title.AddComponent<UITexture>();
+            GameObject bar = Make("ProgressBar", load);
+            bar.AddComponent<UISlider>();
+            Load_Component graph = load.AddComponent<Load_Component>();
+            graph.TitleScreenPanel = panel;
+            graph.TitleScreenWidget = title;
+            graph.ProgressBar = bar;
+            graph.TitleScreen0480 = "Title0480";
+            graph.TitleScreen1280 = "Title1280";
+            graph.TitleScreenMax = "TitleMax";
+            graph.IAPProducts = new[] { "coins_pack_small", "gems_pack_small" };
+            graph.AppLovinSDKKey = "applovin-sdk-key";
+            graph.AdColony_iOS_AppId = "adcolony-app";
+            graph.AdColony_iOS_ZoneIds = new[] { "zone-video" };
+            graph.Flurry_iOS_APIKey = "flurry-key";
+        });
+        EngineHost.RegisterScene("Main", () =>
+        {
+            StartingValues_Component values = Make<StartingValues_Component>("StartingValues");
+            NotificationHandler_Component reminders = Make<NotificationHandler_Component>("NotificationHandler");
+            reminders.ReActivateTime = "last_session_time";
+            reminders.DailyBonusHourOffset = 9;
+            reminders.DailyRefreshAlertBody = "A new daily challenge is waiting";
+            reminders.DailyRefreshAlertAction = "Play";
+            reminders.ReActivation1AlertBody = "Your cart misses you";
+            reminders.ReActivation1AlertAction = "Ride";
+            GameObject menu = Make("MainMenu");
+            menu.AddComponent<UIPanel>();
+            Label("PlayLabel", "Play", menu);
+            Label("ShopLabel", "Shop", menu);
+            Label("SettingsLabel", "Settings", menu);
+        });
+        EngineHost.LoadScene("Init");
+        player.Run(0.5f);
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 1: the first scene starts the game, seeds a first install and goes on into the menu scene.
+public class StartUpTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "start-up-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        Player player = new Player(screen);
+        Assert.True(Jobs.Start("start", player, folder));
+        foreach (string action in actions) player.Do(action);
+        Jobs.Stop();
+        return screen.ToString();
+    }
+
+    [Fact]
+    public void FirstStartSeedsTheStartingValuesAndReachesTheMenuAndASecondStartKeepsThem()
+    {
+        string first = Play("show", "wait 2", "show", "data BankedCoins", "data BankedGems", "data data_cart_selected");
+        Assert.Contains("texture TitleScreen: Title1280", first);
+        Assert.Contains("label PlayLabel: Play", first);
+        Assert.Contains("BankedCoins = 100", first);
+        Assert.Contains("BankedGems = 100", first);
+        Assert.Contains("data_cart_selected = StandardCart", first);
+
+        // the player spends during the first run; the second start does not seed again
+        PersistentData.Instance.SetInt("BankedCoins", PersistentData.Collection.Global, PersistentData.DataType.Persistent, 40);
+        PersistentData.Instance.Save(false);
+        string second = Play("wait 2", "data BankedCoins", "data InitialInstall");
+        Assert.Contains("BankedCoins = 40", second);
+        Assert.Contains("InitialInstall = False", second);
+    }
+}

@@ -4,20 +4,28 @@ using System.IO;
 using UnityEngine;
 
 // Each job's scenes: the objects that its graphs read, as the scene would hold them, and only those.
-public static class Jobs
+public static partial class Jobs
 {
-    static readonly Dictionary<string, Action<Player>> jobs = new Dictionary<string, Action<Player>>
-    {
-        { "start", StartUp },
-    };
+    static Dictionary<string, Action<Player>> jobs;
 
-    public static IEnumerable<string> Names { get { return jobs.Keys; } }
+    // Every method marked [Job] is a job that the example can start.
+    static Dictionary<string, Action<Player>> All()
+    {
+        if (jobs != null) return jobs;
+        jobs = new Dictionary<string, Action<Player>>();
+        foreach (System.Reflection.MethodInfo m in typeof(Jobs).GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public))
+            foreach (JobAttribute job in m.GetCustomAttributes(typeof(JobAttribute), false))
+                jobs[job.Name] = (Action<Player>)Delegate.CreateDelegate(typeof(Action<Player>), m);
+        return jobs;
+    }
+
+    public static IEnumerable<string> Names { get { return All().Keys; } }
 
     // Resets the engine, points persistent data at the data folder and starts the job's first scene.
     public static bool Start(string job, Player player, string dataFolder)
     {
         Action<Player> setup;
-        if (job == null || !jobs.TryGetValue(job, out setup)) return false;
+        if (job == null || !All().TryGetValue(job, out setup)) return false;
         EngineHost.Reset();
         Directory.CreateDirectory(dataFolder);
         EngineHost.DataPath = dataFolder;
@@ -32,7 +40,7 @@ public static class Jobs
         if (PersistentData.InstanceExists) PersistentData.Instance.Save(false);
     }
 
-    static GameObject Make(string name, GameObject parent = null, bool active = true)
+    internal static GameObject Make(string name, GameObject parent = null, bool active = true)
     {
         GameObject go = new GameObject(name);
         if (parent != null) go.transform.parent = parent.transform;
@@ -40,12 +48,12 @@ public static class Jobs
         return go;
     }
 
-    static T Make<T>(string name, GameObject parent = null) where T : Component
+    internal static T Make<T>(string name, GameObject parent = null) where T : Component
     {
         return Make(name, parent).AddComponent<T>();
     }
 
-    static UILabel Label(string name, string text, GameObject parent)
+    internal static UILabel Label(string name, string text, GameObject parent)
     {
         UILabel label = Make<UILabel>(name, parent);
         label.text = text;
@@ -53,7 +61,7 @@ public static class Jobs
     }
 
     // Missing art is a blank placeholder registered under the name the game loads.
-    static void Placeholder(string name)
+    internal static void Placeholder(string name)
     {
         Texture2D texture = new Texture2D(1, 1);
         texture.name = name;
@@ -61,6 +69,7 @@ public static class Jobs
     }
 
     // Job 1: the first scene (Init), the loading scene (Load) and the menu scene (Main).
+    [Job("start")]
     static void StartUp(Player player)
     {
         foreach (string name in new[] { "Splash0960", "Title1280" }) Placeholder(name);
@@ -125,4 +134,12 @@ public static class Jobs
         EngineHost.LoadScene("Init");
         player.Run(0.5f);
     }
+}
+
+// Marks a method of Jobs as the set-up of a job: `dotnet run --project example -- NAME`.
+[AttributeUsage(AttributeTargets.Method)]
+public class JobAttribute : Attribute
+{
+    public readonly string Name;
+    public JobAttribute(string name) { Name = name; }
 }

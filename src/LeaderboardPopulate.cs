@@ -159,6 +159,7 @@ public class LeaderboardPopulate : uScriptLogic
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_4 = new uScriptAct_SetFloat( );
    private float logic_uScriptAct_SetFloat_Value_4 = (float) 0;
    private float logic_uScriptAct_SetFloat_Target_4;
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7 = new uScriptCon_CompareBool( );
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_8 = new uScriptAct_SetBool( );
    private bool logic_uScriptAct_SetBool_Target_8;
    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_9 = new uScriptAct_Passthrough( );
@@ -202,6 +203,7 @@ public class LeaderboardPopulate : uScriptLogic
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_2.SetParent(g);
       logic_uScriptAct_Destroy_uScriptAct_Destroy_3.SetParent(g);
       logic_uScriptAct_SetFloat_uScriptAct_SetFloat_4.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_8.SetParent(g);
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_9.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_30.SetParent(g);
@@ -365,7 +367,7 @@ public class LeaderboardPopulate : uScriptLogic
    public void Initiate([FriendlyName("Network", "")] string Network, [FriendlyName("Friend Count", "")] int Friend_Count, [FriendlyName("Installed Count", "")] int Installed_Count, [FriendlyName("Challenge Count", "")] int Challenge_Count, [FriendlyName("Challenge Score", "")] int Challenge_Score, [FriendlyName("List Root", "")] UnityEngine.GameObject List_Root, [FriendlyName("Challenge List", "")] ref UnityEngine.GameObject[] Challenge_List, [FriendlyName("Player List", "")] ref UnityEngine.GameObject[] Player_List, [FriendlyName("Friend List", "")] ref UnityEngine.GameObject[] Friend_List, [FriendlyName("Header Prefab", "")] UnityEngine.GameObject Header_Prefab, [FriendlyName("Header Height", "")] float Header_Height, [FriendlyName("Challenge Prefab", "")] UnityEngine.GameObject Challenge_Prefab, [FriendlyName("Challenge Height", "")] float Challenge_Height, [FriendlyName("Friend Prefab", "")] UnityEngine.GameObject Friend_Prefab, [FriendlyName("Friend Height", "")] float Friend_Height, [FriendlyName("Invite Prefab", "")] UnityEngine.GameObject Invite_Prefab, [FriendlyName("Invite Height", "")] float Invite_Height, [FriendlyName("Include Invites", "")] bool Include_Invites)
    {
       StoreInputs(Network, Friend_Count, Installed_Count, Challenge_Count, Challenge_Score, List_Root, Challenge_List, Player_List, Friend_List, Header_Prefab, Header_Height, Challenge_Prefab, Challenge_Height, Friend_Prefab, Friend_Height, Invite_Prefab, Invite_Height, Include_Invites);
-      Relay_False_8();
+      Relay_In_7();
       Relay_True_1();
       Challenge_List = external_ChallengeList;
       Player_List = external_PlayerList;
@@ -501,6 +503,18 @@ public class LeaderboardPopulate : uScriptLogic
       if (logic_uScriptAct_SetFloat_uScriptAct_SetFloat_4.Out)
       {
          Relay_In_10();
+      }
+   }
+
+   /// <summary>
+   /// A fill still running is stopped before the next one starts.
+   /// </summary>
+   void Relay_In_7()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7.In(local_Active_System_Boolean);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_7.True)
+      {
+         Relay_False_8();
       }
    }
 

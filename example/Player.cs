@@ -89,13 +89,35 @@ public class Player
             if (slider.gameObject.activeInHierarchy) output.WriteLine("bar " + slider.name + ": " + slider.value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
         foreach (UITexture texture in UnityEngine.Object.FindObjectsOfType<UITexture>())
             if (texture.gameObject.activeInHierarchy && texture.mainTexture != null) output.WriteLine("texture " + texture.name + ": " + texture.mainTexture.name);
+        // each row of the play field, its pieces by lane with their colours ("." for an empty cell)
+        foreach (SequencePlayField field in UnityEngine.Object.FindObjectsOfType<SequencePlayField>())
+        {
+            List<GameObject> pieces = new List<GameObject>();
+            for (int row = 0; row < field.PlayableRows; row++)
+            {
+                pieces.Clear();
+                field[row].GetObjectsFromRow(true, SequencePlayFieldRow.AddState.Added, -1, pieces);
+                output.WriteLine("row " + row + ": " + string.Join(" ", pieces.Select(Colour)));
+            }
+        }
+    }
+
+    static string Colour(GameObject piece)
+    {
+        MatchInfo info = piece != null && piece != SequencePlayField.InvalidPlayFieldObject ? piece.GetComponent<MatchInfo>() : null;
+        if (info == null) return ".";
+        // the piece is named by what the player touches (its input object), then its colour
+        SequencePlayFieldInput touch = piece.GetComponentInChildren<SequencePlayFieldInput>();
+        string name = touch != null ? touch.name : piece.name;
+        return name + ":" + (info.categories == null || info.categories.Length == 0 ? "?" : string.Join("+", info.categories));
     }
 
     // a persistent value, whatever its type
     public void Data(string key)
     {
         object value = null;
-        bool found = PersistentData.InstanceExists && PersistentData.Instance.TryGetValue(key, PersistentData.DataType.All, out value);
+        bool found = PersistentData.InstanceExists && (PersistentData.Instance.TryGetValue(key, PersistentData.DataType.Persistent, out value)
+            || PersistentData.Instance.TryGetValue(key, PersistentData.DataType.Temporary, out value));
         output.WriteLine(key + " = " + (found ? Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) : "(none)"));
     }
 }

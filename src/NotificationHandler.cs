@@ -208,21 +208,21 @@ public class NotificationHandler : uScriptLogic
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_5.In(local_HoursAway_System_Int32, ReActivation3Days * 24);
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_5.GreaterThanOrEqualTo == true ) {
             local_RewardKey_System_String = ReActivation3RewardKey;
-            local_PopUp_System_String = new string[] { ReActivation3PopUpTitle, ReActivation3PopUpBody };
+            local_PopUp_System_String = new string[] { ReActivation3PopUpBody, ReActivation3PopUpTitle };
             Relay_In_8();
             return;
         }
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_6.In(local_HoursAway_System_Int32, ReActivation2Days * 24);
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_6.GreaterThanOrEqualTo == true ) {
             local_RewardKey_System_String = ReActivation2RewardKey;
-            local_PopUp_System_String = new string[] { ReActivation2PopUpTitle, ReActivation2PopUpBody };
+            local_PopUp_System_String = new string[] { ReActivation2PopUpBody, ReActivation2PopUpTitle };
             Relay_In_8();
             return;
         }
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_7.In(local_HoursAway_System_Int32, ReActivation1Days * 24);
         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_7.GreaterThanOrEqualTo == true ) {
             local_RewardKey_System_String = ReActivation1RewardKey;
-            local_PopUp_System_String = new string[] { ReActivation1PopUpTitle, ReActivation1PopUpBody };
+            local_PopUp_System_String = new string[] { ReActivation1PopUpBody, ReActivation1PopUpTitle };
             Relay_In_8();
             return;
         }

@@ -40,7 +40,7 @@ public class ShellInput : uScriptLogic
    private System.String local_MenuOpen_System_String = (System.String)"MenuOpen";
 // string used for send signal to the way out panel
    private System.String local_OpenDelay_System_String = (System.String)"OpenDelay";
-   void Awake()
+   public void Awake()
    {
    }
 
@@ -290,7 +290,7 @@ public class ShellInput : uScriptLogic
    }
    
    
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       // Set after SyncUnityHooks so that its "!m_RegisteredForEvents" branches run once on first
@@ -298,7 +298,7 @@ public class ShellInput : uScriptLogic
       m_RegisteredForEvents = true;
    }
    
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       // Set after RegisterForUnityHooks so the next OnEnable does not subscribe again unless
@@ -306,20 +306,20 @@ public class ShellInput : uScriptLogic
       m_RegisteredForEvents = true;
    }
    
-   void OnDisable()
+   public void OnDisable()
    {
       UnregisterEventListeners();
       // Cleared so the next OnEnable subscribes again.
       m_RegisteredForEvents = false;
    }
    
-   void Update()
+   public void Update()
    {
       SyncEventListeners();
       
    }
    
-   void OnDestroy()
+   public void OnDestroy()
    {
    }
 

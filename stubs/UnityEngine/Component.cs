@@ -75,7 +75,7 @@ namespace UnityEngine
                 if (mb.awoken) Messages.Invoke(mb, "OnDestroy", null, false);
             }
             destroyed = true;
-            go.components.Remove(this);
+            go.components.RemoveAll(c => ReferenceEquals(c, this));
         }
 
         internal static T[] Cast<T>(Component[] a)

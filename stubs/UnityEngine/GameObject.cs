@@ -311,9 +311,10 @@ namespace UnityEngine
                 if (mb != null && mb.awoken) Messages.Invoke(mb, "OnDestroy", null, false);
                 c.destroyed = true;
             }
-            if (tr.parentT != null) tr.parentT.children.Remove(tr);
+            // removed by reference: a destroyed object equals null, and so any other destroyed one
+            if (!ReferenceEquals(tr.parentT, null)) tr.parentT.children.RemoveAll(t => ReferenceEquals(t, tr));
             destroyed = true;
-            live.Remove(this);
+            live.RemoveAll(g => ReferenceEquals(g, this));
         }
     }
 

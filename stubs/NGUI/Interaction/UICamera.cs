@@ -278,6 +278,8 @@ public class UICamera : MonoBehaviour
 	public static void HostRelease(GameObject go, bool over)
 	{
 		if (mMouse.pressed == null) mMouse.pressed = mMouse.dragged = mMouse.current = Touchable(go);
+		// Coming up off the pressed object, the pointer no longer hovers it.
+		if (!over) SetHover(Touchable(go) != mMouse.pressed ? Touchable(go) : fallThrough);
 		Release(mMouse, -1, over && mMouse.pressed == Touchable(go));
 	}
 

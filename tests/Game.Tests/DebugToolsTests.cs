@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 15: the debug overlay over a running track and the cheat panel.
+public class DebugToolsTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "debug-tools-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    Player player;
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        if (player == null)
+        {
+            player = new Player(screen);
+            Assert.True(Jobs.Start("debug", player, folder));
+        }
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    static float Health
+    {
+        get { return PersistentData.Instance.GetFloat("data_health_current", PersistentData.Collection.Global, PersistentData.DataType.Temporary, 0f); }
+        set { PersistentData.Instance.SetFloat("data_health_current", PersistentData.Collection.Global, PersistentData.DataType.Temporary, value); }
+    }
+
+    [Fact]
+    public void TheOverlayFollowsTheRunAndTheCheatButtonsGrantAndReset()
+    {
+        string seen = Play("wait 4", "show", "click CoinButton", "click GemButton", "click GemButton", "data BankedCoins", "data BankedGems",
+            "click ResetButton", "data BankedCoins", "data BankedGems");
+        Assert.Contains("label TimeDisplay: 0:04", seen);
+        Assert.Contains("label SpeedDisplay: 12.5", seen);
+        Assert.Contains("label CategoryDisplay: 1", seen);
+        Assert.Contains("label HitsDisplay: 0", seen);
+        Assert.Contains("label FPSLabel: FPS: 30.0", seen);
+        // starting values 100 and 100, then one coin grant and two gem grants, then the reset
+        Assert.Contains("BankedCoins = 10100", seen);
+        Assert.Contains("BankedGems = 300", seen);
+        Assert.EndsWith("BankedCoins = 100" + Environment.NewLine + "BankedGems = 100" + Environment.NewLine, seen);
+    }
+
+    [Fact]
+    public void TheTimeLabelPadsSecondsBelowTenAndTheScaleFollowsItsCurve()
+    {
+        Play();
+        EngineHost.Run(125f, 0.25f);
+        string seen = Play("show");
+        Assert.Contains("label TimeDisplay: 2:05", seen);
+        Assert.Contains("label ScaleDisplay: 2.00", seen);   // past the curve's last key
+        EngineHost.Run(629f, 0.25f);
+        Assert.Contains("label TimeDisplay: 12:34", Play("show"));
+    }
+
+    [Fact]
+    public void AReleaseOverTheHitButtonLowersTheStoredHealthAndAReleaseElsewhereDoesNot()
+    {
+        Play();
+        Health = 3f;
+        Play("click HitButton");
+        Assert.Equal(2f, Health);
+        Play("press HitButton", "release CoinButton");
+        Assert.Equal(2f, Health);
+        Assert.Equal(100, PersistentData.Instance.GetInt("BankedCoins", PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0));
+        Play("click HitButton", "click HitButton", "click HitButton");
+        Assert.Equal(-1f, Health);   // no floor
+    }
+
+    [Fact]
+    public void KnockbacksCountAsHitsUntilANewSession()
+    {
+        Play();
+        uScriptCustomEvent.BroadcastCustomEvent("knockback", 25f, null);
+        uScriptCustomEvent.BroadcastCustomEvent("knockback", 0f, null);
+        uScriptCustomEvent.BroadcastCustomEvent("boost", 1f, null);
+        uScriptCustomEvent.BroadcastCustomEvent("knockback", null);   // not a float event
+        Assert.Contains("label HitsDisplay: 2", Play("wait 0.1", "show"));
+        uScriptCustomEvent.BroadcastCustomEvent("NewSession", null);
+        Assert.Contains("label HitsDisplay: 0", Play("wait 0.1", "show"));
+        uScriptCustomEvent.BroadcastCustomEvent("knockback", 1f, null);
+        Assert.Contains("label HitsDisplay: 1", Play("wait 0.1", "show"));
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+// Job 16: rules under the game's nodes that no graph uses.
+public class NodesTests : IDisposable
+{
+    public void Dispose()
+    {
+        EngineHost.Reset();
+    }
+
+    [Fact]
+    public void RemovingFromABoundsRendererTakesTheChosenKindsOfTheTargetAndOnlyWithChildrenTheirs()
+    {
+        GameObject cart = new GameObject("Cart");
+        GameObject wheel = new GameObject("Wheel");
+        wheel.transform.parent = cart.transform;
+        BoundsRenderer bounds = new GameObject("Bounds").AddComponent<BoundsRenderer>();
+        Renderer cartRenderer = cart.AddComponent<Renderer>();
+        Renderer wheelRenderer = wheel.AddComponent<Renderer>();
+        Collider cartCollider = cart.AddComponent<BoxCollider>();
+        Collider wheelCollider = wheel.AddComponent<BoxCollider>();
+        bounds.renderers.AddRange(new[] { cartRenderer, wheelRenderer });
+        bounds.colliders.AddRange(new[] { cartCollider, wheelCollider });
+        uScriptAct_RemoveFromBoundsRenderer remove = new uScriptAct_RemoveFromBoundsRenderer();
+
+        remove.In(cart, bounds.gameObject, true, false, false);
+        Assert.Equal(new[] { wheelRenderer }, bounds.renderers);
+        Assert.Equal(2, bounds.colliders.Count);
+
+        remove.In(cart, bounds.gameObject, false, true, true);
+        Assert.Empty(bounds.colliders);
+        Assert.Equal(new[] { wheelRenderer }, bounds.renderers);
+
+        // a target without a bounds renderer changes nothing
+        remove.In(wheel, cart, true, true, true);
+        Assert.Equal(new[] { wheelRenderer }, bounds.renderers);
+    }
+
+    [Fact]
+    public void BoundsAndSplineNodesSetTheTargetsOwnComponentOnly()
+    {
+        GameObject track = new GameObject("Track");
+        GameObject child = new GameObject("Line");
+        child.transform.parent = track.transform;
+        SplineLineRenderer line = child.AddComponent<SplineLineRenderer>();
+        new uScriptAct_SetSplineLineParamMinMax().In(track, 0.2f, 0.4f);
+        Assert.Equal(0f, line.SplineParamMin);
+        Assert.Equal(1f, line.SplineParamMax);
+        new uScriptAct_SetSplineLineParamMinMax().In(child, 0.9f, 0.1f);   // kept as given
+        Assert.Equal(0.9f, line.SplineParamMin);
+        Assert.Equal(0.1f, line.SplineParamMax);
+
+        BoundsRenderer bounds = track.AddComponent<BoundsRenderer>();
+        new uScriptAct_SetBoundsRendererBounds().In(track, new Vector3(1f, 2f, 3f), new Vector3(0.5f, 1f, 2f));
+        Assert.Equal(new Vector3(1f, 2f, 3f), bounds.WorldBounds.center);
+        Assert.Equal(new Vector3(1f, 2f, 4f), bounds.WorldBounds.size);
+        Assert.True(bounds.WorldBounds.Contains(new Vector3(1.5f, 3f, 5f)));
+        Assert.False(bounds.WorldBounds.Contains(new Vector3(1.6f, 2f, 3f)));
+    }
+
+    [Fact]
+    public void ATypedSignalReachesOnlyTheReceiverOnItsTargetOrOnTheSenderWhenNoneIsNamed()
+    {
+        GameObject sender = new GameObject("Sender");
+        GameObject other = new GameObject("Other");
+        string heard = "";
+        sender.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => heard += "sender:" + e.Signal + e.EventData.y + " ";
+        other.AddComponent<uScript_ReceiveSignalVector3>().OnReceiveSignal += (o, e) => heard += "other:" + e.Signal + e.EventData.y + " ";
+        uScriptAct_SendSignalVector3 send = new uScriptAct_SendSignalVector3();
+        send.SetParent(sender);
+
+        send.SendSignal(null, "Aim", new Vector3(0f, 1f, 0f));
+        send.SendSignal(other, "Aim", new Vector3(0f, 2f, 0f));
+        Assert.Equal("sender:Aim1 other:Aim2 ", heard);
+
+        // an object without a receiver hears nothing and the others stay quiet
+        send.SendSignal(new GameObject("Silent"), "Aim", Vector3.one);
+        Assert.Equal("sender:Aim1 other:Aim2 ", heard);
+    }
+}

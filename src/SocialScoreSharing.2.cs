@@ -628,4 +628,298 @@ using TypesNS = System.Collections.Generic;
 			// event and the previous one.
 			this.Relay_HoverEvent_1();
 		}
+	
+    /// <summary>
+    /// Keeps the _previous copies in step and hooks the two share buttons and the owner's signals.
+    /// </summary>
+    void SyncUnityHooks()
+    {
+        SyncEventListeners();
+        if (FBCoins_previous != FBCoins || !m_RegisteredForEvents)
+        {
+            FBCoins_previous = FBCoins;
+        }
+        if (FBCoinsIcon_previous != FBCoinsIcon || !m_RegisteredForEvents)
+        {
+            FBCoinsIcon_previous = FBCoinsIcon;
+        }
+        if (FBShare_previous != FBShare || !m_RegisteredForEvents)
+        {
+            FBShare_previous = FBShare;
+        }
+        if (Label_previous != Label || !m_RegisteredForEvents)
+        {
+            Label_previous = Label;
+        }
+        if (TWCoins_previous != TWCoins || !m_RegisteredForEvents)
+        {
+            TWCoins_previous = TWCoins;
+        }
+        if (TWCoinsIcon_previous != TWCoinsIcon || !m_RegisteredForEvents)
+        {
+            TWCoinsIcon_previous = TWCoinsIcon;
+        }
+        if (TWShare_previous != TWShare || !m_RegisteredForEvents)
+        {
+            TWShare_previous = TWShare;
+        }
+        if (TWShareButton_previous != TWShareButton || !m_RegisteredForEvents)
+        {
+            if (null != TWShareButton_previous)
+            {
+                uScript_NGUI_Input instance = TWShareButton_previous.GetComponent<uScript_NGUI_Input>();
+                if (null != instance)
+                {
+                    instance.SelectEvent -= Instance_SelectEvent_1;
+                    instance.HoverEvent -= Instance_HoverEvent_1;
+                    instance.InputEvent -= Instance_InputEvent_1;
+                    instance.ScrollEvent -= Instance_ScrollEvent_1;
+                    instance.KeyEvent -= Instance_KeyEvent_1;
+                    instance.PressEvent -= Instance_PressEvent_1;
+                    instance.DragEvent -= Instance_DragEvent_1;
+                    instance.DragStartEvent -= Instance_DragStartEvent_1;
+                    instance.DragEndEvent -= Instance_DragEndEvent_1;
+                    instance.DragOverEvent -= Instance_DragOverEvent_1;
+                    instance.DragOutEvent -= Instance_DragOutEvent_1;
+                    instance.DropEvent -= Instance_DropEvent_1;
+                    instance.ClickEvent -= Instance_ClickEvent_1;
+                    instance.DoubleClickEvent -= Instance_DoubleClickEvent_1;
+                    instance.TooltipEvent -= Instance_TooltipEvent_1;
+                }
+            }
+            TWShareButton_previous = TWShareButton;
+            if (null != TWShareButton)
+            {
+                uScript_NGUI_Input instance = TWShareButton.GetComponent<uScript_NGUI_Input>();
+                if (null == instance)
+                {
+                    instance = TWShareButton.AddComponent<uScript_NGUI_Input>();
+                }
+                if (null != instance)
+                {
+                    instance.SelectEvent += Instance_SelectEvent_1;
+                    instance.HoverEvent += Instance_HoverEvent_1;
+                    instance.InputEvent += Instance_InputEvent_1;
+                    instance.ScrollEvent += Instance_ScrollEvent_1;
+                    instance.KeyEvent += Instance_KeyEvent_1;
+                    instance.PressEvent += Instance_PressEvent_1;
+                    instance.DragEvent += Instance_DragEvent_1;
+                    instance.DragStartEvent += Instance_DragStartEvent_1;
+                    instance.DragEndEvent += Instance_DragEndEvent_1;
+                    instance.DragOverEvent += Instance_DragOverEvent_1;
+                    instance.DragOutEvent += Instance_DragOutEvent_1;
+                    instance.DropEvent += Instance_DropEvent_1;
+                    instance.ClickEvent += Instance_ClickEvent_1;
+                    instance.DoubleClickEvent += Instance_DoubleClickEvent_1;
+                    instance.TooltipEvent += Instance_TooltipEvent_1;
+                }
+            }
+        }
+        if (FBShareButton_previous != FBShareButton || !m_RegisteredForEvents)
+        {
+            if (null != FBShareButton_previous)
+            {
+                uScript_NGUI_Input instance = FBShareButton_previous.GetComponent<uScript_NGUI_Input>();
+                if (null != instance)
+                {
+                    instance.SelectEvent -= Instance_SelectEvent_14;
+                    instance.HoverEvent -= Instance_HoverEvent_14;
+                    instance.InputEvent -= Instance_InputEvent_14;
+                    instance.ScrollEvent -= Instance_ScrollEvent_14;
+                    instance.KeyEvent -= Instance_KeyEvent_14;
+                    instance.PressEvent -= Instance_PressEvent_14;
+                    instance.DragEvent -= Instance_DragEvent_14;
+                    instance.DragStartEvent -= Instance_DragStartEvent_14;
+                    instance.DragEndEvent -= Instance_DragEndEvent_14;
+                    instance.DragOverEvent -= Instance_DragOverEvent_14;
+                    instance.DragOutEvent -= Instance_DragOutEvent_14;
+                    instance.DropEvent -= Instance_DropEvent_14;
+                    instance.ClickEvent -= Instance_ClickEvent_14;
+                    instance.DoubleClickEvent -= Instance_DoubleClickEvent_14;
+                    instance.TooltipEvent -= Instance_TooltipEvent_14;
+                }
+            }
+            FBShareButton_previous = FBShareButton;
+            if (null != FBShareButton)
+            {
+                uScript_NGUI_Input instance = FBShareButton.GetComponent<uScript_NGUI_Input>();
+                if (null == instance)
+                {
+                    instance = FBShareButton.AddComponent<uScript_NGUI_Input>();
+                }
+                if (null != instance)
+                {
+                    instance.SelectEvent += Instance_SelectEvent_14;
+                    instance.HoverEvent += Instance_HoverEvent_14;
+                    instance.InputEvent += Instance_InputEvent_14;
+                    instance.ScrollEvent += Instance_ScrollEvent_14;
+                    instance.KeyEvent += Instance_KeyEvent_14;
+                    instance.PressEvent += Instance_PressEvent_14;
+                    instance.DragEvent += Instance_DragEvent_14;
+                    instance.DragStartEvent += Instance_DragStartEvent_14;
+                    instance.DragEndEvent += Instance_DragEndEvent_14;
+                    instance.DragOverEvent += Instance_DragOverEvent_14;
+                    instance.DragOutEvent += Instance_DragOutEvent_14;
+                    instance.DropEvent += Instance_DropEvent_14;
+                    instance.ClickEvent += Instance_ClickEvent_14;
+                    instance.DoubleClickEvent += Instance_DoubleClickEvent_14;
+                    instance.TooltipEvent += Instance_TooltipEvent_14;
+                }
+            }
+        }
+        if (null == owner_Connection_62 || !m_RegisteredForEvents)
+        {
+            owner_Connection_62 = parentGameObject;
+            if (null != owner_Connection_62)
+            {
+                uScript_ReceiveSignal evtSource = owner_Connection_62.GetComponent<uScript_ReceiveSignal>();
+                if (null == evtSource)
+                {
+                    evtSource = owner_Connection_62.AddComponent<uScript_ReceiveSignal>();
+                }
+                if (null != evtSource)
+                {
+                    evtSource.OnReceiveSignal += Instance_OnReceiveSignal_66;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Subscribes again after a disable, to the buttons and owner already found.
+    /// </summary>
+    void RegisterForUnityHooks()
+    {
+        SyncEventListeners();
+        if (!m_RegisteredForEvents)
+        {
+            if (null != TWShareButton_previous)
+            {
+                uScript_NGUI_Input instance = TWShareButton_previous.GetComponent<uScript_NGUI_Input>();
+                if (null == instance)
+                {
+                    instance = TWShareButton_previous.AddComponent<uScript_NGUI_Input>();
+                }
+                if (null != instance)
+                {
+                    instance.SelectEvent += Instance_SelectEvent_1;
+                    instance.HoverEvent += Instance_HoverEvent_1;
+                    instance.InputEvent += Instance_InputEvent_1;
+                    instance.ScrollEvent += Instance_ScrollEvent_1;
+                    instance.KeyEvent += Instance_KeyEvent_1;
+                    instance.PressEvent += Instance_PressEvent_1;
+                    instance.DragEvent += Instance_DragEvent_1;
+                    instance.DragStartEvent += Instance_DragStartEvent_1;
+                    instance.DragEndEvent += Instance_DragEndEvent_1;
+                    instance.DragOverEvent += Instance_DragOverEvent_1;
+                    instance.DragOutEvent += Instance_DragOutEvent_1;
+                    instance.DropEvent += Instance_DropEvent_1;
+                    instance.ClickEvent += Instance_ClickEvent_1;
+                    instance.DoubleClickEvent += Instance_DoubleClickEvent_1;
+                    instance.TooltipEvent += Instance_TooltipEvent_1;
+                }
+            }
+            if (null != FBShareButton_previous)
+            {
+                uScript_NGUI_Input instance = FBShareButton_previous.GetComponent<uScript_NGUI_Input>();
+                if (null == instance)
+                {
+                    instance = FBShareButton_previous.AddComponent<uScript_NGUI_Input>();
+                }
+                if (null != instance)
+                {
+                    instance.SelectEvent += Instance_SelectEvent_14;
+                    instance.HoverEvent += Instance_HoverEvent_14;
+                    instance.InputEvent += Instance_InputEvent_14;
+                    instance.ScrollEvent += Instance_ScrollEvent_14;
+                    instance.KeyEvent += Instance_KeyEvent_14;
+                    instance.PressEvent += Instance_PressEvent_14;
+                    instance.DragEvent += Instance_DragEvent_14;
+                    instance.DragStartEvent += Instance_DragStartEvent_14;
+                    instance.DragEndEvent += Instance_DragEndEvent_14;
+                    instance.DragOverEvent += Instance_DragOverEvent_14;
+                    instance.DragOutEvent += Instance_DragOutEvent_14;
+                    instance.DropEvent += Instance_DropEvent_14;
+                    instance.ClickEvent += Instance_ClickEvent_14;
+                    instance.DoubleClickEvent += Instance_DoubleClickEvent_14;
+                    instance.TooltipEvent += Instance_TooltipEvent_14;
+                }
+            }
+            if (null != owner_Connection_62)
+            {
+                uScript_ReceiveSignal evtSource = owner_Connection_62.GetComponent<uScript_ReceiveSignal>();
+                if (null == evtSource)
+                {
+                    evtSource = owner_Connection_62.AddComponent<uScript_ReceiveSignal>();
+                }
+                if (null != evtSource)
+                {
+                    evtSource.OnReceiveSignal += Instance_OnReceiveSignal_66;
+                }
+            }
+        }
+    }
+
+    void SyncEventListeners()
+    {
+    }
+
+    /// <summary>
+    /// Removes every handler added on registration. Components added to the objects stay in place.
+    /// </summary>
+    void UnregisterEventListeners()
+    {
+        if (null != TWShareButton_previous)
+        {
+            uScript_NGUI_Input instance = TWShareButton_previous.GetComponent<uScript_NGUI_Input>();
+            if (null != instance)
+            {
+                instance.SelectEvent -= Instance_SelectEvent_1;
+                instance.HoverEvent -= Instance_HoverEvent_1;
+                instance.InputEvent -= Instance_InputEvent_1;
+                instance.ScrollEvent -= Instance_ScrollEvent_1;
+                instance.KeyEvent -= Instance_KeyEvent_1;
+                instance.PressEvent -= Instance_PressEvent_1;
+                instance.DragEvent -= Instance_DragEvent_1;
+                instance.DragStartEvent -= Instance_DragStartEvent_1;
+                instance.DragEndEvent -= Instance_DragEndEvent_1;
+                instance.DragOverEvent -= Instance_DragOverEvent_1;
+                instance.DragOutEvent -= Instance_DragOutEvent_1;
+                instance.DropEvent -= Instance_DropEvent_1;
+                instance.ClickEvent -= Instance_ClickEvent_1;
+                instance.DoubleClickEvent -= Instance_DoubleClickEvent_1;
+                instance.TooltipEvent -= Instance_TooltipEvent_1;
+            }
+        }
+        if (null != FBShareButton_previous)
+        {
+            uScript_NGUI_Input instance = FBShareButton_previous.GetComponent<uScript_NGUI_Input>();
+            if (null != instance)
+            {
+                instance.SelectEvent -= Instance_SelectEvent_14;
+                instance.HoverEvent -= Instance_HoverEvent_14;
+                instance.InputEvent -= Instance_InputEvent_14;
+                instance.ScrollEvent -= Instance_ScrollEvent_14;
+                instance.KeyEvent -= Instance_KeyEvent_14;
+                instance.PressEvent -= Instance_PressEvent_14;
+                instance.DragEvent -= Instance_DragEvent_14;
+                instance.DragStartEvent -= Instance_DragStartEvent_14;
+                instance.DragEndEvent -= Instance_DragEndEvent_14;
+                instance.DragOverEvent -= Instance_DragOverEvent_14;
+                instance.DragOutEvent -= Instance_DragOutEvent_14;
+                instance.DropEvent -= Instance_DropEvent_14;
+                instance.ClickEvent -= Instance_ClickEvent_14;
+                instance.DoubleClickEvent -= Instance_DoubleClickEvent_14;
+                instance.TooltipEvent -= Instance_TooltipEvent_14;
+            }
+        }
+        if (null != owner_Connection_62)
+        {
+            uScript_ReceiveSignal evtSource = owner_Connection_62.GetComponent<uScript_ReceiveSignal>();
+            if (null != evtSource)
+            {
+                evtSource.OnReceiveSignal -= Instance_OnReceiveSignal_66;
+            }
+        }
+    }
 	}

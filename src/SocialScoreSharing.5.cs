@@ -685,4 +685,286 @@ public partial class SocialScoreSharing : uScriptLogic
             Relay_In_150();
         }
     }
+
+    /// <summary>
+    /// Twitter bonus: the earned social coins times the Twitter percentage, as a whole number.
+    /// </summary>
+    private void Relay_In_150()
+    {
+        logic_uScriptAct_MultiplyTwoFloats_A_150 = local_149_System_Single;
+        logic_uScriptAct_MultiplyTwoFloats_B_150 = local_TWPercent_System_Single;
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_150.In(logic_uScriptAct_MultiplyTwoFloats_A_150, logic_uScriptAct_MultiplyTwoFloats_B_150, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_150);
+        local_152_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_150;
+        bool test = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_150.Out;
+        if ( test == true)
+        {
+            Relay_In_186();
+        }
+    }
+
+    private void Relay_In_186()
+    {
+        logic_uScriptAct_RoundFloat_Target_186 = local_152_System_Single;
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_186.In(logic_uScriptAct_RoundFloat_Target_186, out logic_uScriptAct_RoundFloat_FloatResult_186, out logic_uScriptAct_RoundFloat_IntResult_186);
+        local_187_System_Single = logic_uScriptAct_RoundFloat_FloatResult_186;
+        bool test = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_186.Out;
+        if ( test == true)
+        {
+            Relay_In_153();
+        }
+    }
+
+    private void Relay_In_153()
+    {
+        logic_uScriptAct_ConvertFloatToInt_value_153 = local_187_System_Single;
+        logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_153.In(logic_uScriptAct_ConvertFloatToInt_value_153, out logic_uScriptAct_ConvertFloatToInt_result_153);
+        local_TWBonus_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_153;
+        bool test = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_153.Out;
+        if ( test == true)
+        {
+            // The Facebook bonus is worked out from the same earned coins before either row is shown.
+            Relay_In_165();
+        }
+    }
+
+    /// <summary>
+    /// Shows the Twitter bonus on TWCoins.
+    /// </summary>
+    private void Relay_In_156()
+    {
+        logic_uScriptAct_ConvertIntToString_value_156 = local_TWBonus_System_Int32;
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_156.In(logic_uScriptAct_ConvertIntToString_value_156, out logic_uScriptAct_ConvertIntToString_result_156);
+        bool test = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_156.Out;
+        if ( test == true)
+        {
+            Relay_In_155();
+        }
+    }
+
+    private void Relay_In_155()
+    {
+        if ( TWCoins_previous != TWCoins || m_RegisteredForEvents == false )
+        {
+            TWCoins_previous = TWCoins;
+        }
+        logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_155 = TWCoins;
+        logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_155.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_155, logic_uScriptAct_ConvertIntToString_result_156, null, null);
+    }
+
+    /// <summary>
+    /// Facebook bonus: the earned social coins times the Facebook percentage, as a whole number.
+    /// </summary>
+    private void Relay_In_165()
+    {
+        logic_uScriptAct_ConvertIntToFloat_value_165 = local_144_System_Int32;
+        logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_165.In(logic_uScriptAct_ConvertIntToFloat_value_165, out logic_uScriptAct_ConvertIntToFloat_result_165);
+        local_163_System_Single = logic_uScriptAct_ConvertIntToFloat_result_165;
+        bool test = logic_uScriptAct_ConvertIntToFloat_uScriptAct_ConvertIntToFloat_165.Out;
+        if ( test == true)
+        {
+            Relay_In_171();
+        }
+    }
+
+    /// <summary>
+    /// Reads the Facebook percentage; reached only while the Facebook share is still open.
+    /// </summary>
+    private void Relay_In_168()
+    {
+        logic_uScriptAct_GetPersistentDataFloat_keyName_168 = local_FBPercentKey_System_String;
+        logic_uScriptAct_GetPersistentDataFloat_uScriptAct_GetPersistentDataFloat_168.In(logic_uScriptAct_GetPersistentDataFloat_keyName_168, logic_uScriptAct_GetPersistentDataFloat_collection_168, logic_uScriptAct_GetPersistentDataFloat_type_168, logic_uScriptAct_GetPersistentDataFloat_defaultValue_168, out logic_uScriptAct_GetPersistentDataFloat_valueData_168);
+        local_FBPercent_System_Single = logic_uScriptAct_GetPersistentDataFloat_valueData_168;
+    }
+
+    private void Relay_In_171()
+    {
+        logic_uScriptAct_MultiplyTwoFloats_A_171 = local_163_System_Single;
+        logic_uScriptAct_MultiplyTwoFloats_B_171 = local_FBPercent_System_Single;
+        logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_171.In(logic_uScriptAct_MultiplyTwoFloats_A_171, logic_uScriptAct_MultiplyTwoFloats_B_171, out logic_uScriptAct_MultiplyTwoFloats_FloatResult_171);
+        local_170_System_Single = logic_uScriptAct_MultiplyTwoFloats_FloatResult_171;
+        bool test = logic_uScriptAct_MultiplyTwoFloats_uScriptAct_MultiplyTwoFloats_171.Out;
+        if ( test == true)
+        {
+            Relay_In_189();
+        }
+    }
+
+    private void Relay_In_189()
+    {
+        logic_uScriptAct_RoundFloat_Target_189 = local_170_System_Single;
+        logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_189.In(logic_uScriptAct_RoundFloat_Target_189, out logic_uScriptAct_RoundFloat_FloatResult_189, out logic_uScriptAct_RoundFloat_IntResult_189);
+        local_188_System_Single = logic_uScriptAct_RoundFloat_FloatResult_189;
+        bool test = logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_189.Out;
+        if ( test == true)
+        {
+            Relay_In_162();
+        }
+    }
+
+    private void Relay_In_162()
+    {
+        logic_uScriptAct_ConvertFloatToInt_value_162 = local_188_System_Single;
+        logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_162.In(logic_uScriptAct_ConvertFloatToInt_value_162, out logic_uScriptAct_ConvertFloatToInt_result_162);
+        local_FBBonus_System_Int32 = logic_uScriptAct_ConvertFloatToInt_result_162;
+        bool test = logic_uScriptAct_ConvertFloatToInt_uScriptAct_ConvertFloatToInt_162.Out;
+        if ( test == true)
+        {
+            // Each row shows its coins or its caption.
+            Relay_In_299();
+            Relay_In_298();
+        }
+    }
+
+    /// <summary>
+    /// Shows the Facebook bonus on FBCoins.
+    /// </summary>
+    private void Relay_In_176()
+    {
+        logic_uScriptAct_ConvertIntToString_value_176 = local_FBBonus_System_Int32;
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_176.In(logic_uScriptAct_ConvertIntToString_value_176, out logic_uScriptAct_ConvertIntToString_result_176);
+        bool test = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_176.Out;
+        if ( test == true)
+        {
+            Relay_In_172();
+        }
+    }
+
+    private void Relay_In_172()
+    {
+        if ( FBCoins_previous != FBCoins || m_RegisteredForEvents == false )
+        {
+            FBCoins_previous = FBCoins;
+        }
+        logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_172 = FBCoins;
+        logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_172.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_172, logic_uScriptAct_ConvertIntToString_result_176, null, null);
+    }
+
+    /// <summary>
+    /// After the Twitter share is recorded, its bonus is paid in coins and announced.
+    /// </summary>
+    private void Relay_In_178()
+    {
+        logic_uScriptAct_AddToPersistentDataInt_keyName_178 = local_BankedCoinsKey_System_String;
+        logic_uScriptAct_AddToPersistentDataInt_valueToAdd_178 = local_TWBonus_System_Int32;
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_178.In(logic_uScriptAct_AddToPersistentDataInt_keyName_178, logic_uScriptAct_AddToPersistentDataInt_collection_178, logic_uScriptAct_AddToPersistentDataInt_type_178, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_178, logic_uScriptAct_AddToPersistentDataInt_defaultValue_178);
+        bool test = logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_178.Out;
+        if ( test == true)
+        {
+            Relay_SendCustomEvent_193();
+        }
+    }
+
+    /// <summary>
+    /// After the Facebook share is recorded, its bonus is paid in coins and announced.
+    /// </summary>
+    private void Relay_In_182()
+    {
+        logic_uScriptAct_AddToPersistentDataInt_keyName_182 = local_BankedCoinsKey_System_String;
+        logic_uScriptAct_AddToPersistentDataInt_valueToAdd_182 = local_FBBonus_System_Int32;
+        logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_182.In(logic_uScriptAct_AddToPersistentDataInt_keyName_182, logic_uScriptAct_AddToPersistentDataInt_collection_182, logic_uScriptAct_AddToPersistentDataInt_type_182, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_182, logic_uScriptAct_AddToPersistentDataInt_defaultValue_182);
+        bool test = logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_182.Out;
+        if ( test == true)
+        {
+            Relay_SendCustomEvent_191();
+        }
+    }
+
+    private void Relay_SendCustomEvent_191()
+    {
+        logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_191.SendCustomEvent(local_48_System_String, logic_uScriptAct_SendCustomEvent_sendGroup_191, logic_uScriptAct_SendCustomEvent_EventSender_191);
+    }
+
+    private void Relay_SendCustomEvent_193()
+    {
+        logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_193.SendCustomEvent(local_48_System_String, logic_uScriptAct_SendCustomEvent_sendGroup_193, logic_uScriptAct_SendCustomEvent_EventSender_193);
+    }
+
+    /// <summary>
+    /// Reads the link posted with the Twitter message, then opens the Twitter prompt.
+    /// </summary>
+    private void Relay_In_202()
+    {
+        logic_uScriptAct_GetPersistentDataString_keyName_202 = local_MainURLKey_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_202.In(logic_uScriptAct_GetPersistentDataString_keyName_202, logic_uScriptAct_GetPersistentDataString_collection_202, logic_uScriptAct_GetPersistentDataString_type_202, local_MainURL_System_String, out logic_uScriptAct_GetPersistentDataString_valueData_202);
+        local_MainURL_System_String = logic_uScriptAct_GetPersistentDataString_valueData_202;
+        bool test = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_202.Out;
+        if ( test == true)
+        {
+            Relay_In_22();
+        }
+    }
+
+    /// <summary>
+    /// Reads the link posted with the Facebook message, then opens the Facebook share prompt.
+    /// </summary>
+    private void Relay_In_206()
+    {
+        logic_uScriptAct_GetPersistentDataString_keyName_206 = local_MainURLKey_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_206.In(logic_uScriptAct_GetPersistentDataString_keyName_206, logic_uScriptAct_GetPersistentDataString_collection_206, logic_uScriptAct_GetPersistentDataString_type_206, local_MainURL_System_String, out logic_uScriptAct_GetPersistentDataString_valueData_206);
+        local_MainURL_System_String = logic_uScriptAct_GetPersistentDataString_valueData_206;
+        bool test = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_206.Out;
+        if ( test == true)
+        {
+            Relay_In_24();
+        }
+    }
+
+    /// <summary>
+    /// Reads the link for the feed post, then opens the feed prompt.
+    /// </summary>
+    private void Relay_In_209()
+    {
+        logic_uScriptAct_GetPersistentDataString_keyName_209 = local_MainURLKey_System_String;
+        logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_209.In(logic_uScriptAct_GetPersistentDataString_keyName_209, logic_uScriptAct_GetPersistentDataString_collection_209, logic_uScriptAct_GetPersistentDataString_type_209, local_MainURL_System_String, out logic_uScriptAct_GetPersistentDataString_valueData_209);
+        local_MainURL_System_String = logic_uScriptAct_GetPersistentDataString_valueData_209;
+        bool test = logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_209.Out;
+        if ( test == true)
+        {
+            Relay_In_26();
+        }
+    }
+
+    /// <summary>
+    /// The total bonus on Label: the localized "share" word and the number.
+    /// </summary>
+    private void Relay_In_220()
+    {
+        logic_uScriptAct_ConvertIntToString_value_220 = local_TotalInt_System_Int32;
+        logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_220.In(logic_uScriptAct_ConvertIntToString_value_220, out logic_uScriptAct_ConvertIntToString_result_220);
+        bool test = logic_uScriptAct_ConvertIntToString_uScriptAct_ConvertIntToString_220.Out;
+        if ( test == true)
+        {
+            Relay_In_215();
+        }
+    }
+
+    private void Relay_In_215()
+    {
+        logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_215.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_215, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_215, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_215);
+        bool test = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_215.Out;
+        if ( test == true)
+        {
+            Relay_In_222();
+        }
+    }
+
+    private void Relay_In_222()
+    {
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_222.In(new object[] { logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_215 }, new object[] { logic_uScriptAct_ConvertIntToString_result_220 }, " ", out logic_uScriptAct_Concatenate_Result_222);
+        bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_222.Out;
+        if ( test == true)
+        {
+            Relay_In_160();
+        }
+    }
+
+    private void Relay_In_160()
+    {
+        if ( Label_previous != Label || m_RegisteredForEvents == false )
+        {
+            Label_previous = Label;
+        }
+        logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_160 = Label;
+        logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_160.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_160, logic_uScriptAct_Concatenate_Result_222, null, null);
+    }
 }

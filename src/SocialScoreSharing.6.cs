@@ -947,4 +947,59 @@ public partial class SocialScoreSharing : uScriptLogic
 
         } /* End of event TurnOn listener on EventListenerGameObject */
 
+        /// <summary>
+        /// Notes the platform the share prompts run on.
+        /// </summary>
+        private void Relay_In_765()
+        {
+           logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_765.In(out logic_uScriptAct_GetRuntimePlatform_platform_765);
+           local_Platform_UnityEngine_RuntimePlatform = logic_uScriptAct_GetRuntimePlatform_platform_765;
+          if (true == logic_uScriptAct_GetRuntimePlatform_uScriptAct_GetRuntimePlatform_765.Out)
+          {
+               Relay_In_767();
+               return;
+          }
+        } /* End Of Method: Relay In On uScriptAct_GetRuntimePlatform.In */
+
+        private void Relay_In_767()
+        {
+           logic_uScriptCon_ComparePlatformEquality_A_767 = local_Platform_UnityEngine_RuntimePlatform;
+           logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_767.In(logic_uScriptCon_ComparePlatformEquality_A_767, RuntimePlatform.Android);
+           // Android has no Twitter prompt: the Twitter row stays off there.
+          if (true == logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_767.EqualTo)
+          {
+               Relay_In_129();
+          }
+        } /* End Of Method: Relay In On uScriptCon_ComparePlatformEquality.In */
+
+        /// <summary>
+        /// The Twitter prompt is not available: outside Android the player is asked to sign in to it.
+        /// </summary>
+        private void Relay_In_776()
+        {
+           logic_uScriptCon_ComparePlatformEquality_A_776 = local_Platform_UnityEngine_RuntimePlatform;
+           logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_776.In(logic_uScriptCon_ComparePlatformEquality_A_776, RuntimePlatform.Android);
+          if (true == logic_uScriptCon_ComparePlatformEquality_uScriptCon_ComparePlatformEquality_776.NotEqualTo)
+          {
+               Relay_SendCustomEvent_23();
+          }
+        } /* End Of Method: Relay In On uScriptCon_ComparePlatformEquality.In */
+
+        /// <summary>
+        /// Each time the screen is shown: which shares are done, their percentages and the bonus.
+        /// </summary>
+        private void Relay_uScriptEnable_183()
+        {
+           Relay_In_125();
+           Relay_In_139();
+           Relay_In_143();
+        }
+
+        private void Relay_uScriptDisable_183()
+        {
+        }
+
+        private void Relay_uScriptDestroy_183()
+        {
+        }
 }

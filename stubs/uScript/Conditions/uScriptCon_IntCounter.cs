@@ -30,7 +30,7 @@ public class uScriptCon_IntCounter : uScriptLogic
       [FriendlyName("B", "The value the count is compared with.")] int B,
       [FriendlyName("Current Value", "The count after this call.")] out int currentValue)
    {
-      // The first In after creation or a Reset starts counting from A.
+      // The first In after creation, a Reset or reaching B starts counting from A.
       if (!m_Started)
       {
          m_Value = A;
@@ -39,6 +39,7 @@ public class uScriptCon_IntCounter : uScriptLogic
       m_Value++;
       m_B = B;
       currentValue = m_Value;
+      if (m_Value >= m_B) m_Started = false;
    }
 
    public void Reset(
@@ -47,7 +48,7 @@ public class uScriptCon_IntCounter : uScriptLogic
       [FriendlyName("Current Value", "The count after this call.")] out int currentValue)
    {
       m_Value = A;
-      m_Started = true;
+      m_Started = false;
       m_B = B;
       currentValue = m_Value;
    }

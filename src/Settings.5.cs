@@ -373,4 +373,86 @@ private void UnregisterEventListeners()
         logic_uScriptAct_NGUI_Set_ButtonEnabled_uScriptAct_NGUI_Set_ButtonEnabled_413.SetParent(g);
         logic_uScriptAct_SetBool_uScriptAct_SetBool_416.SetParent(g);
     }
+
+    /// <summary>
+    /// The toggle nodes' outputs are wired once here and removed in OnDestroy.
+    /// </summary>
+    public void Awake()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.OnOut += uScriptAct_Toggle_OnOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.OffOut += uScriptAct_Toggle_OffOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.ToggleOut += uScriptAct_Toggle_ToggleOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OnOut += uScriptAct_Toggle_OnOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OffOut += uScriptAct_Toggle_OffOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.ToggleOut += uScriptAct_Toggle_ToggleOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.OnOut += uScriptAct_Toggle_OnOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.OffOut += uScriptAct_Toggle_OffOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.ToggleOut += uScriptAct_Toggle_ToggleOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.OnOut += uScriptAct_Toggle_OnOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.OffOut += uScriptAct_Toggle_OffOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.ToggleOut += uScriptAct_Toggle_ToggleOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OnOut += uScriptAct_Toggle_OnOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OffOut += uScriptAct_Toggle_OffOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.ToggleOut += uScriptAct_Toggle_ToggleOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.OnOut += uScriptAct_Toggle_OnOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.OffOut += uScriptAct_Toggle_OffOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.ToggleOut += uScriptAct_Toggle_ToggleOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.OnOut += uScriptAct_Toggle_OnOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.OffOut += uScriptAct_Toggle_OffOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.ToggleOut += uScriptAct_Toggle_ToggleOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OnOut += uScriptAct_Toggle_OnOut_134;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OffOut += uScriptAct_Toggle_OffOut_134;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.ToggleOut += uScriptAct_Toggle_ToggleOut_134;
+    }
+
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    public void Update()
+    {
+        SyncEventListeners();
+    }
+
+    public void OnDestroy()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.OnOut -= uScriptAct_Toggle_OnOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.OffOut -= uScriptAct_Toggle_OffOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_77.ToggleOut -= uScriptAct_Toggle_ToggleOut_77;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OnOut -= uScriptAct_Toggle_OnOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OffOut -= uScriptAct_Toggle_OffOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_80.ToggleOut -= uScriptAct_Toggle_ToggleOut_80;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.OnOut -= uScriptAct_Toggle_OnOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.OffOut -= uScriptAct_Toggle_OffOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_81.ToggleOut -= uScriptAct_Toggle_ToggleOut_81;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.OnOut -= uScriptAct_Toggle_OnOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.OffOut -= uScriptAct_Toggle_OffOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_97.ToggleOut -= uScriptAct_Toggle_ToggleOut_97;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OnOut -= uScriptAct_Toggle_OnOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OffOut -= uScriptAct_Toggle_OffOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_98.ToggleOut -= uScriptAct_Toggle_ToggleOut_98;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.OnOut -= uScriptAct_Toggle_OnOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.OffOut -= uScriptAct_Toggle_OffOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_101.ToggleOut -= uScriptAct_Toggle_ToggleOut_101;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.OnOut -= uScriptAct_Toggle_OnOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.OffOut -= uScriptAct_Toggle_OffOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_126.ToggleOut -= uScriptAct_Toggle_ToggleOut_126;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OnOut -= uScriptAct_Toggle_OnOut_134;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.OffOut -= uScriptAct_Toggle_OffOut_134;
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_134.ToggleOut -= uScriptAct_Toggle_ToggleOut_134;
+    }
 }

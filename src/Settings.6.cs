@@ -4,6 +4,966 @@ using UnityEngine;
 public partial class Settings : uScriptLogic
 {
 // Event Listeners
+    private void Instance_SelectEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_SelectEvent_6();
+    }
+    private void Instance_HoverEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_HoverEvent_6();
+    }
+    private void Instance_InputEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_InputEvent_6();
+    }
+    private void Instance_ScrollEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_ScrollEvent_6();
+    }
+    private void Instance_KeyEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_KeyEvent_6();
+    }
+    private void Instance_PressEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_PressEvent_6();
+    }
+    private void Instance_DragEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DragEvent_6();
+    }
+    private void Instance_DragStartEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DragStartEvent_6();
+    }
+    private void Instance_DragEndEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DragEndEvent_6();
+    }
+    private void Instance_DragOverEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DragOverEvent_6();
+    }
+    private void Instance_DragOutEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DragOutEvent_6();
+    }
+    private void Instance_DropEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DropEvent_6();
+    }
+    private void Instance_ClickEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_ClickEvent_6();
+    }
+    private void Instance_DoubleClickEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_DoubleClickEvent_6();
+    }
+    private void Instance_TooltipEvent_6(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_6 = e.State;
+        event_UnityEngine_GameObject_Code_6 = e.Code;
+        event_UnityEngine_GameObject_Scroll_6 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_6 = e.Delta;
+        event_UnityEngine_GameObject_InputString_6 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_6 = e.TargetObject;
+        Relay_TooltipEvent_6();
+    }
+    private void Instance_SelectEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_SelectEvent_15();
+    }
+    private void Instance_HoverEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_HoverEvent_15();
+    }
+    private void Instance_InputEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_InputEvent_15();
+    }
+    private void Instance_ScrollEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_ScrollEvent_15();
+    }
+    private void Instance_KeyEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_KeyEvent_15();
+    }
+    private void Instance_PressEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_PressEvent_15();
+    }
+    private void Instance_DragEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DragEvent_15();
+    }
+    private void Instance_DragStartEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DragStartEvent_15();
+    }
+    private void Instance_DragEndEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DragEndEvent_15();
+    }
+    private void Instance_DragOverEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DragOverEvent_15();
+    }
+    private void Instance_DragOutEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DragOutEvent_15();
+    }
+    private void Instance_DropEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DropEvent_15();
+    }
+    private void Instance_ClickEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_ClickEvent_15();
+    }
+    private void Instance_DoubleClickEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_DoubleClickEvent_15();
+    }
+    private void Instance_TooltipEvent_15(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_15 = e.State;
+        event_UnityEngine_GameObject_Code_15 = e.Code;
+        event_UnityEngine_GameObject_Scroll_15 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_15 = e.Delta;
+        event_UnityEngine_GameObject_InputString_15 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_15 = e.TargetObject;
+        Relay_TooltipEvent_15();
+    }
+    private void Instance_SelectEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_SelectEvent_25();
+    }
+    private void Instance_HoverEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_HoverEvent_25();
+    }
+    private void Instance_InputEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_InputEvent_25();
+    }
+    private void Instance_ScrollEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_ScrollEvent_25();
+    }
+    private void Instance_KeyEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_KeyEvent_25();
+    }
+    private void Instance_PressEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_PressEvent_25();
+    }
+    private void Instance_DragEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DragEvent_25();
+    }
+    private void Instance_DragStartEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DragStartEvent_25();
+    }
+    private void Instance_DragEndEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DragEndEvent_25();
+    }
+    private void Instance_DragOverEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DragOverEvent_25();
+    }
+    private void Instance_DragOutEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DragOutEvent_25();
+    }
+    private void Instance_DropEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DropEvent_25();
+    }
+    private void Instance_ClickEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_ClickEvent_25();
+    }
+    private void Instance_DoubleClickEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_DoubleClickEvent_25();
+    }
+    private void Instance_TooltipEvent_25(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_25 = e.State;
+        event_UnityEngine_GameObject_Code_25 = e.Code;
+        event_UnityEngine_GameObject_Scroll_25 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_25 = e.Delta;
+        event_UnityEngine_GameObject_InputString_25 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_25 = e.TargetObject;
+        Relay_TooltipEvent_25();
+    }
+    private void Instance_SelectEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_SelectEvent_35();
+    }
+    private void Instance_HoverEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_HoverEvent_35();
+    }
+    private void Instance_InputEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_InputEvent_35();
+    }
+    private void Instance_ScrollEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_ScrollEvent_35();
+    }
+    private void Instance_KeyEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_KeyEvent_35();
+    }
+    private void Instance_PressEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_PressEvent_35();
+    }
+    private void Instance_DragEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragEvent_35();
+    }
+    private void Instance_DragStartEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragStartEvent_35();
+    }
+    private void Instance_DragEndEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragEndEvent_35();
+    }
+    private void Instance_DragOverEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragOverEvent_35();
+    }
+    private void Instance_DragOutEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragOutEvent_35();
+    }
+    private void Instance_DropEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DropEvent_35();
+    }
+    private void Instance_ClickEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_ClickEvent_35();
+    }
+    private void Instance_DoubleClickEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DoubleClickEvent_35();
+    }
+    private void Instance_TooltipEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_TooltipEvent_35();
+    }
+    private void Instance_SelectEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_SelectEvent_58();
+    }
+    private void Instance_HoverEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_HoverEvent_58();
+    }
+    private void Instance_InputEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_InputEvent_58();
+    }
+    private void Instance_ScrollEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_ScrollEvent_58();
+    }
+    private void Instance_KeyEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_KeyEvent_58();
+    }
+    private void Instance_PressEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_PressEvent_58();
+    }
+    private void Instance_DragEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DragEvent_58();
+    }
+    private void Instance_DragStartEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DragStartEvent_58();
+    }
+    private void Instance_DragEndEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DragEndEvent_58();
+    }
+    private void Instance_DragOverEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DragOverEvent_58();
+    }
+    private void Instance_DragOutEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DragOutEvent_58();
+    }
+    private void Instance_DropEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DropEvent_58();
+    }
+    private void Instance_ClickEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_ClickEvent_58();
+    }
+    private void Instance_DoubleClickEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_DoubleClickEvent_58();
+    }
+    private void Instance_TooltipEvent_58(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_58 = e.State;
+        event_UnityEngine_GameObject_Code_58 = e.Code;
+        event_UnityEngine_GameObject_Scroll_58 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_58 = e.Delta;
+        event_UnityEngine_GameObject_InputString_58 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_58 = e.TargetObject;
+        Relay_TooltipEvent_58();
+    }
+    private void Instance_SelectEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_SelectEvent_62();
+    }
+    private void Instance_HoverEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_HoverEvent_62();
+    }
+    private void Instance_InputEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_InputEvent_62();
+    }
+    private void Instance_ScrollEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_ScrollEvent_62();
+    }
+    private void Instance_KeyEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_KeyEvent_62();
+    }
+    private void Instance_PressEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_PressEvent_62();
+    }
+    private void Instance_DragEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DragEvent_62();
+    }
+    private void Instance_DragStartEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DragStartEvent_62();
+    }
+    private void Instance_DragEndEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DragEndEvent_62();
+    }
+    private void Instance_DragOverEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DragOverEvent_62();
+    }
+    private void Instance_DragOutEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DragOutEvent_62();
+    }
+    private void Instance_DropEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DropEvent_62();
+    }
+    private void Instance_ClickEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_ClickEvent_62();
+    }
+    private void Instance_DoubleClickEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_DoubleClickEvent_62();
+    }
+    private void Instance_TooltipEvent_62(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_62 = e.State;
+        event_UnityEngine_GameObject_Code_62 = e.Code;
+        event_UnityEngine_GameObject_Scroll_62 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_62 = e.Delta;
+        event_UnityEngine_GameObject_InputString_62 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_62 = e.TargetObject;
+        Relay_TooltipEvent_62();
+    }
+    private void Instance_SelectEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_SelectEvent_88();
+    }
+    private void Instance_HoverEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_HoverEvent_88();
+    }
+    private void Instance_InputEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_InputEvent_88();
+    }
+    private void Instance_ScrollEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_ScrollEvent_88();
+    }
+    private void Instance_KeyEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_KeyEvent_88();
+    }
+    private void Instance_PressEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_88 = e.State;
+        event_UnityEngine_GameObject_Code_88 = e.Code;
+        event_UnityEngine_GameObject_Scroll_88 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_88 = e.Delta;
+        event_UnityEngine_GameObject_InputString_88 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_88 = e.TargetObject;
+        Relay_PressEvent_88();
+    }
     private void Instance_DragEvent_88(object o, uScript_NGUI_Input.TriggerEventArgs e)
     {
         // Every handler copies all of the event arguments into graph fields first and only then

@@ -260,7 +260,7 @@ public partial class LevelSummary : uScriptLogic {
       if (ProgressBar_previous != ProgressBar || m_RegisteredForEvents == false) {
          ProgressBar_previous = ProgressBar;
       }
-      logic_uScriptAct_NGUI_InitTweenSlider_targetTweener_195 = (UpdateTweenSlider)ProgressBar;
+      logic_uScriptAct_NGUI_InitTweenSlider_targetTweener_195 = ProgressBar;
       logic_uScriptAct_NGUI_InitTweenSlider_fromValue_195 = (System.Single)local_PercentProg_System_Single;
       logic_uScriptAct_NGUI_InitTweenSlider_toValue_195 = (System.Single)local_EndPoint_System_Single;
       logic_uScriptAct_NGUI_InitTweenSlider_uScriptAct_NGUI_InitTweenSlider_195.In(logic_uScriptAct_NGUI_InitTweenSlider_targetTweener_195, logic_uScriptAct_NGUI_InitTweenSlider_fromValue_195, logic_uScriptAct_NGUI_InitTweenSlider_toValue_195, logic_uScriptAct_NGUI_InitTweenSlider_duration_195, logic_uScriptAct_NGUI_InitTweenSlider_delay_195, logic_uScriptAct_NGUI_InitTweenSlider_reEnableTweeners_195);
@@ -281,7 +281,7 @@ public partial class LevelSummary : uScriptLogic {
       if (ProgressBar_previous != ProgressBar || m_RegisteredForEvents == false) {
          ProgressBar_previous = ProgressBar;
       }
-      logic_uScriptAct_NGUI_InitTweenSlider_targetTweener_195 = (UpdateTweenSlider)ProgressBar;
+      logic_uScriptAct_NGUI_InitTweenSlider_targetTweener_195 = ProgressBar;
       logic_uScriptAct_NGUI_InitTweenSlider_fromValue_195 = (System.Single)local_PercentProg_System_Single;
       logic_uScriptAct_NGUI_InitTweenSlider_toValue_195 = (System.Single)local_EndPoint_System_Single;
       logic_uScriptAct_NGUI_InitTweenSlider_DrivenUpdate_195 = logic_uScriptAct_NGUI_InitTweenSlider_uScriptAct_NGUI_InitTweenSlider_195.DrivenUpdate();
@@ -398,7 +398,7 @@ public partial class LevelSummary : uScriptLogic {
       if (ProgressBar_previous != ProgressBar || m_RegisteredForEvents == false) {
          ProgressBar_previous = ProgressBar;
       }
-      logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_210 = (UISlider)ProgressBar;
+      logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_210 = ProgressBar;
       logic_uScriptAct_NGUI_Set_SliderValue_targetValue_210 = (System.Single)local_NewPercentProg_System_Single;
       logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_210.In(logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_210, logic_uScriptAct_NGUI_Set_SliderValue_targetValue_210);
       bool test_0 = logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_210.Out;
@@ -510,7 +510,7 @@ public partial class LevelSummary : uScriptLogic {
       if (Multiplier_previous != Multiplier || m_RegisteredForEvents == false) {
          Multiplier_previous = Multiplier;
       }
-      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_218 = (UILabel)Multiplier;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_218 = Multiplier;
       logic_uScriptAct_NGUI_Set_LabelValue_targetValue_218 = (System.String)local_LvlString_System_String;
       logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_218.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_218, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_218, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_218, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_218);
       bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_218.Out;

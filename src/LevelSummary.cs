@@ -384,4 +384,212 @@ public partial class LevelSummary : uScriptLogic {
    /// </summary>
    public UnityEngine.GameObject ProgressBarOld = null;
    private UnityEngine.GameObject ProgressBarOld_previous = null;
+
+   private void Relay_ModificationEvent_254()
+   {
+      local_String_System_String = event_UnityEngine_GameObject_Key_254;
+      local_PrevXP_System_Int32 = event_UnityEngine_GameObject_PreviousValue_254;
+      local_NewXP_System_Int32 = event_UnityEngine_GameObject_CurrentValue_254;
+   }
+
+   private void Relay_EqualToTargetEvent_254()
+   {
+      local_String_System_String = event_UnityEngine_GameObject_Key_254;
+      local_PrevXP_System_Int32 = event_UnityEngine_GameObject_PreviousValue_254;
+      local_NewXP_System_Int32 = event_UnityEngine_GameObject_CurrentValue_254;
+   }
+
+   private void Relay_LessThanTargetEvent_254()
+   {
+      local_String_System_String = event_UnityEngine_GameObject_Key_254;
+      local_PrevXP_System_Int32 = event_UnityEngine_GameObject_PreviousValue_254;
+      local_NewXP_System_Int32 = event_UnityEngine_GameObject_CurrentValue_254;
+   }
+
+   private void Relay_GreaterThanTargetEvent_254()
+   {
+      local_String_System_String = event_UnityEngine_GameObject_Key_254;
+      local_PrevXP_System_Int32 = event_UnityEngine_GameObject_PreviousValue_254;
+      local_NewXP_System_Int32 = event_UnityEngine_GameObject_CurrentValue_254;
+   }
+
+   private void Relay_OnOut_251()
+   {
+   }
+
+   private void Relay_OffOut_251()
+   {
+   }
+
+   private void Relay_ToggleOut_251()
+   {
+   }
+
+   private void Relay_OnOut_277()
+   {
+   }
+
+   private void Relay_OffOut_277()
+   {
+   }
+
+   private void Relay_ToggleOut_277()
+   {
+   }
+
+   private void Relay_OnOut_313()
+   {
+   }
+
+   private void Relay_OffOut_313()
+   {
+   }
+
+   private void Relay_ToggleOut_313()
+   {
+   }
+
+   private void Relay_uScriptEnable_329()
+   {
+      Relay_In_14();
+   }
+
+   private void Relay_uScriptDisable_329()
+   {
+   }
+
+   private void Relay_uScriptDestroy_329()
+   {
+   }
+
+   // Each frame the summary guard is checked; it runs once per summary.
+   private void Relay_OnLateUpdate_265()
+   {
+      Relay_In_79();
+   }
+
+   private void Relay_True_267()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_267.True(out logic_uScriptAct_SetBool_Target_267);
+      local_XPModified__System_Boolean = logic_uScriptAct_SetBool_Target_267;
+   }
+
+   // XP gained in the run is worked out against the levels; none leaves the bar as it is.
+   private void Relay_In_328()
+   {
+      logic_uScriptCon_CompareBool_Bool_328 = local_XPModified__System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_328.In(logic_uScriptCon_CompareBool_Bool_328);
+      if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_328.True)
+      {
+         Relay_Initiate_148();
+      }
+   }
+
+   // A level reached while the summary shows plays the multiplier bump.
+   private void Relay_In_276()
+   {
+      if (GameSummaryWindow_previous != GameSummaryWindow || false == m_RegisteredForEvents)
+      {
+         GameSummaryWindow_previous = GameSummaryWindow;
+      }
+      logic_uScriptAct_IsActive_Target_276 = GameSummaryWindow;
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_276.In(logic_uScriptAct_IsActive_Target_276);
+      if (true == logic_uScriptAct_IsActive_uScriptAct_IsActive_276.Active)
+      {
+         Relay_In_202();
+      }
+   }
+
+   private void Relay_TurnOn_251()
+   {
+      List<GameObject> logic_uScriptAct_Toggle_Target_251_F = new List<GameObject>();
+      if (LvlUpPanel_previous != LvlUpPanel || false == m_RegisteredForEvents)
+      {
+         LvlUpPanel_previous = LvlUpPanel;
+      }
+      logic_uScriptAct_Toggle_Target_251_F.Add(LvlUpPanel);
+      logic_uScriptAct_Toggle_Target_251 = logic_uScriptAct_Toggle_Target_251_F.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_251.TurnOn(logic_uScriptAct_Toggle_Target_251, logic_uScriptAct_Toggle_IgnoreChildren_251);
+   }
+
+   private void Relay_In_279()
+   {
+      logic_uScriptCon_CompareBool_Bool_279 = local_TweenToLevel_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_279.In(logic_uScriptCon_CompareBool_Bool_279);
+      if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_279.True)
+      {
+         Relay_In_195();
+      }
+   }
+
+   private void Relay_In_285()
+   {
+      List<GameObject> logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285_F = new List<GameObject>();
+      if (ProgressBar_previous != ProgressBar || false == m_RegisteredForEvents)
+      {
+         ProgressBar_previous = ProgressBar;
+      }
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285_F.Add(ProgressBar);
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285 = logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285_F.ToArray();
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_285.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_285, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_285, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_285, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_285);
+   }
+
+   private void Relay_In_294()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_294 = local_292_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_294.In(logic_uScriptAct_GetPersistentDataInt_keyName_294, logic_uScriptAct_GetPersistentDataInt_collection_294, logic_uScriptAct_GetPersistentDataInt_type_294, logic_uScriptAct_GetPersistentDataInt_defaultValue_294, out logic_uScriptAct_GetPersistentDataInt_valueData_294);
+      local_DistMulti_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_294;
+      if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_294.Out)
+      {
+         Relay_In_195();
+      }
+   }
+
+   private void Relay_In_305()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_305 = local_303_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_305.In(logic_uScriptAct_GetPersistentDataInt_keyName_305, logic_uScriptAct_GetPersistentDataInt_collection_305, logic_uScriptAct_GetPersistentDataInt_type_305, logic_uScriptAct_GetPersistentDataInt_defaultValue_305, out logic_uScriptAct_GetPersistentDataInt_valueData_305);
+      local_DistMulti_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_305;
+      if (true == logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_305.Out)
+      {
+         Relay_In_205();
+      }
+   }
+
+   // A further level: the bar starts again from empty.
+   private void Relay_In_309()
+   {
+      if (ProgressBar_previous != ProgressBar || false == m_RegisteredForEvents)
+      {
+         ProgressBar_previous = ProgressBar;
+      }
+      logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_309 = ProgressBar;
+      logic_uScriptAct_NGUI_Set_SliderValue_targetValue_309 = local_310_System_Single;
+      logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_309.In(logic_uScriptAct_NGUI_Set_SliderValue_targetSlider_309, logic_uScriptAct_NGUI_Set_SliderValue_targetValue_309);
+      if (true == logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_309.Out)
+      {
+         Relay_In_225();
+      }
+   }
+
+   // The last level's index is one below the level count.
+   private void Relay_In_316()
+   {
+      logic_uScriptAct_SubtractInt_A_316 = local_MaxLvl_System_Int32;
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_316.In(logic_uScriptAct_SubtractInt_A_316, logic_uScriptAct_SubtractInt_B_316, out logic_uScriptAct_SubtractInt_IntResult_316, out logic_uScriptAct_SubtractInt_FloatResult_316);
+      local_MaxLvlIndex_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_316;
+      if (true == logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_316.Out)
+      {
+         Relay_In_131();
+      }
+   }
+
+   private void Relay_In_324()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_324.In();
+      if (true == logic_uScriptAct_Passthrough_uScriptAct_Passthrough_324.Out)
+      {
+         Relay_In_119();
+      }
+   }
 }

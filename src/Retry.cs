@@ -329,4 +329,1133 @@ public partial class Retry : uScriptLogic
    /// </summary>
    bool event_UnityEngine_GameObject_PreviousValue_131 = (bool) false;
    bool event_UnityEngine_GameObject_CurrentValue_131 = (bool) false;
+
+   public override void SetParent(UnityEngine.GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_5.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_8.SetParent(g);
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_10.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_15.SetParent(g);
+      logic_uScriptAct_MultiplyInt_uScriptAct_MultiplyInt_17.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_30.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_32.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_35.SetParent(g);
+      logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_36.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_41.SetParent(g);
+      logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_42.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_49.SetParent(g);
+      logic_uScriptAct_NGUI_Set_SliderValue_uScriptAct_NGUI_Set_SliderValue_52.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_53.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_61.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_63.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_65.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_70.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_74.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.SetParent(g);
+      logic_uScriptAct_NGUI_Set_SliderSteps_uScriptAct_NGUI_Set_SliderSteps_82.SetParent(g);
+      logic_uScriptAct_SavePersistentData_uScriptAct_SavePersistentData_84.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_85.SetParent(g);
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_86.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_87.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_91.SetParent(g);
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_93.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_96.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.SetParent(g);
+      logic_uScriptAct_SequenceReset_uScriptAct_SequenceReset_100.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_103.SetParent(g);
+      logic_uScriptAct_ClearPlayField_uScriptAct_ClearPlayField_104.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_107.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_110.SetParent(g);
+      logic_ClearPlayfield_ClearPlayfield_112.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_115.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_118.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_120.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_123.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_125.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_126.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_127.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_128.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_135.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_137.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_139.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_140.SetParent(g);
+      logic_uScriptAct_SendCustomEventInt_uScriptAct_SendCustomEventInt_143.SetParent(g);
+      logic_uScriptAct_StopReplayRecording_uScriptAct_StopReplayRecording_144.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_145.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_151.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_152.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_155.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.SetParent(g);
+      logic_uScriptAct_FL_LogEvent_uScriptAct_FL_LogEvent_157.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_163.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_168.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_171.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_172.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_175.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_176.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_181.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_185.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_187.SetParent(g);
+      logic_uScriptAct_ModifyListString_uScriptAct_ModifyListString_191.SetParent(g);
+      logic_uScriptAct_FL_LogEvent_uScriptAct_FL_LogEvent_193.SetParent(g);
+      logic_uScriptAct_SetReplayMetaData_uScriptAct_SetReplayMetaData_197.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_198.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_204.SetParent(g);
+      logic_uScriptAct_SetReplayMetaData_uScriptAct_SetReplayMetaData_205.SetParent(g);
+      logic_uScriptCon_IsReplaySupported_uScriptCon_IsReplaySupported_209.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_210.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_215.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_216.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_219.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_222.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_224.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_230.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_231.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_234.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_235.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_238.SetParent(g);
+      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_240.SetParent(g);
+      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_244.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_249.SetParent(g);
+      logic_uScriptAct_GetPersistentDataString_uScriptAct_GetPersistentDataString_252.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_257.SetParent(g);
+      logic_uScriptAct_MultiplyInt_uScriptAct_MultiplyInt_259.SetParent(g);
+      logic_uScriptAct_DivideInt_uScriptAct_DivideInt_260.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_263.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_265.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_266.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_273.SetParent(g);
+      logic_uScriptCon_AC_IsVideoAvailable_uScriptCon_AC_IsVideoAvailable_274.SetParent(g);
+      logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_275.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_279.SetParent(g);
+      logic_uScriptAct_SetFloat_uScriptAct_SetFloat_280.SetParent(g);
+   }
+
+   public void Awake()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_98);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_98);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_98);
+      logic_ClearPlayfield_ClearPlayfield_112.Out += new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Out_112);
+      logic_ClearPlayfield_ClearPlayfield_112.Fail += new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Fail_112);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_156);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_156);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_156);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_53)
+      {
+         Relay_Driven_53();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_265)
+      {
+         Relay_DrivenDelay_265();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_80.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_80);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_98);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_98);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_98.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_98);
+      logic_ClearPlayfield_ClearPlayfield_112.Out -= new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Out_112);
+      logic_ClearPlayfield_ClearPlayfield_112.Fail -= new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Fail_112);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_156);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_156);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_156.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_156);
+   }
+
+   // The custom event, data listener and signal nodes sit on the graph's own object.
+   void SyncUnityHooks()
+   {
+      if (null == owner_Connection_62 || false == m_RegisteredForEvents)
+      {
+         owner_Connection_62 = parentGameObject;
+         if (null != owner_Connection_62)
+         {
+            uScript_CustomEvent component = owner_Connection_62.GetComponent<uScript_CustomEvent>();
+            if (null == component)
+            {
+               component = owner_Connection_62.AddComponent<uScript_CustomEvent>();
+            }
+            component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(this.Instance_OnCustomEvent_57);
+            component.OnCustomEvent += new uScript_CustomEvent.uScriptEventHandler(this.Instance_OnCustomEvent_57);
+         }
+      }
+      if (null == owner_Connection_132 || false == m_RegisteredForEvents)
+      {
+         owner_Connection_132 = parentGameObject;
+         if (null != owner_Connection_132)
+         {
+            uScript_PersistentDataListenerBool component = owner_Connection_132.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == component)
+            {
+               component = owner_Connection_132.AddComponent<uScript_PersistentDataListenerBool>();
+            }
+            component.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_ModificationEvent_131);
+            component.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_EqualToTargetEvent_131);
+            component.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_LessThanTargetEvent_131);
+            component.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_GreaterThanTargetEvent_131);
+            component.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_ModificationEvent_131);
+            component.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_EqualToTargetEvent_131);
+            component.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_LessThanTargetEvent_131);
+            component.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_GreaterThanTargetEvent_131);
+         }
+      }
+      if (null == owner_Connection_227 || false == m_RegisteredForEvents)
+      {
+         owner_Connection_227 = parentGameObject;
+         if (null != owner_Connection_227)
+         {
+            uScript_ReceiveSignal component = owner_Connection_227.GetComponent<uScript_ReceiveSignal>();
+            if (null == component)
+            {
+               component = owner_Connection_227.AddComponent<uScript_ReceiveSignal>();
+            }
+            component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(this.Instance_OnReceiveSignal_225);
+            component.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(this.Instance_OnReceiveSignal_225);
+         }
+      }
+      RegisterForUnityHooks();
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if (null != owner_Connection_62)
+      {
+         uScript_CustomEvent component = owner_Connection_62.GetComponent<uScript_CustomEvent>();
+         if (null != component)
+         {
+            component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler(this.Instance_OnCustomEvent_57);
+         }
+      }
+      if (null != owner_Connection_132)
+      {
+         uScript_PersistentDataListenerBool component = owner_Connection_132.GetComponent<uScript_PersistentDataListenerBool>();
+         if (null != component)
+         {
+            component.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_ModificationEvent_131);
+            component.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_EqualToTargetEvent_131);
+            component.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_LessThanTargetEvent_131);
+            component.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(this.Instance_GreaterThanTargetEvent_131);
+         }
+      }
+      if (null != owner_Connection_227)
+      {
+         uScript_ReceiveSignal component = owner_Connection_227.GetComponent<uScript_ReceiveSignal>();
+         if (null != component)
+         {
+            component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(this.Instance_OnReceiveSignal_225);
+         }
+      }
+      if (null != BuyButton)
+      {
+         uScript_GameObject gameObjectEvents = BuyButton.GetComponent<uScript_GameObject>();
+         if (null != gameObjectEvents)
+         {
+            gameObjectEvents.EnableEvent -= new uScript_GameObject.uScriptEventHandler(this.Instance_EnableEvent_68);
+            gameObjectEvents.DisableEvent -= new uScript_GameObject.uScriptEventHandler(this.Instance_DisableEvent_68);
+            gameObjectEvents.DestroyEvent -= new uScript_GameObject.uScriptEventHandler(this.Instance_DestroyEvent_68);
+         }
+         uScript_Global global = BuyButton.GetComponent<uScript_Global>();
+         if (null != global)
+         {
+            global.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_92);
+            global.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_92);
+         }
+         uScript_NGUI_Input component = BuyButton.GetComponent<uScript_NGUI_Input>();
+         if (null != component)
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_SelectEvent_1);
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_HoverEvent_1);
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_InputEvent_1);
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_ScrollEvent_1);
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_KeyEvent_1);
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_PressEvent_1);
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragEvent_1);
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragStartEvent_1);
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragEndEvent_1);
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragOverEvent_1);
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragOutEvent_1);
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DropEvent_1);
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_ClickEvent_1);
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DoubleClickEvent_1);
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_TooltipEvent_1);
+         }
+      }
+      if (null != RetryPanel)
+      {
+         uScript_Global global = RetryPanel.GetComponent<uScript_Global>();
+         if (null != global)
+         {
+            global.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_270);
+            global.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_270);
+            global.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_7);
+            global.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_7);
+            global.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_78);
+            global.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_78);
+         }
+         uScript_GameObject gameObjectEvents = RetryPanel.GetComponent<uScript_GameObject>();
+         if (null != gameObjectEvents)
+         {
+            foreach (uScript_GameObject.uScriptEventHandler handler in new uScript_GameObject.uScriptEventHandler[] { Instance_EnableEvent_269, Instance_EnableEvent_90, Instance_EnableEvent_73, Instance_EnableEvent_161 })
+            {
+               gameObjectEvents.EnableEvent -= handler;
+            }
+            foreach (uScript_GameObject.uScriptEventHandler handler in new uScript_GameObject.uScriptEventHandler[] { Instance_DisableEvent_269, Instance_DisableEvent_90, Instance_DisableEvent_73, Instance_DisableEvent_161 })
+            {
+               gameObjectEvents.DisableEvent -= handler;
+            }
+            foreach (uScript_GameObject.uScriptEventHandler handler in new uScript_GameObject.uScriptEventHandler[] { Instance_DestroyEvent_269, Instance_DestroyEvent_90, Instance_DestroyEvent_73, Instance_DestroyEvent_161 })
+            {
+               gameObjectEvents.DestroyEvent -= handler;
+            }
+         }
+         uScript_NGUI_Input component = RetryPanel.GetComponent<uScript_NGUI_Input>();
+         if (null != component)
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_SelectEvent_0);
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_HoverEvent_0);
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_InputEvent_0);
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_ScrollEvent_0);
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_KeyEvent_0);
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_PressEvent_0);
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragEvent_0);
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragStartEvent_0);
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragEndEvent_0);
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragOverEvent_0);
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DragOutEvent_0);
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DropEvent_0);
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_ClickEvent_0);
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_DoubleClickEvent_0);
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler(this.Instance_TooltipEvent_0);
+         }
+      }
+   }
+
+   private void Instance_SelectEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_SelectEvent_0();
+   }
+
+   private void Instance_HoverEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_HoverEvent_0();
+   }
+
+   private void Instance_InputEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_InputEvent_0();
+   }
+
+   private void Instance_ScrollEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_ScrollEvent_0();
+   }
+
+   private void Instance_KeyEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_KeyEvent_0();
+   }
+
+   private void Instance_PressEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_PressEvent_0();
+   }
+
+   private void Instance_DragEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DragEvent_0();
+   }
+
+   private void Instance_DragStartEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DragStartEvent_0();
+   }
+
+   private void Instance_DragEndEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DragEndEvent_0();
+   }
+
+   private void Instance_DragOverEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DragOverEvent_0();
+   }
+
+   private void Instance_DragOutEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DragOutEvent_0();
+   }
+
+   private void Instance_DropEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DropEvent_0();
+   }
+
+   private void Instance_ClickEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_ClickEvent_0();
+   }
+
+   private void Instance_DoubleClickEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_DoubleClickEvent_0();
+   }
+
+   private void Instance_TooltipEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_0 = e.State;
+      event_UnityEngine_GameObject_Code_0 = e.Code;
+      event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_0 = e.Delta;
+      event_UnityEngine_GameObject_InputString_0 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+      Relay_TooltipEvent_0();
+   }
+
+   private void Instance_SelectEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_SelectEvent_1();
+   }
+
+   private void Instance_HoverEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_HoverEvent_1();
+   }
+
+   private void Instance_InputEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_InputEvent_1();
+   }
+
+   private void Instance_ScrollEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_ScrollEvent_1();
+   }
+
+   private void Instance_KeyEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_KeyEvent_1();
+   }
+
+   private void Instance_PressEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_PressEvent_1();
+   }
+
+   private void Instance_DragEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DragEvent_1();
+   }
+
+   private void Instance_DragStartEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DragStartEvent_1();
+   }
+
+   private void Instance_DragEndEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DragEndEvent_1();
+   }
+
+   private void Instance_DragOverEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DragOverEvent_1();
+   }
+
+   private void Instance_DragOutEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DragOutEvent_1();
+   }
+
+   private void Instance_DropEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DropEvent_1();
+   }
+
+   private void Instance_ClickEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_ClickEvent_1();
+   }
+
+   private void Instance_DoubleClickEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_DoubleClickEvent_1();
+   }
+
+   private void Instance_TooltipEvent_1(object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_1 = e.State;
+      event_UnityEngine_GameObject_Code_1 = e.Code;
+      event_UnityEngine_GameObject_Scroll_1 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_1 = e.Delta;
+      event_UnityEngine_GameObject_InputString_1 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_1 = e.TargetObject;
+      Relay_TooltipEvent_1();
+   }
+
+   private void Instance_EnableEvent_68(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_68();
+   }
+
+   private void Instance_DisableEvent_68(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_68();
+   }
+
+   private void Instance_DestroyEvent_68(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_68();
+   }
+
+   private void Instance_EnableEvent_73(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_73();
+   }
+
+   private void Instance_DisableEvent_73(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_73();
+   }
+
+   private void Instance_DestroyEvent_73(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_73();
+   }
+
+   private void Instance_EnableEvent_90(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_90();
+   }
+
+   private void Instance_DisableEvent_90(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_90();
+   }
+
+   private void Instance_DestroyEvent_90(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_90();
+   }
+
+   private void Instance_EnableEvent_161(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_161();
+   }
+
+   private void Instance_DisableEvent_161(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_161();
+   }
+
+   private void Instance_DestroyEvent_161(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_161();
+   }
+
+   private void Instance_EnableEvent_269(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_269();
+   }
+
+   private void Instance_DisableEvent_269(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_269();
+   }
+
+   private void Instance_DestroyEvent_269(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_269();
+   }
+
+   private void Instance_uScriptStart_7(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_7();
+   }
+
+   private void Instance_uScriptLateStart_7(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_7();
+   }
+
+   private void Instance_uScriptStart_78(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_78();
+   }
+
+   private void Instance_uScriptLateStart_78(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_78();
+   }
+
+   private void Instance_uScriptStart_92(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_92();
+   }
+
+   private void Instance_uScriptLateStart_92(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_92();
+   }
+
+   private void Instance_uScriptStart_270(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_270();
+   }
+
+   private void Instance_uScriptLateStart_270(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_270();
+   }
+
+   private void Instance_OnCustomEvent_57(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_57 = e.Sender;
+      event_UnityEngine_GameObject_EventName_57 = e.EventName;
+      Relay_OnCustomEvent_57();
+   }
+
+   private void Instance_ModificationEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_131 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = e.CurrentValue;
+      Relay_ModificationEvent_131();
+   }
+
+   private void Instance_EqualToTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_131 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = e.CurrentValue;
+      Relay_EqualToTargetEvent_131();
+   }
+
+   private void Instance_LessThanTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_131 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = e.CurrentValue;
+      Relay_LessThanTargetEvent_131();
+   }
+
+   private void Instance_GreaterThanTargetEvent_131(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_131 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_131 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_131 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_131();
+   }
+
+   private void Instance_OnReceiveSignal_225(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_225 = e.Signal;
+      Relay_OnReceiveSignal_225();
+   }
+
+   private void uScriptAct_Toggle_OnOut_80(object o, System.EventArgs e) { Relay_OnOut_80(); }
+   private void uScriptAct_Toggle_OffOut_80(object o, System.EventArgs e) { Relay_OffOut_80(); }
+   private void uScriptAct_Toggle_ToggleOut_80(object o, System.EventArgs e) { Relay_ToggleOut_80(); }
+   private void uScriptAct_Toggle_OnOut_98(object o, System.EventArgs e) { Relay_OnOut_98(); }
+   private void uScriptAct_Toggle_OffOut_98(object o, System.EventArgs e) { Relay_OffOut_98(); }
+   private void uScriptAct_Toggle_ToggleOut_98(object o, System.EventArgs e) { Relay_ToggleOut_98(); }
+   private void ClearPlayfield_Out_112(object o, ClearPlayfield.LogicEventArgs e) { Relay_Out_112(); }
+   private void ClearPlayfield_Fail_112(object o, ClearPlayfield.LogicEventArgs e) { Relay_Fail_112(); }
+   private void uScriptCon_SequentialGate3Way_Output1_156(object o, System.EventArgs e) { Relay_Output1_156(); }
+   private void uScriptCon_SequentialGate3Way_Output2_156(object o, System.EventArgs e) { Relay_Output2_156(); }
+   private void uScriptCon_SequentialGate3Way_Output3_156(object o, System.EventArgs e) { Relay_Output3_156(); }
+
+   private void Relay_SelectEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_HoverEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_InputEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_ScrollEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_KeyEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_PressEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+      Relay_In_4();
+   }
+
+   private void Relay_DragEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DragStartEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DragEndEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DragOverEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DragOutEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DropEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_ClickEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_DoubleClickEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_TooltipEvent_0()
+   {
+      local_3_System_Boolean = event_UnityEngine_GameObject_State_0;
+   }
+
+   private void Relay_SelectEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_HoverEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_InputEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_ScrollEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_KeyEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_PressEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+      Relay_In_30();
+   }
+
+   private void Relay_DragEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DragStartEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DragEndEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DragOverEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DragOutEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DropEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_ClickEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_DoubleClickEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_TooltipEvent_1()
+   {
+      local_29_System_Boolean = event_UnityEngine_GameObject_State_1;
+   }
+
+   private void Relay_uScriptStart_7()
+   {
+      Relay_Begin_53();
+   }
+
+   private void Relay_uScriptLateStart_7()
+   {
+   }
+
+   // A tap on the panel counts once it is released.
+   private void Relay_In_4()
+   {
+      logic_uScriptCon_CompareBool_Bool_4 = local_3_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
+      if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False)
+      {
+         Relay_In_263();
+      }
+   }
+
+   // The buy button counts once it is released.
+   private void Relay_In_30()
+   {
+      logic_uScriptCon_CompareBool_Bool_30 = local_29_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_30.In(logic_uScriptCon_CompareBool_Bool_30);
+      if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_30.False)
+      {
+         Relay_In_36();
+      }
+   }
+
+   // The price shown on the buy button.
+   private void Relay_In_10()
+   {
+      logic_uScriptAct_IntToString_Target_10 = local_RetryCost_System_Int32;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_10.In(logic_uScriptAct_IntToString_Target_10, logic_uScriptAct_IntToString_StandardFormat_10, logic_uScriptAct_IntToString_CustomFormat_10, logic_uScriptAct_IntToString_CustomCulture_10, out logic_uScriptAct_IntToString_Result_10);
+      local_GemsDisplay_System_String = logic_uScriptAct_IntToString_Result_10;
+      if (true == logic_uScriptAct_IntToString_uScriptAct_IntToString_10.Out)
+      {
+         Relay_In_8();
+      }
+   }
+
+   private void Relay_In_8()
+   {
+      if (BuyGemsDisplay_previous != BuyGemsDisplay || false == m_RegisteredForEvents)
+      {
+         BuyGemsDisplay_previous = BuyGemsDisplay;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_8 = BuyGemsDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_8 = local_GemsDisplay_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_8.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_8, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_8, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_8, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_8);
+   }
+
+   // The price is the multiplier times the base cost, which then becomes the next base cost.
+   private void Relay_In_17()
+   {
+      logic_uScriptAct_MultiplyInt_A_17 = new int[] { local_Multiplier_System_Int32 };
+      logic_uScriptAct_MultiplyInt_B_17 = new int[] { BaseCost };
+      logic_uScriptAct_MultiplyInt_uScriptAct_MultiplyInt_17.In(logic_uScriptAct_MultiplyInt_A_17, logic_uScriptAct_MultiplyInt_B_17, out logic_uScriptAct_MultiplyInt_IntResult_17, out logic_uScriptAct_MultiplyInt_FloatResult_17);
+      local_RetryCost_System_Int32 = logic_uScriptAct_MultiplyInt_IntResult_17;
+      if (true == logic_uScriptAct_MultiplyInt_uScriptAct_MultiplyInt_17.Out)
+      {
+         Relay_In_15();
+      }
+   }
+
+   private void Relay_In_15()
+   {
+      logic_uScriptAct_SetInt_Value_15 = local_RetryCost_System_Int32;
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_15.In(logic_uScriptAct_SetInt_Value_15, out logic_uScriptAct_SetInt_Target_15);
+      BaseCost = logic_uScriptAct_SetInt_Target_15;
+      if (true == logic_uScriptAct_SetInt_uScriptAct_SetInt_15.Out)
+      {
+         Relay_In_126();
+      }
+   }
+
+   // Enough banked gems pay for the retry; too few send the insufficient funds event.
+   private void Relay_In_20()
+   {
+      logic_uScriptCon_CompareInt_A_20 = local_BankedGems_System_Int32;
+      logic_uScriptCon_CompareInt_B_20 = local_RetryCost_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.In(logic_uScriptCon_CompareInt_A_20, logic_uScriptCon_CompareInt_B_20);
+      if (true == logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.GreaterThanOrEqualTo)
+      {
+         Relay_In_24();
+      }
+      if (true == logic_uScriptCon_CompareInt_uScriptCon_CompareInt_20.LessThan)
+      {
+         Relay_SendCustomEvent_143();
+      }
+   }
+
+   private void Relay_In_24()
+   {
+      logic_uScriptAct_SubtractInt_A_24 = local_BankedGems_System_Int32;
+      logic_uScriptAct_SubtractInt_B_24 = local_RetryCost_System_Int32;
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.In(logic_uScriptAct_SubtractInt_A_24, logic_uScriptAct_SubtractInt_B_24, out logic_uScriptAct_SubtractInt_IntResult_24, out logic_uScriptAct_SubtractInt_FloatResult_24);
+      local_BankedGems_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_24;
+      if (true == logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_24.Out)
+      {
+         Relay_In_86();
+         Relay_In_65();
+      }
+   }
+
+   private void Relay_SendCustomEvent_5()
+   {
+      logic_uScriptAct_SendCustomEvent_EventName_5 = local_Retry_System_String;
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_5.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_5, logic_uScriptAct_SendCustomEvent_sendGroup_5, logic_uScriptAct_SendCustomEvent_EventSender_5);
+   }
+
+   private void Relay_SendCustomEvent_32()
+   {
+      logic_uScriptAct_SendCustomEvent_EventName_32 = local_31_System_String;
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_32.SendCustomEvent(logic_uScriptAct_SendCustomEvent_EventName_32, logic_uScriptAct_SendCustomEvent_sendGroup_32, logic_uScriptAct_SendCustomEvent_EventSender_32);
+      if (true == logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_32.Out)
+      {
+         Relay_In_155();
+      }
+   }
+
+   private void Relay_TurnOff_33()
+   {
+      System.Collections.Generic.List<UnityEngine.GameObject> toggleTargetList_33 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+      if (HUDCamera_previous != HUDCamera || false == m_RegisteredForEvents)
+      {
+         HUDCamera_previous = HUDCamera;
+      }
+      toggleTargetList_33.Add(HUDCamera);
+      logic_uScriptAct_Toggle_Target_33 = toggleTargetList_33.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.TurnOff(logic_uScriptAct_Toggle_Target_33, logic_uScriptAct_Toggle_IgnoreChildren_33);
+      if (true == logic_uScriptAct_Toggle_uScriptAct_Toggle_33.Out)
+      {
+         Relay_In_275();
+      }
+   }
 }

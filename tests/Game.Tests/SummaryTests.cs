@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 7: pause, retry and the end of a run.
+public class SummaryTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "summary-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    Player player;
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    void Start()
+    {
+        player = new Player(screen);
+        Assert.True(Jobs.Start("summary", player, folder));
+    }
+
+    string Do(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    // Health runs out again: the offer opens as the health bar opens it.
+    void EndOfRun()
+    {
+        GameObject menu = GameObject.Find("RetryMenu");
+        menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
+        player.Run(0.5f);
+    }
+
+    static int Gems()
+    {
+        return PersistentData.Instance.GetInt("BankedGems", PersistentData.Collection.Unprotected, PersistentData.DataType.XP, 0);
+    }
+
+    [Fact]
+    public void RetryForGemsThenPauseStopsTheGameTimeAndResumeStartsIt()
+    {
+        Start();
+        string offer = Do("show");
+        Assert.Contains("panel RetryPanel", offer);
+        Assert.Contains("label RetryPrice: 4", offer);
+        Assert.Contains("label GemsDisplay: 100", offer);
+
+        string retried = Do("click BuyButton", "show", "data BankedGems");
+        Assert.DoesNotContain("panel RetryPanel", retried);
+        Assert.Contains("BankedGems = 96", retried);
+
+        string paused = Do("click PauseButton", "show", "wait 2", "show");
+        Assert.Contains("panel PauseWindow", paused);
+        string[] clock = Array.FindAll(paused.Split('\n'), l => l.StartsWith("label GameClock"));
+        Assert.Equal(2, clock.Length);
+        Assert.Equal(clock[0], clock[1]);
+
+        string resumed = Do("click ResumeButton", "wait 1", "show");
+        Assert.DoesNotContain("panel PauseWindow", resumed);
+        Assert.DoesNotContain(clock[0], resumed);
+    }
+
+    [Fact]
+    public void ThePriceRisesWithEachRetryAndTooFewGemsSendInsufficientFundsAndTakeNone()
+    {
+        Start();
+        List<string> sent = new List<string>();
+        GameObject shop = new GameObject("Shop");
+        shop.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (o, e) => sent.Add(e.EventName + " " + e.EventData);
+
+        Do("click BuyButton");
+        EndOfRun();
+        Assert.Contains("label RetryPrice: 8", Do("show"));
+        Do("click BuyButton");
+        Assert.Equal(88, Gems());
+
+        PersistentData.Instance.SetInt("BankedGems", PersistentData.Collection.Unprotected, PersistentData.DataType.XP, 10);
+        EndOfRun();
+        string offer = Do("show");
+        Assert.Contains("label RetryPrice: 16", offer);
+        Assert.Contains("label GemsDisplay: 10", offer);
+        string refused = Do("click BuyButton", "show");
+        Assert.Equal(10, Gems());
+        Assert.Contains("Insufficient Funds HC 16", sent);
+        Assert.Contains("panel RetryPanel", refused);
+    }
+
+    [Fact]
+    public void ANewSessionStartsThePriceAgainFromTheBaseCost()
+    {
+        Start();
+        Do("click BuyButton");
+        uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
+        EndOfRun();
+        Assert.Contains("label RetryPrice: 4", Do("show"));
+    }
+
+    [Fact]
+    public void PauseIsRefusedWhileTheRetryOfferIsUpAndExitEndsThePausedRun()
+    {
+        Start();
+        string refused = Do("click PauseButton", "show");
+        Assert.DoesNotContain("panel PauseWindow", refused);
+
+        Do("click BuyButton");
+        string exited = Do("click PauseButton", "click ExitButton", "show", "data data_exit");
+        Assert.DoesNotContain("panel PauseWindow", exited);
+        Assert.Contains("panel MainMenuPanel", exited);
+        Assert.Contains("data_exit = 1", exited);
+        Assert.Equal(1f, Time.timeScale);
+    }
+
+    [Fact]
+    public void DecliningAfterTheSkipDelayEndsTheRunAndTakesNoGems()
+    {
+        Start();
+        string early = Do("click RetryPanel", "show");
+        Assert.Contains("panel RetryPanel", early);
+
+        string declined = Do("wait 2", "click RetryPanel", "show", "data data_sessions");
+        Assert.DoesNotContain("panel RetryPanel", declined);
+        Assert.Contains("data_sessions = 1", declined);
+        Assert.Equal(100, Gems());
+    }
+}

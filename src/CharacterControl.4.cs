@@ -430,9 +430,9 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyGameplayStartPos_previous = PennyGameplayStartPos;
          }
-         // The explicit Transform cast keeps the node input typed as it is declared. Teleport
+         // The explicit GameObject cast keeps the node input typed as it is declared. Teleport
          // moves Penny, then Relay_In_67 parents her to the same start point so she stays with it.
-         logic_uScriptAct_Teleport_Destination_46 = (UnityEngine.Transform)PennyGameplayStartPos;
+         logic_uScriptAct_Teleport_Destination_46 = (UnityEngine.GameObject)PennyGameplayStartPos;
       }
       logic_uScriptAct_Teleport_uScriptAct_Teleport_46.In(logic_uScriptAct_Teleport_Target_46, logic_uScriptAct_Teleport_Destination_46, logic_uScriptAct_Teleport_UpdateRotation_46);
       bool test_0 = logic_uScriptAct_Teleport_uScriptAct_Teleport_46.Out;
@@ -516,7 +516,7 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyOriginPos_previous = PennyOriginPos;
          }
-         logic_uScriptAct_SetParent_Parent_54 = (UnityEngine.Transform)PennyOriginPos;
+         logic_uScriptAct_SetParent_Parent_54 = (UnityEngine.GameObject)PennyOriginPos;
       }
       // Penny is parented to PennyOriginPos without being moved; the Earl origin steps follow in
       // Relay_In_77 only when this reports Out.
@@ -548,7 +548,7 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyMainPos_previous = PennyMainPos;
          }
-         logic_uScriptAct_SetParent_Parent_59 = (UnityEngine.Transform)PennyMainPos;
+         logic_uScriptAct_SetParent_Parent_59 = (UnityEngine.GameObject)PennyMainPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_59.In(logic_uScriptAct_SetParent_Target_59, logic_uScriptAct_SetParent_Parent_59);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_59.Out;
@@ -578,7 +578,7 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyShopPos_previous = PennyShopPos;
          }
-         logic_uScriptAct_SetParent_Parent_61 = (UnityEngine.Transform)PennyShopPos;
+         logic_uScriptAct_SetParent_Parent_61 = (UnityEngine.GameObject)PennyShopPos;
       }
       // Relay_In_61 and Relay_In_63 end their chains; nothing runs after these SetParent calls.
       logic_uScriptAct_SetParent_uScriptAct_SetParent_61.In(logic_uScriptAct_SetParent_Target_61, logic_uScriptAct_SetParent_Parent_61);
@@ -604,7 +604,7 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyMainPos_previous = PennyMainPos;
          }
-         logic_uScriptAct_SetParent_Parent_63 = (UnityEngine.Transform)PennyMainPos;
+         logic_uScriptAct_SetParent_Parent_63 = (UnityEngine.GameObject)PennyMainPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_63.In(logic_uScriptAct_SetParent_Target_63, logic_uScriptAct_SetParent_Parent_63);
    }
@@ -629,7 +629,7 @@ public partial class CharacterControl : uScriptLogic
          {
             PennyGameplayStartPos_previous = PennyGameplayStartPos;
          }
-         logic_uScriptAct_SetParent_Parent_67 = (UnityEngine.Transform)PennyGameplayStartPos;
+         logic_uScriptAct_SetParent_Parent_67 = (UnityEngine.GameObject)PennyGameplayStartPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_67.In(logic_uScriptAct_SetParent_Target_67, logic_uScriptAct_SetParent_Parent_67);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_67.Out;
@@ -659,7 +659,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlMainPos_previous = EarlMainPos;
          }
-         logic_uScriptAct_SetParent_Parent_69 = (UnityEngine.Transform)EarlMainPos;
+         logic_uScriptAct_SetParent_Parent_69 = (UnityEngine.GameObject)EarlMainPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_69.In(logic_uScriptAct_SetParent_Target_69, logic_uScriptAct_SetParent_Parent_69);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_69.Out;
@@ -689,7 +689,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlMainPos_previous = EarlMainPos;
          }
-         logic_uScriptAct_Teleport_Destination_70 = (UnityEngine.Transform)EarlMainPos;
+         logic_uScriptAct_Teleport_Destination_70 = (UnityEngine.GameObject)EarlMainPos;
       }
       // Earl is teleported first and then parented to EarlMainPos in Relay_In_69; reversing the
       // order would parent him to it before the move.
@@ -721,7 +721,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlOriginPos_previous = EarlOriginPos;
          }
-         logic_uScriptAct_Teleport_Destination_77 = (UnityEngine.Transform)EarlOriginPos;
+         logic_uScriptAct_Teleport_Destination_77 = (UnityEngine.GameObject)EarlOriginPos;
       }
       logic_uScriptAct_Teleport_uScriptAct_Teleport_77.In(logic_uScriptAct_Teleport_Target_77, logic_uScriptAct_Teleport_Destination_77, logic_uScriptAct_Teleport_UpdateRotation_77);
       bool test_0 = logic_uScriptAct_Teleport_uScriptAct_Teleport_77.Out;
@@ -751,7 +751,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlOriginPos_previous = EarlOriginPos;
          }
-         logic_uScriptAct_SetParent_Parent_80 = (UnityEngine.Transform)EarlOriginPos;
+         logic_uScriptAct_SetParent_Parent_80 = (UnityEngine.GameObject)EarlOriginPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_80.In(logic_uScriptAct_SetParent_Target_80, logic_uScriptAct_SetParent_Parent_80);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_80.Out;
@@ -783,7 +783,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlGameplayStartPos_previous = EarlGameplayStartPos;
          }
-         logic_uScriptAct_SetParent_Parent_86 = (UnityEngine.Transform)EarlGameplayStartPos;
+         logic_uScriptAct_SetParent_Parent_86 = (UnityEngine.GameObject)EarlGameplayStartPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_86.In(logic_uScriptAct_SetParent_Target_86, logic_uScriptAct_SetParent_Parent_86);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_86.Out;
@@ -815,7 +815,7 @@ public partial class CharacterControl : uScriptLogic
          {
             EarlGameplayStartPos_previous = EarlGameplayStartPos;
          }
-         logic_uScriptAct_Teleport_Destination_88 = (UnityEngine.Transform)EarlGameplayStartPos;
+         logic_uScriptAct_Teleport_Destination_88 = (UnityEngine.GameObject)EarlGameplayStartPos;
       }
       logic_uScriptAct_Teleport_uScriptAct_Teleport_88.In(logic_uScriptAct_Teleport_Target_88, logic_uScriptAct_Teleport_Destination_88, logic_uScriptAct_Teleport_UpdateRotation_88);
       bool test_0 = logic_uScriptAct_Teleport_uScriptAct_Teleport_88.Out;
@@ -845,7 +845,7 @@ public partial class CharacterControl : uScriptLogic
          {
             MineCartMainPos_previous = MineCartMainPos;
          }
-         logic_uScriptAct_SetParent_Parent_96 = (UnityEngine.Transform)MineCartMainPos;
+         logic_uScriptAct_SetParent_Parent_96 = (UnityEngine.GameObject)MineCartMainPos;
       }
       logic_uScriptAct_SetParent_uScriptAct_SetParent_96.In(logic_uScriptAct_SetParent_Target_96, logic_uScriptAct_SetParent_Parent_96);
       bool test_0 = logic_uScriptAct_SetParent_uScriptAct_SetParent_96.Out;
@@ -877,7 +877,7 @@ public partial class CharacterControl : uScriptLogic
          {
             MineCartMainPos_previous = MineCartMainPos;
          }
-         logic_uScriptAct_Teleport_Destination_97 = (UnityEngine.Transform)MineCartMainPos;
+         logic_uScriptAct_Teleport_Destination_97 = (UnityEngine.GameObject)MineCartMainPos;
       }
       logic_uScriptAct_Teleport_uScriptAct_Teleport_97.In(logic_uScriptAct_Teleport_Target_97, logic_uScriptAct_Teleport_Destination_97, logic_uScriptAct_Teleport_UpdateRotation_97);
       bool test_0 = logic_uScriptAct_Teleport_uScriptAct_Teleport_97.Out;

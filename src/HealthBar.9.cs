@@ -9,7 +9,7 @@ public partial class HealthBar : uScriptLogic
         // Rebinding runs only when the HealthX1 slot now holds a different object, or before this
         // graph has registered for events. This keeps the finished handler attached exactly once,
         // to the current object only.
-        if ((this.HealthX1_previous != this.HealthX1) || !base.m_RegisteredForEvents)
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX1_previous)
             {
@@ -58,7 +58,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_210()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX1_previous != this.HealthX1) || !base.m_RegisteredForEvents)
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX1_previous)
             {
@@ -94,7 +94,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_212()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX2_previous != this.HealthX2) || !base.m_RegisteredForEvents)
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX2_previous)
             {
@@ -140,7 +140,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_219()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX3_previous != this.HealthX3) || !base.m_RegisteredForEvents)
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX3_previous)
             {
@@ -361,7 +361,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_245()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX3_previous != this.HealthX3) || !base.m_RegisteredForEvents)
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX3_previous)
             {
@@ -403,7 +403,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_248()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX2_previous != this.HealthX2) || !base.m_RegisteredForEvents)
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX2_previous)
             {
@@ -444,7 +444,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_249()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX1_previous != this.HealthX1) || !base.m_RegisteredForEvents)
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX1_previous)
             {
@@ -484,7 +484,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_252()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX1_previous != this.HealthX1) || !base.m_RegisteredForEvents)
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX1_previous)
             {
@@ -524,7 +524,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_253()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX2_previous != this.HealthX2) || !base.m_RegisteredForEvents)
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX2_previous)
             {
@@ -564,7 +564,7 @@ public partial class HealthBar : uScriptLogic
     private void Relay_In_256()
     {
         List<GameObject> list = new List<GameObject>();
-        if ((this.HealthX3_previous != this.HealthX3) || !base.m_RegisteredForEvents)
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
         {
             if (null != this.HealthX3_previous)
             {
@@ -696,6 +696,315 @@ public partial class HealthBar : uScriptLogic
     }
 
     private void Relay_ToggleOut_272()
+    {
+    }
+
+    /// <summary>
+    /// A change of the health value goes through the Dead gate (47) to the comparison of the new
+    /// value with the old one.
+    /// </summary>
+    private void Relay_ModificationEvent_185()
+    {
+        this.Relay_In_47();
+    }
+
+    /// <summary>
+    /// Health has reached the listener's target (none left): the player is marked dead and the
+    /// third mark shows (256, then 204, 245 and gate 184).
+    /// </summary>
+    private void Relay_EqualToTargetEvent_185()
+    {
+        this.Relay_True_45();
+        this.Relay_In_256();
+    }
+
+    private void Relay_LessThanTargetEvent_185()
+    {
+    }
+
+    private void Relay_GreaterThanTargetEvent_185()
+    {
+    }
+
+    /// <summary>
+    /// New health against old: a loss starts the hit sequence (11) and shows the lost-health marks
+    /// for the new value (178, 180).
+    /// </summary>
+    private void Relay_In_189()
+    {
+        this.logic_uScriptCon_CompareFloat_A_189 = this.event_UnityEngine_GameObject_CurrentValue_185;
+        this.logic_uScriptCon_CompareFloat_B_189 = this.event_UnityEngine_GameObject_PreviousValue_185;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_189.In(this.logic_uScriptCon_CompareFloat_A_189, this.logic_uScriptCon_CompareFloat_B_189);
+        if (this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_189.LessThan)
+        {
+            this.Relay_In_11();
+            this.Relay_In_178();
+            this.Relay_In_180();
+        }
+    }
+
+    /// <summary>
+    /// Health 2 or less shows the first mark (252, then 208, 249 and gate 181).
+    /// </summary>
+    private void Relay_In_178()
+    {
+        this.logic_uScriptCon_CompareFloat_A_178 = this.event_UnityEngine_GameObject_CurrentValue_185;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_178.In(this.logic_uScriptCon_CompareFloat_A_178, this.logic_uScriptCon_CompareFloat_B_178);
+        if (this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_178.LessThanOrEqualTo)
+        {
+            this.Relay_In_252();
+        }
+    }
+
+    /// <summary>
+    /// Health 1 or less shows the second mark (253, then 201, 248 and gate 182).
+    /// </summary>
+    private void Relay_In_180()
+    {
+        this.logic_uScriptCon_CompareFloat_A_180 = this.event_UnityEngine_GameObject_CurrentValue_185;
+        this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_180.In(this.logic_uScriptCon_CompareFloat_A_180, this.logic_uScriptCon_CompareFloat_B_180);
+        if (this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_180.LessThanOrEqualTo)
+        {
+            this.Relay_In_253();
+        }
+    }
+
+    /// <summary>
+    /// After the death message, the stop sequence (104) ends the run.
+    /// </summary>
+    private void Relay_In_193()
+    {
+        this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.In();
+        if (this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_193.Out)
+        {
+            this.Relay_In_104();
+        }
+    }
+
+    /// <summary>
+    /// The cart moves again once the protected period is over.
+    /// </summary>
+    private void Relay_In_198()
+    {
+        this.logic_uScriptAct_SetPersistentDataBool_keyName_198 = this.local_199_System_String;
+        this.logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_198.In(this.logic_uScriptAct_SetPersistentDataBool_keyName_198, this.logic_uScriptAct_SetPersistentDataBool_collection_198, this.logic_uScriptAct_SetPersistentDataBool_type_198, this.logic_uScriptAct_SetPersistentDataBool_valueData_198);
+    }
+
+    /// <summary>
+    /// Reset of HealthX2. A completed reset continues to node 248.
+    /// </summary>
+    private void Relay_In_201()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX2_previous = this.HealthX2;
+        }
+        list.Add(this.HealthX2);
+        this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_201 = list.ToArray();
+        this.logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_201.In(this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_201, this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_201, this.logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_201, this.logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_201, this.logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_201);
+        if (this.logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_201.Out)
+        {
+            this.Relay_In_248();
+        }
+    }
+
+    /// <summary>
+    /// Reset of HealthX3. A completed reset continues to node 245.
+    /// </summary>
+    private void Relay_In_204()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX3_previous = this.HealthX3;
+        }
+        list.Add(this.HealthX3);
+        this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_204 = list.ToArray();
+        this.logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_204.In(this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_204, this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_204, this.logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_204, this.logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_204, this.logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_204);
+        if (this.logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_204.Out)
+        {
+            this.Relay_In_245();
+        }
+    }
+
+    /// <summary>
+    /// Records the group that finished on HealthX1 and starts the delayed reset that matches it.
+    /// </summary>
+    private void Relay_TweenerFinishedEvent_200()
+    {
+        this.local_Int_System_Int32 = this.event_UnityEngine_GameObject_TweenGroup_200;
+        this.Relay_In_236();
+        this.Relay_In_239();
+        this.Relay_In_241();
+    }
+
+    /// <summary>
+    /// With health restored at the end of a tutorial phase, the retry menu is hidden.
+    /// </summary>
+    private void Relay_TurnOff_272()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.RetryMenu_previous != this.RetryMenu) || !this.m_RegisteredForEvents)
+        {
+            this.RetryMenu_previous = this.RetryMenu;
+        }
+        list.Add(this.RetryMenu);
+        this.logic_uScriptAct_Toggle_Target_272 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_272.TurnOff(this.logic_uScriptAct_Toggle_Target_272, this.logic_uScriptAct_Toggle_IgnoreChildren_272);
+    }
+
+    /// <summary>
+    /// The end of the stop period sends the Retry signal to this object, where the retry offer
+    /// listens for it.
+    /// </summary>
+    private void Relay_SendSignal_310()
+    {
+        this.logic_uScriptAct_SendSignal_signalName_310 = this.local_Retry_System_String;
+        this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_310.SendSignal(this.logic_uScriptAct_SendSignal_objectToSignal_310, this.logic_uScriptAct_SendSignal_signalName_310);
+    }
+
+    private void Relay_TurnOn_181()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX1_previous = this.HealthX1;
+        }
+        list.Add(this.HealthX1);
+        this.logic_uScriptAct_Toggle_Target_181 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_181.TurnOn(this.logic_uScriptAct_Toggle_Target_181, this.logic_uScriptAct_Toggle_IgnoreChildren_181);
+    }
+
+    private void Relay_TurnOff_181()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX1_previous = this.HealthX1;
+        }
+        list.Add(this.HealthX1);
+        this.logic_uScriptAct_Toggle_Target_181 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_181.TurnOff(this.logic_uScriptAct_Toggle_Target_181, this.logic_uScriptAct_Toggle_IgnoreChildren_181);
+    }
+
+    private void Relay_Toggle_181()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX1_previous != this.HealthX1) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX1_previous = this.HealthX1;
+        }
+        list.Add(this.HealthX1);
+        this.logic_uScriptAct_Toggle_Target_181 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_181.Toggle(this.logic_uScriptAct_Toggle_Target_181, this.logic_uScriptAct_Toggle_IgnoreChildren_181);
+    }
+
+    private void Relay_OnOut_181()
+    {
+    }
+
+    private void Relay_OffOut_181()
+    {
+    }
+
+    private void Relay_ToggleOut_181()
+    {
+    }
+
+    private void Relay_TurnOn_182()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX2_previous = this.HealthX2;
+        }
+        list.Add(this.HealthX2);
+        this.logic_uScriptAct_Toggle_Target_182 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_182.TurnOn(this.logic_uScriptAct_Toggle_Target_182, this.logic_uScriptAct_Toggle_IgnoreChildren_182);
+    }
+
+    private void Relay_TurnOff_182()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX2_previous = this.HealthX2;
+        }
+        list.Add(this.HealthX2);
+        this.logic_uScriptAct_Toggle_Target_182 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_182.TurnOff(this.logic_uScriptAct_Toggle_Target_182, this.logic_uScriptAct_Toggle_IgnoreChildren_182);
+    }
+
+    private void Relay_Toggle_182()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX2_previous != this.HealthX2) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX2_previous = this.HealthX2;
+        }
+        list.Add(this.HealthX2);
+        this.logic_uScriptAct_Toggle_Target_182 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_182.Toggle(this.logic_uScriptAct_Toggle_Target_182, this.logic_uScriptAct_Toggle_IgnoreChildren_182);
+    }
+
+    private void Relay_OnOut_182()
+    {
+    }
+
+    private void Relay_OffOut_182()
+    {
+    }
+
+    private void Relay_ToggleOut_182()
+    {
+    }
+
+    private void Relay_TurnOn_184()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX3_previous = this.HealthX3;
+        }
+        list.Add(this.HealthX3);
+        this.logic_uScriptAct_Toggle_Target_184 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_184.TurnOn(this.logic_uScriptAct_Toggle_Target_184, this.logic_uScriptAct_Toggle_IgnoreChildren_184);
+    }
+
+    private void Relay_TurnOff_184()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX3_previous = this.HealthX3;
+        }
+        list.Add(this.HealthX3);
+        this.logic_uScriptAct_Toggle_Target_184 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_184.TurnOff(this.logic_uScriptAct_Toggle_Target_184, this.logic_uScriptAct_Toggle_IgnoreChildren_184);
+    }
+
+    private void Relay_Toggle_184()
+    {
+        List<GameObject> list = new List<GameObject>();
+        if ((this.HealthX3_previous != this.HealthX3) || !this.m_RegisteredForEvents)
+        {
+            this.HealthX3_previous = this.HealthX3;
+        }
+        list.Add(this.HealthX3);
+        this.logic_uScriptAct_Toggle_Target_184 = list.ToArray();
+        this.logic_uScriptAct_Toggle_uScriptAct_Toggle_184.Toggle(this.logic_uScriptAct_Toggle_Target_184, this.logic_uScriptAct_Toggle_IgnoreChildren_184);
+    }
+
+    private void Relay_OnOut_184()
+    {
+    }
+
+    private void Relay_OffOut_184()
+    {
+    }
+
+    private void Relay_ToggleOut_184()
     {
     }
 }

@@ -21,7 +21,7 @@ public partial class MineCart : uScriptLogic
 
         logic_uScriptAct_GetNextLaneObject_patternObject_145 = (UnityEngine.GameObject) local_Lane_UnityEngine_GameObject;
         logic_uScriptAct_GetNextLaneObject_localDistance_145 = (System.Single) local_LocalDistance_System_Single;
-        logic_uScriptAct_GetNextLaneObject_objectLayer_145 = (TerrainType) PlayableLayer;
+        logic_uScriptAct_GetNextLaneObject_objectLayer_145 = (UnityEngine.LayerMask) PlayableLayer;
         // distanceExtent is not assigned here, so the search range is whatever that field already
         // holds.
         logic_uScriptAct_GetNextLaneObject_uScriptAct_GetNextLaneObject_145.In(logic_uScriptAct_GetNextLaneObject_patternObject_145, logic_uScriptAct_GetNextLaneObject_localDistance_145, logic_uScriptAct_GetNextLaneObject_distanceExtent_145, logic_uScriptAct_GetNextLaneObject_objectLayer_145, out logic_uScriptAct_GetNextLaneObject_nextObject_145);

@@ -87,7 +87,7 @@ public partial class PlayField : uScriptLogic
         logic_uScriptCon_HasBeenCategoryMatched_objects_401 = lgoList_403.ToArray();
         // The frame and category arguments come from node fields that are not set here. They carry
         // whatever value they held before this call.
-        logic_uScriptCon_HasBeenCategoryMatched_uScriptCon_HasBeenCategoryMatched_401.In( (GameObject[]) logic_uScriptCon_HasBeenCategoryMatched_objects_401, (System.Int32) logic_uScriptCon_HasBeenCategoryMatched_currentFrame_401, (System.Int32) logic_uScriptCon_HasBeenCategoryMatched_categoryMatched_401 );
+        logic_uScriptCon_HasBeenCategoryMatched_uScriptCon_HasBeenCategoryMatched_401.In( (GameObject[]) logic_uScriptCon_HasBeenCategoryMatched_objects_401, (bool) logic_uScriptCon_HasBeenCategoryMatched_currentFrame_401, (bool) logic_uScriptCon_HasBeenCategoryMatched_categoryMatched_401 );
         bool bOut_401 = (bool) logic_uScriptCon_HasBeenCategoryMatched_uScriptCon_HasBeenCategoryMatched_401.True;
         bool bFalse_401 = (bool) logic_uScriptCon_HasBeenCategoryMatched_uScriptCon_HasBeenCategoryMatched_401.False;
         if ( bOut_401 )
@@ -117,7 +117,7 @@ public partial class PlayField : uScriptLogic
         logic_uScriptAct_ModifyListByIndexGameObject_Index_403 = (System.Int32) local_InboundIndex_System_Int32;
         // The list is passed by ref, so the action's result lands in the node field first. The
         // next two lines copy it back into local_InboundObjects and local_InboundCount.
-        logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_403.InsertIntoList( ref logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403, (System.Int32)logic_uScriptAct_ModifyListByIndexGameObject_Index_403, (GameObject)logic_uScriptAct_ModifyListByIndexGameObject_Target_403, out logic_uScriptAct_ModifyListByIndexGameObject_ListCount_403 );
+        logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_403.InsertIntoList( ref logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403, (System.Int32)logic_uScriptAct_ModifyListByIndexGameObject_Index_403, (GameObject[])logic_uScriptAct_ModifyListByIndexGameObject_Target_403, out logic_uScriptAct_ModifyListByIndexGameObject_ListCount_403 );
         local_InboundObjects_UnityEngine_GameObjectArray = (GameObject[]) logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403;
         // The count comes from the action's out value and is not recomputed from the array. Keep
         // the two writes together so they stay consistent.
@@ -143,7 +143,7 @@ public partial class PlayField : uScriptLogic
         lgoList_404.AddRange( (IEnumerable<GameObject>) (local_InboundObjects_UnityEngine_GameObjectArray));
         logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403 = lgoList_404.ToArray();
         logic_uScriptAct_ModifyListByIndexGameObject_Index_403 = (System.Int32) local_InboundIndex_System_Int32;
-        logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_403.RemoveFromList( ref logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403, (System.Int32)logic_uScriptAct_ModifyListByIndexGameObject_Index_403, (GameObject)logic_uScriptAct_ModifyListByIndexGameObject_Target_403, out logic_uScriptAct_ModifyListByIndexGameObject_ListCount_403 );
+        logic_uScriptAct_ModifyListByIndexGameObject_uScriptAct_ModifyListByIndexGameObject_403.RemoveFromList( ref logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403, (System.Int32)logic_uScriptAct_ModifyListByIndexGameObject_Index_403, (GameObject[])logic_uScriptAct_ModifyListByIndexGameObject_Target_403, out logic_uScriptAct_ModifyListByIndexGameObject_ListCount_403 );
         // The stored array is replaced with a new one after removal. Anything holding a reference
         // to the old array will not see the change.
         local_InboundObjects_UnityEngine_GameObjectArray = (GameObject[]) logic_uScriptAct_ModifyListByIndexGameObject_GameObjectList_403;

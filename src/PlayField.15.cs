@@ -875,4 +875,143 @@ public partial class PlayField : uScriptLogic
 			
 		}
 	}
+
+	private void Relay_In_621()
+	{
+		// Counts the hit under "data_prehit" for the run.
+		logic_uScriptAct_AddToPersistentDataInt_keyName_621 = local_622_System_String;
+		{
+			logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_621.In(
+				logic_uScriptAct_AddToPersistentDataInt_keyName_621,
+				logic_uScriptAct_AddToPersistentDataInt_collection_621,
+				logic_uScriptAct_AddToPersistentDataInt_type_621,
+				logic_uScriptAct_AddToPersistentDataInt_valueToAdd_621,
+				logic_uScriptAct_AddToPersistentDataInt_defaultValue_621 );
+		}
+	}
+
+	private void Relay_OnOut_623()
+	{
+		Relay_In_628();
+	}
+
+	private void Relay_OffOut_623()
+	{
+	}
+
+	private void Relay_ToggleOut_623()
+	{
+	}
+
+	private void Relay_TurnOn_623()
+	{
+		// Shows the no-handbrakes notice, restarts its tweens, then hides it after the waits.
+		List<GameObject> list = new List<GameObject>();
+		if ( NoHandbrakes_previous != NoHandbrakes || m_RegisteredForEvents == false )
+		{
+			NoHandbrakes_previous = NoHandbrakes;
+		}
+		list.Add( NoHandbrakes );
+		logic_uScriptAct_Toggle_Target_623 = list.ToArray();
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_623.TurnOn( logic_uScriptAct_Toggle_Target_623, logic_uScriptAct_Toggle_IgnoreChildren_623 );
+	}
+
+	private void Relay_In_624()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_624.In( logic_uScriptAct_Delay_Duration_624, out logic_uScriptAct_Delay_TimeRemaining_624, logic_uScriptAct_Delay_SingleFrame_624 );
+		logic_uScriptAct_Delay_DrivenDelay_624 = true;
+		if ( logic_uScriptAct_Delay_uScriptAct_Delay_624.AfterDelay == true )
+		{
+			Relay_TurnOff_626();
+		}
+	}
+
+	private void Relay_DrivenDelay_624()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_624 = logic_uScriptAct_Delay_uScriptAct_Delay_624.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_624 );
+		if ( logic_uScriptAct_Delay_DrivenDelay_624 == true )
+		{
+			if ( logic_uScriptAct_Delay_uScriptAct_Delay_624.AfterDelay == true )
+			{
+				Relay_TurnOff_626();
+			}
+		}
+	}
+
+	private void Relay_OnOut_626()
+	{
+	}
+
+	private void Relay_OffOut_626()
+	{
+	}
+
+	private void Relay_ToggleOut_626()
+	{
+	}
+
+	private void Relay_TurnOff_626()
+	{
+		List<GameObject> list = new List<GameObject>();
+		if ( NoHandbrakes_previous != NoHandbrakes || m_RegisteredForEvents == false )
+		{
+			NoHandbrakes_previous = NoHandbrakes;
+		}
+		list.Add( NoHandbrakes );
+		logic_uScriptAct_Toggle_Target_626 = list.ToArray();
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_626.TurnOff( logic_uScriptAct_Toggle_Target_626, logic_uScriptAct_Toggle_IgnoreChildren_626 );
+	}
+
+	private void Relay_In_628()
+	{
+		List<GameObject> list = new List<GameObject>();
+		list.Add( NoHandbrakes );
+		logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_628 = list.ToArray();
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_628.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_628, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_628, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_628, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_628, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_628 );
+		if ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_628.Out == true )
+		{
+			Relay_In_632();
+		}
+	}
+
+	private void Relay_In_630()
+	{
+		List<GameObject> list = new List<GameObject>();
+		list.Add( NoHandbrakes );
+		logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_630 = list.ToArray();
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_630.In( logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_630, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_630, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_630, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_630, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_630 );
+		if ( logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_630.Out == true )
+		{
+			Relay_In_624();
+		}
+	}
+
+	private void Relay_In_632()
+	{
+		logic_uScriptAct_Delay_uScriptAct_Delay_632.In( logic_uScriptAct_Delay_Duration_632, out logic_uScriptAct_Delay_TimeRemaining_632, logic_uScriptAct_Delay_SingleFrame_632 );
+		logic_uScriptAct_Delay_DrivenDelay_632 = true;
+		if ( logic_uScriptAct_Delay_uScriptAct_Delay_632.AfterDelay == true )
+		{
+			Relay_In_630();
+		}
+	}
+
+	private void Relay_DrivenDelay_632()
+	{
+		logic_uScriptAct_Delay_DrivenDelay_632 = logic_uScriptAct_Delay_uScriptAct_Delay_632.DrivenDelay( out logic_uScriptAct_Delay_TimeRemaining_632 );
+		if ( logic_uScriptAct_Delay_DrivenDelay_632 == true )
+		{
+			if ( logic_uScriptAct_Delay_uScriptAct_Delay_632.AfterDelay == true )
+			{
+				Relay_In_630();
+			}
+		}
+	}
+
+	private void Relay_In_633()
+	{
+		// The hit objects may be replaced again once they are cleared.
+		logic_uScriptAct_SetLaneObjectsCanBeReplaced_laneObjects_633 = local_HitList_UnityEngine_GameObjectArray;
+		logic_uScriptAct_SetLaneObjectsCanBeReplaced_uScriptAct_SetLaneObjectsCanBeReplaced_633.In( logic_uScriptAct_SetLaneObjectsCanBeReplaced_laneObjects_633, logic_uScriptAct_SetLaneObjectsCanBeReplaced_canBeReplaced_633 );
+	}
 }

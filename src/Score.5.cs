@@ -332,4 +332,544 @@ public partial class Score : uScriptLogic
          Relay_DrivenDelay_182();
       }
    }
+
+   public void OnDestroy() {
+      logic_uScript_GraphEvents_uScript_GraphEvents_498.OnDestroy();
+   }
+
+   private void Instance_OnUpdate_469(object o, System.EventArgs e)
+   {
+      Relay_OnUpdate_469();
+   }
+
+   private void Instance_OnUpdate_470(object o, System.EventArgs e)
+   {
+      Relay_OnUpdate_470();
+   }
+
+   private void Instance_OnCustomEventInt_43(object o, uScript_CustomEventInt.CustomEventIntArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_43 = e.Sender;
+      event_UnityEngine_GameObject_EventName_43 = e.EventName;
+      event_UnityEngine_GameObject_EventData_43 = e.EventData;
+      Relay_OnCustomEventInt_43();
+   }
+
+   private void Instance_OnCustomEvent_68(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_68 = e.Sender;
+      event_UnityEngine_GameObject_EventName_68 = e.EventName;
+      Relay_OnCustomEvent_68();
+   }
+
+   private void Instance_OnCustomEvent_174(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_174 = e.Sender;
+      event_UnityEngine_GameObject_EventName_174 = e.EventName;
+      Relay_OnCustomEvent_174();
+   }
+
+   private void Instance_OnCustomEvent_214(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_214 = e.Sender;
+      event_UnityEngine_GameObject_EventName_214 = e.EventName;
+      Relay_OnCustomEvent_214();
+   }
+
+   private void Instance_OnCustomEvent_243(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+   {
+      event_UnityEngine_GameObject_Sender_243 = e.Sender;
+      event_UnityEngine_GameObject_EventName_243 = e.EventName;
+      Relay_OnCustomEvent_243();
+   }
+
+   private void Instance_EnableEvent_185(object o, System.EventArgs e)
+   {
+      Relay_EnableEvent_185();
+   }
+
+   private void Instance_DisableEvent_185(object o, System.EventArgs e)
+   {
+      Relay_DisableEvent_185();
+   }
+
+   private void Instance_DestroyEvent_185(object o, System.EventArgs e)
+   {
+      Relay_DestroyEvent_185();
+   }
+
+   private void Instance_uScriptStart_87(object o, System.EventArgs e)
+   {
+      Relay_uScriptStart_87();
+   }
+
+   private void Instance_uScriptLateStart_87(object o, System.EventArgs e)
+   {
+      Relay_uScriptLateStart_87();
+   }
+
+   private void Instance_ModificationEvent_288(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_288 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_288 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_288 = e.CurrentValue;
+      Relay_ModificationEvent_288();
+   }
+
+   private void Instance_EqualToTargetEvent_288(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_288 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_288 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_288 = e.CurrentValue;
+      Relay_EqualToTargetEvent_288();
+   }
+
+   private void Instance_LessThanTargetEvent_288(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_288 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_288 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_288 = e.CurrentValue;
+      Relay_LessThanTargetEvent_288();
+   }
+
+   private void Instance_GreaterThanTargetEvent_288(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_288 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_288 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_288 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_288();
+   }
+
+   private void Instance_ModificationEvent_289(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_289 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_289 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_289 = e.CurrentValue;
+      Relay_ModificationEvent_289();
+   }
+
+   private void Instance_EqualToTargetEvent_289(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_289 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_289 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_289 = e.CurrentValue;
+      Relay_EqualToTargetEvent_289();
+   }
+
+   private void Instance_LessThanTargetEvent_289(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_289 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_289 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_289 = e.CurrentValue;
+      Relay_LessThanTargetEvent_289();
+   }
+
+   private void Instance_GreaterThanTargetEvent_289(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_289 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_289 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_289 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_289();
+   }
+
+   private void Instance_ModificationEvent_290(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_290 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_290 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_290 = e.CurrentValue;
+      Relay_ModificationEvent_290();
+   }
+
+   private void Instance_EqualToTargetEvent_290(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_290 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_290 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_290 = e.CurrentValue;
+      Relay_EqualToTargetEvent_290();
+   }
+
+   private void Instance_LessThanTargetEvent_290(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_290 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_290 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_290 = e.CurrentValue;
+      Relay_LessThanTargetEvent_290();
+   }
+
+   private void Instance_GreaterThanTargetEvent_290(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_290 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_290 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_290 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_290();
+   }
+
+   private void Instance_ModificationEvent_291(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_291 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_291 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_291 = e.CurrentValue;
+      Relay_ModificationEvent_291();
+   }
+
+   private void Instance_EqualToTargetEvent_291(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_291 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_291 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_291 = e.CurrentValue;
+      Relay_EqualToTargetEvent_291();
+   }
+
+   private void Instance_LessThanTargetEvent_291(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_291 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_291 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_291 = e.CurrentValue;
+      Relay_LessThanTargetEvent_291();
+   }
+
+   private void Instance_GreaterThanTargetEvent_291(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_291 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_291 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_291 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_291();
+   }
+
+   private void Instance_ModificationEvent_364(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_364 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_364 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_364 = e.CurrentValue;
+      Relay_ModificationEvent_364();
+   }
+
+   private void Instance_EqualToTargetEvent_364(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_364 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_364 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_364 = e.CurrentValue;
+      Relay_EqualToTargetEvent_364();
+   }
+
+   private void Instance_LessThanTargetEvent_364(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_364 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_364 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_364 = e.CurrentValue;
+      Relay_LessThanTargetEvent_364();
+   }
+
+   private void Instance_GreaterThanTargetEvent_364(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_364 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_364 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_364 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_364();
+   }
+
+   private void Instance_ModificationEvent_408(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_408 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_408 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_408 = e.CurrentValue;
+      Relay_ModificationEvent_408();
+   }
+
+   private void Instance_EqualToTargetEvent_408(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_408 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_408 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_408 = e.CurrentValue;
+      Relay_EqualToTargetEvent_408();
+   }
+
+   private void Instance_LessThanTargetEvent_408(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_408 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_408 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_408 = e.CurrentValue;
+      Relay_LessThanTargetEvent_408();
+   }
+
+   private void Instance_GreaterThanTargetEvent_408(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_408 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_408 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_408 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_408();
+   }
+
+   private void Instance_ModificationEvent_415(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_415 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_415 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_415 = e.CurrentValue;
+      Relay_ModificationEvent_415();
+   }
+
+   private void Instance_EqualToTargetEvent_415(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_415 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_415 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_415 = e.CurrentValue;
+      Relay_EqualToTargetEvent_415();
+   }
+
+   private void Instance_LessThanTargetEvent_415(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_415 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_415 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_415 = e.CurrentValue;
+      Relay_LessThanTargetEvent_415();
+   }
+
+   private void Instance_GreaterThanTargetEvent_415(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_415 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_415 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_415 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_415();
+   }
+
+   private void Instance_ModificationEvent_444(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_444 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = e.CurrentValue;
+      Relay_ModificationEvent_444();
+   }
+
+   private void Instance_EqualToTargetEvent_444(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_444 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = e.CurrentValue;
+      Relay_EqualToTargetEvent_444();
+   }
+
+   private void Instance_LessThanTargetEvent_444(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_444 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = e.CurrentValue;
+      Relay_LessThanTargetEvent_444();
+   }
+
+   private void Instance_GreaterThanTargetEvent_444(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_444 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_444 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_444 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_444();
+   }
+
+   private void Instance_ModificationEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_455 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_455 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_455 = e.CurrentValue;
+      Relay_ModificationEvent_455();
+   }
+
+   private void Instance_EqualToTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_455 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_455 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_455 = e.CurrentValue;
+      Relay_EqualToTargetEvent_455();
+   }
+
+   private void Instance_LessThanTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_455 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_455 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_455 = e.CurrentValue;
+      Relay_LessThanTargetEvent_455();
+   }
+
+   private void Instance_GreaterThanTargetEvent_455(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_455 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_455 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_455 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_455();
+   }
+
+   private void Instance_ModificationEvent_462(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_462 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_462 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_462 = e.CurrentValue;
+      Relay_ModificationEvent_462();
+   }
+
+   private void Instance_EqualToTargetEvent_462(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_462 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_462 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_462 = e.CurrentValue;
+      Relay_EqualToTargetEvent_462();
+   }
+
+   private void Instance_LessThanTargetEvent_462(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_462 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_462 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_462 = e.CurrentValue;
+      Relay_LessThanTargetEvent_462();
+   }
+
+   private void Instance_GreaterThanTargetEvent_462(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_462 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_462 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_462 = e.CurrentValue;
+      Relay_GreaterThanTargetEvent_462();
+   }
+
+   private void uScriptAct_PlayAnimation_Finished_10(object o, System.EventArgs e)
+   {
+      Relay_Finished_10();
+   }
+
+   private void uScriptAct_PlayAnimation_Finished_189(object o, System.EventArgs e)
+   {
+      Relay_Finished_189();
+   }
+
+   private void uScriptAct_PlayAnimation_Finished_226(object o, System.EventArgs e)
+   {
+      Relay_Finished_226();
+   }
+
+   private void uScriptAct_PlayAnimation_Finished_278(object o, System.EventArgs e)
+   {
+      Relay_Finished_278();
+   }
+
+   private void uScriptAct_Toggle_OnOut_108(object o, System.EventArgs e)
+   {
+      Relay_OnOut_108();
+   }
+
+   private void uScriptAct_Toggle_OffOut_108(object o, System.EventArgs e)
+   {
+      Relay_OffOut_108();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_108(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_108();
+   }
+
+   private void uScriptAct_Toggle_OnOut_113(object o, System.EventArgs e)
+   {
+      Relay_OnOut_113();
+   }
+
+   private void uScriptAct_Toggle_OffOut_113(object o, System.EventArgs e)
+   {
+      Relay_OffOut_113();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_113(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_113();
+   }
+
+   private void uScriptAct_Toggle_OnOut_319(object o, System.EventArgs e)
+   {
+      Relay_OnOut_319();
+   }
+
+   private void uScriptAct_Toggle_OffOut_319(object o, System.EventArgs e)
+   {
+      Relay_OffOut_319();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_319(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_319();
+   }
+
+   private void uScriptAct_Toggle_OnOut_486(object o, System.EventArgs e)
+   {
+      Relay_OnOut_486();
+   }
+
+   private void uScriptAct_Toggle_OffOut_486(object o, System.EventArgs e)
+   {
+      Relay_OffOut_486();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_486(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_486();
+   }
+
+   private void uScriptAct_Toggle_OnOut_503(object o, System.EventArgs e)
+   {
+      Relay_OnOut_503();
+   }
+
+   private void uScriptAct_Toggle_OffOut_503(object o, System.EventArgs e)
+   {
+      Relay_OffOut_503();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_503(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_503();
+   }
+
+   private void uScriptAct_ToggleComponent_OnOut_475(object o, System.EventArgs e)
+   {
+      Relay_OnOut_475();
+   }
+
+   private void uScriptAct_ToggleComponent_OffOut_475(object o, System.EventArgs e)
+   {
+      Relay_OffOut_475();
+   }
+
+   private void uScriptAct_ToggleComponent_ToggleOut_475(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_475();
+   }
+
+   private void uScriptAct_FB_PostUserScore_Finished_436(object o, System.EventArgs e)
+   {
+      Relay_Finished_436();
+   }
+
+   private void uScriptAct_GC_PostUserScore_Finished_449(object o, System.EventArgs e)
+   {
+      Relay_Finished_449();
+   }
+
+   private void uScript_GraphEvents_uScriptEnable_498(object o, System.EventArgs e)
+   {
+      Relay_uScriptEnable_498();
+   }
+
+   private void uScript_GraphEvents_uScriptDisable_498(object o, System.EventArgs e)
+   {
+      Relay_uScriptDisable_498();
+   }
+
+   private void uScript_GraphEvents_uScriptDestroy_498(object o, System.EventArgs e)
+   {
+      Relay_uScriptDestroy_498();
+   }
+
+   private void uScriptAct_GP_PostUserScore_PostSucceed_1112(object o, System.EventArgs e)
+   {
+      Relay_PostSucceed_1112();
+   }
+
+   private void uScriptAct_GP_PostUserScore_PostFailed_1112(object o, System.EventArgs e)
+   {
+      Relay_PostFailed_1112();
+   }
 }

@@ -867,4 +867,381 @@ public partial class Score : uScriptLogic
       }
    }
 
+   private void Relay_OnCustomEventInt_43()
+   {
+      // The score booster event.
+      Relay_In_41();
+   }
+
+   private void Relay_OnCustomEvent_68()
+   {
+      Relay_In_71();
+   }
+
+   private void Relay_uScriptStart_87()
+   {
+      // Loads the stored combo values when the graph starts.
+      Relay_In_306();
+   }
+
+   private void Relay_uScriptLateStart_87()
+   {
+   }
+
+   private void Relay_In_3()
+   {
+      // The score label.
+      if ( ScoreDisplay_previous != ScoreDisplay || m_RegisteredForEvents == false )
+      {
+         ScoreDisplay_previous = ScoreDisplay;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_3 = ScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_3 = local_Score_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_3.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_3, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_3, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_3, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_3);
+   }
+
+   private void Relay_In_6()
+   {
+      // The total score as text.
+      logic_uScriptAct_IntToString_Target_6 = local_TotalScore_System_Int32;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_6.In(logic_uScriptAct_IntToString_Target_6, logic_uScriptAct_IntToString_StandardFormat_6, logic_uScriptAct_IntToString_CustomFormat_6, logic_uScriptAct_IntToString_CustomCulture_6, out logic_uScriptAct_IntToString_Result_6);
+      local_Score_System_String = logic_uScriptAct_IntToString_Result_6;
+      if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_6.Out == true )
+      {
+         Relay_In_3();
+      }
+   }
+
+   private void Relay_Finished_10()
+   {
+   }
+
+   private void Relay_In_11()
+   {
+      List<GameObject> list = new List<GameObject>();
+      if ( ScoreDisplay_previous != ScoreDisplay || m_RegisteredForEvents == false )
+      {
+         ScoreDisplay_previous = ScoreDisplay;
+      }
+      list.Add(ScoreDisplay);
+      logic_uScriptAct_StopAnimation_Target_11 = list.ToArray();
+      logic_uScriptAct_StopAnimation_uScriptAct_StopAnimation_11.In(logic_uScriptAct_StopAnimation_Target_11, logic_uScriptAct_StopAnimation_AnimationName_11);
+   }
+
+   private void Relay_In_17()
+   {
+      // A match of more than three earns a bonus of half its points.
+      logic_uScriptCon_CompareInt_A_17 = local_MatchTotal_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_17.In(logic_uScriptCon_CompareInt_A_17, logic_uScriptCon_CompareInt_B_17);
+      if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_17.GreaterThan == true )
+      {
+         Relay_In_18();
+      }
+      if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_17.LessThanOrEqualTo == true )
+      {
+         Relay_In_32();
+      }
+   }
+
+   private void Relay_In_18()
+   {
+      logic_uScriptAct_DivideInt_A_18 = local_Points_System_Int32;
+      logic_uScriptAct_DivideInt_uScriptAct_DivideInt_18.In(logic_uScriptAct_DivideInt_A_18, logic_uScriptAct_DivideInt_B_18, out logic_uScriptAct_DivideInt_IntResult_18, out logic_uScriptAct_DivideInt_FloatResult_18);
+      local_Bonus_System_Int32 = logic_uScriptAct_DivideInt_IntResult_18;
+      if ( logic_uScriptAct_DivideInt_uScriptAct_DivideInt_18.Out == true )
+      {
+         Relay_In_518();
+      }
+   }
+
+   private void Relay_In_25()
+   {
+      // Match points changed.
+      logic_uScriptCon_CompareString_A_25 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_25 = local_MatchPoints_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_25.In(logic_uScriptCon_CompareString_A_25, logic_uScriptCon_CompareString_B_25);
+      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_25.Same == true )
+      {
+         Relay_In_283();
+      }
+   }
+
+   private void Relay_In_32()
+   {
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_32.In(logic_uScriptAct_SetInt_Value_32, out logic_uScriptAct_SetInt_Target_32);
+      local_Bonus_System_Int32 = logic_uScriptAct_SetInt_Target_32;
+      if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_32.Out == true )
+      {
+         Relay_In_518();
+      }
+   }
+
+   private void Relay_In_34()
+   {
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_34.In(logic_uScriptAct_SetInt_Value_34, out logic_uScriptAct_SetInt_Target_34);
+      local_Total_System_Int32 = logic_uScriptAct_SetInt_Target_34;
+   }
+
+   private void Relay_In_41()
+   {
+      logic_uScriptCon_CompareString_A_41 = event_UnityEngine_GameObject_EventName_43;
+      logic_uScriptCon_CompareString_B_41 = local_217_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_41.In(logic_uScriptCon_CompareString_A_41, logic_uScriptCon_CompareString_B_41);
+      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_41.Same == true )
+      {
+         Relay_In_54();
+      }
+   }
+
+   private void Relay_In_50()
+   {
+      // A new match group: the combo goes up.
+      logic_uScriptCon_CompareString_A_50 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_50 = local_MatchGroup_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_50.In(logic_uScriptCon_CompareString_A_50, logic_uScriptCon_CompareString_B_50);
+      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_50.Same == true )
+      {
+         Relay_In_513();
+      }
+   }
+
+   private void Relay_In_54()
+   {
+      logic_uScriptAct_SetInt_Value_54 = event_UnityEngine_GameObject_EventData_43;
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_54.In(logic_uScriptAct_SetInt_Value_54, out logic_uScriptAct_SetInt_Target_54);
+      local_Bonus_System_Int32 = logic_uScriptAct_SetInt_Target_54;
+   }
+
+   private void Relay_In_62()
+   {
+      logic_uScriptAct_Log_uScriptAct_Log_62.In(logic_uScriptAct_Log_Prefix_62, logic_uScriptAct_Log_Target_62, logic_uScriptAct_Log_Postfix_62);
+   }
+
+   private void Relay_In_67()
+   {
+      logic_uScriptCon_CompareInt_A_67 = local_ComboMulti_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67.In(logic_uScriptCon_CompareInt_A_67, logic_uScriptCon_CompareInt_B_67);
+   }
+
+   private void Relay_In_71()
+   {
+      logic_uScriptCon_CompareString_A_71 = event_UnityEngine_GameObject_EventName_68;
+      logic_uScriptCon_CompareString_B_71 = local_70_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_71.In(logic_uScriptCon_CompareString_A_71, logic_uScriptCon_CompareString_B_71);
+      if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_71.Same == true )
+      {
+         Relay_In_437();
+      }
+   }
+
+   private void Relay_In_73()
+   {
+      if ( TempDistanceScoreDisplay_previous != TempDistanceScoreDisplay || m_RegisteredForEvents == false )
+      {
+         TempDistanceScoreDisplay_previous = TempDistanceScoreDisplay;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_73 = TempDistanceScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_73 = local_TempDistanceScore_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_73.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_73, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_73, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_73, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_73);
+   }
+
+   private void Relay_In_74()
+   {
+      logic_uScriptAct_IntToString_Target_74 = local_DistanceScore_System_Int32;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_74.In(logic_uScriptAct_IntToString_Target_74, logic_uScriptAct_IntToString_StandardFormat_74, logic_uScriptAct_IntToString_CustomFormat_74, logic_uScriptAct_IntToString_CustomCulture_74, out logic_uScriptAct_IntToString_Result_74);
+      local_TempDistanceScore_System_String = logic_uScriptAct_IntToString_Result_74;
+      if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_74.Out == true )
+      {
+         Relay_In_73();
+      }
+   }
+
+   private void Relay_In_79()
+   {
+      logic_uScriptAct_IntToString_Target_79 = local_RunningScore_System_Int32;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_79.In(logic_uScriptAct_IntToString_Target_79, logic_uScriptAct_IntToString_StandardFormat_79, logic_uScriptAct_IntToString_CustomFormat_79, logic_uScriptAct_IntToString_CustomCulture_79, out logic_uScriptAct_IntToString_Result_79);
+      local_TempRunning_System_String = logic_uScriptAct_IntToString_Result_79;
+      if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_79.Out == true )
+      {
+         Relay_In_80();
+      }
+   }
+
+   private void Relay_In_80()
+   {
+      if ( TempRunningScoreDisplay_previous != TempRunningScoreDisplay || m_RegisteredForEvents == false )
+      {
+         TempRunningScoreDisplay_previous = TempRunningScoreDisplay;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_80 = TempRunningScoreDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_80 = local_TempRunning_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_80.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_80, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_80, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_80, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_80);
+   }
+
+   private void Relay_In_88()
+   {
+      // The combo label.
+      if ( ComboDisplay_previous != ComboDisplay || m_RegisteredForEvents == false )
+      {
+         ComboDisplay_previous = ComboDisplay;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_88 = ComboDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_88 = local_ComboNum_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_88.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_88, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_88, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_88, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_88);
+   }
+
+   private void Relay_In_90()
+   {
+      logic_uScriptAct_IntToString_Target_90 = DistanceMulti;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_90.In(logic_uScriptAct_IntToString_Target_90, logic_uScriptAct_IntToString_StandardFormat_90, logic_uScriptAct_IntToString_CustomFormat_90, logic_uScriptAct_IntToString_CustomCulture_90, out logic_uScriptAct_IntToString_Result_90);
+      local_Multi_System_String = logic_uScriptAct_IntToString_Result_90;
+      if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_90.Out == true )
+      {
+         Relay_In_106();
+      }
+   }
+
+   private void Relay_In_93()
+   {
+      logic_uScriptAct_GetSequenceCurrentValues_sequenceManagerObj_93 = Sequence;
+      logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_93.In(logic_uScriptAct_GetSequenceCurrentValues_sequenceManagerObj_93, out logic_uScriptAct_GetSequenceCurrentValues_distance_93, out logic_uScriptAct_GetSequenceCurrentValues_time_93, out logic_uScriptAct_GetSequenceCurrentValues_speed_93, out logic_uScriptAct_GetSequenceCurrentValues_speedNormalized_93, out logic_uScriptAct_GetSequenceCurrentValues_currentSequenceObj_93);
+      local_BaseDistance_System_Single = logic_uScriptAct_GetSequenceCurrentValues_distance_93;
+      if ( logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_93.Out == true )
+      {
+         Relay_In_528();
+      }
+   }
+
+   private void Relay_In_94()
+   {
+      // A short wait, then the combo display shows the new value.
+      logic_uScriptAct_Delay_uScriptAct_Delay_94.In(logic_uScriptAct_Delay_Duration_94, out logic_uScriptAct_Delay_TimeRemaining_94, logic_uScriptAct_Delay_SingleFrame_94);
+      logic_uScriptAct_Delay_DrivenDelay_94 = true;
+      if ( logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay == true )
+      {
+         Relay_In_280();
+      }
+   }
+
+   private void Relay_DrivenDelay_94()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_94 = logic_uScriptAct_Delay_uScriptAct_Delay_94.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_94);
+      if ( logic_uScriptAct_Delay_DrivenDelay_94 == true )
+      {
+         if ( logic_uScriptAct_Delay_uScriptAct_Delay_94.AfterDelay == true )
+         {
+            Relay_In_280();
+         }
+      }
+   }
+
+   private void Relay_In_95()
+   {
+      logic_uScriptCon_CompareBool_Bool_95 = local_TutState_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_95.In(logic_uScriptCon_CompareBool_Bool_95);
+   }
+
+   private void Relay_True_97()
+   {
+      // The combo has started: its display is shown.
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_97.True(out logic_uScriptAct_SetBool_Target_97);
+      local_ComboStarted__System_Boolean = logic_uScriptAct_SetBool_Target_97;
+      if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_97.Out == true )
+      {
+         Relay_TurnOn_108();
+      }
+   }
+
+   private void Relay_In_101()
+   {
+      if ( MultiTxt_previous != MultiTxt || m_RegisteredForEvents == false )
+      {
+         MultiTxt_previous = MultiTxt;
+      }
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_101 = MultiTxt;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_101 = local_107_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_101.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_101, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_101, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_101, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_101);
+   }
+
+   private void Relay_In_104()
+   {
+      logic_uScriptAct_IntToString_Target_104 = local_ComboMulti_System_Int32;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_104.In(logic_uScriptAct_IntToString_Target_104, logic_uScriptAct_IntToString_StandardFormat_104, logic_uScriptAct_IntToString_CustomFormat_104, logic_uScriptAct_IntToString_CustomCulture_104, out logic_uScriptAct_IntToString_Result_104);
+      local_ComboNum_System_String = logic_uScriptAct_IntToString_Result_104;
+      if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_104.Out == true )
+      {
+         Relay_In_88();
+      }
+   }
+
+   private void Relay_In_106()
+   {
+      System.Collections.Generic.List<object> list = new System.Collections.Generic.List<object>();
+      list.Add(local_Multi_System_String);
+      logic_uScriptAct_Concatenate_A_106 = list.ToArray();
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_106.In(logic_uScriptAct_Concatenate_A_106, logic_uScriptAct_Concatenate_B_106, logic_uScriptAct_Concatenate_Separator_106, out logic_uScriptAct_Concatenate_Result_106);
+      local_107_System_String = logic_uScriptAct_Concatenate_Result_106;
+      if ( logic_uScriptAct_Concatenate_uScriptAct_Concatenate_106.Out == true )
+      {
+         Relay_In_101();
+      }
+   }
+
+   private void Relay_TurnOn_108()
+   {
+      List<GameObject> list = new List<GameObject>();
+      if ( ComboDisplay_previous != ComboDisplay || m_RegisteredForEvents == false )
+      {
+         ComboDisplay_previous = ComboDisplay;
+      }
+      list.Add(ComboDisplay);
+      logic_uScriptAct_Toggle_Target_108 = list.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_108.TurnOn(logic_uScriptAct_Toggle_Target_108, logic_uScriptAct_Toggle_IgnoreChildren_108);
+      if ( logic_uScriptAct_Toggle_uScriptAct_Toggle_108.Out == true )
+      {
+         Relay_In_450();
+      }
+   }
+
+   private void Relay_OnOut_108()
+   {
+   }
+
+   private void Relay_OffOut_108()
+   {
+   }
+
+   private void Relay_ToggleOut_108()
+   {
+   }
+
+   private void Relay_OnOut_113()
+   {
+   }
+
+   private void Relay_OffOut_113()
+   {
+   }
+
+   private void Relay_ToggleOut_113()
+   {
+   }
+
+   private void Relay_In_118()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_118.In();
+   }
+
+   private void Relay_In_130()
+   {
+      logic_uScriptCon_CompareInt_A_130 = local_RCHSPop_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_130.In(logic_uScriptCon_CompareInt_A_130, logic_uScriptCon_CompareInt_B_130);
+   }
+
+   private void Relay_In_1112()
+   {
+      logic_uScriptAct_GP_PostUserScore_score_1112 = local_TotalScore_System_Int32;
+      logic_uScriptAct_GP_PostUserScore_highScore_1112 = local_HighScore_System_Int32;
+      logic_uScriptAct_GP_PostUserScore_uScriptAct_GP_PostUserScore_1112.In(logic_uScriptAct_GP_PostUserScore_score_1112, logic_uScriptAct_GP_PostUserScore_highScore_1112);
+   }
 }

@@ -1,0 +1,88 @@
+using UnityEngine;
+
+// Job 5: large matches leave power-ups (bombs, the rainbow piece) in place of the matched pieces.
+public static partial class Jobs
+{
+    // Row 2 holds 2 2 1 2: g12 (a 2) dropping into it makes a run of four.
+    static readonly string[] BombsLayout =
+    {
+        "21323",
+        "34245",
+        "22123",
+        "43534",
+        "15352",
+    };
+
+    [Job("bombs")]
+    static void Bombs(Player player)
+    {
+        EngineHost.SetScreen(640, 960);
+        SequencePlayField field = null;
+        EngineHost.RegisterScene("Game", () =>
+        {
+            field = BuildPlayField();
+            // the pools that matches draw their power-ups from, by the index that the match test picks
+            GameObject prefabs = Make("PowerUpPrefabs", null, false);
+            GameObject laneBomb = PowerUp(prefabs, "LaneBomb").gameObject;
+            RowObjectLaneBomb_Component fuse = laneBomb.AddComponent<RowObjectLaneBomb_Component>();
+            fuse.MatchLayerMask = 1 << PieceLayer;
+            fuse.FuseTimer = 3f;
+            fuse.FlashInterval = 0.2f;
+            GameObject rowBomb = PowerUp(prefabs, "RowBomb").gameObject;
+            rowBomb.AddComponent<RowObjectRowBomb_Component>().MatchLayerMask = 1 << PieceLayer;
+            GameObject rainbow = PowerUp(prefabs, "Rainbow").gameObject;
+            RainbowBall_Component cycle = rainbow.AddComponent<RainbowBall_Component>();
+            cycle.Colors = new[] { Color.red, Color.green, Color.blue };
+            cycle.Time = 0.5f;
+            LaneObjectPoolManager pools = Make<LaneObjectPoolManager>("LaneObjectPools");
+            pools.categories = new[]
+            {
+                new LaneObjectPoolManager.CategoryPools
+                {
+                    category = LaneObjectCategory.MatchPowerUp,
+                    pools = new[]
+                    {
+                        new LaneObjectPoolManager.Pool { name = "rowbomb", prefab = rowBomb, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "lanebomb", prefab = laneBomb, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "areabomb", prefab = laneBomb, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "rowbomb2", prefab = rowBomb, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "rainbow", prefab = rainbow, initialCount = 2 },
+                    }
+                }
+            };
+        });
+        EngineHost.LoadScene("Game");
+        player.Run(0.5f);
+        FillPlayField(player, field, BombsLayout);
+        player.Run(1f);
+    }
+
+    // A power-up piece as its pool holds it: a piece of no colour, with its touch area.
+    static MatchInfo PowerUp(GameObject parent, string name)
+    {
+        GameObject piece = Make(name, parent);
+        piece.layer = PieceLayer;
+        piece.AddComponent<DynamicLaneObject>();
+        SequencePlayFieldLaneObject pfObj = piece.AddComponent<SequencePlayFieldLaneObject>();
+        MatchInfo info = piece.AddComponent<MatchInfo>();
+        info.categories = new MatchCategory.Category[0];
+        info.pointValue = 50;
+        info.currencyValue = 5;
+        info.experienceValue = 10;
+        GameObject model = Make("Model", piece);
+        model.AddComponent<Animation>();
+        GameObject touch = Make(name.ToLowerInvariant(), piece);
+        touch.layer = PieceLayer;
+        BoxCollider box = touch.AddComponent<BoxCollider>();
+        box.size = new Vector3(0.9f, 0.9f, 0.9f);
+        touch.AddComponent<Collider2D>();
+        SequencePlayFieldInput input = touch.AddComponent<SequencePlayFieldInput>();
+        input.inputBoxCollider = box;
+        input.playFieldObject = pfObj;
+        RowObject_Component graph = piece.AddComponent<RowObject_Component>();
+        graph.InputObject = touch;
+        graph.AnimObject = model;
+        graph.MatchLayerMask = 1 << PieceLayer;
+        return info;
+    }
+}

@@ -261,4 +261,788 @@ public partial class Tutorial : uScriptLogic
    int event_UnityEngine_GameObject_CurrentValue_105 = default(int);
    int event_UnityEngine_GameObject_PreviousValue_121 = default(int);
    int event_UnityEngine_GameObject_CurrentValue_121 = default(int);
+
+   private void Instance_ModificationEvent_0(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_0 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_0 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_0 = e.PreviousValue;
+      Relay_ModificationEvent_0();
+   }
+
+   private void Instance_EqualToTargetEvent_0(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_0 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_0 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_0 = e.PreviousValue;
+      Relay_EqualToTargetEvent_0();
+   }
+
+   private void Instance_LessThanTargetEvent_0(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_0 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_0 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_0 = e.PreviousValue;
+      Relay_LessThanTargetEvent_0();
+   }
+
+   private void Instance_GreaterThanTargetEvent_0(object o, uScript_PersistentDataListenerBool.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_0 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_0 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_0 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_0();
+   }
+
+   private void Instance_OnReceiveSignal_20(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_20 = e.Signal;
+      Relay_OnReceiveSignal_20();
+   }
+
+   private void Instance_ModificationEvent_87(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_87 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_87 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_87 = e.PreviousValue;
+      Relay_ModificationEvent_87();
+   }
+
+   private void Instance_EqualToTargetEvent_87(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_87 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_87 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_87 = e.PreviousValue;
+      Relay_EqualToTargetEvent_87();
+   }
+
+   private void Instance_LessThanTargetEvent_87(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_87 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_87 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_87 = e.PreviousValue;
+      Relay_LessThanTargetEvent_87();
+   }
+
+   private void Instance_GreaterThanTargetEvent_87(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_87 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_87 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_87 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_87();
+   }
+
+   private void Instance_ModificationEvent_92(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_92 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_92 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_92 = e.PreviousValue;
+      Relay_ModificationEvent_92();
+   }
+
+   private void Instance_EqualToTargetEvent_92(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_92 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_92 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_92 = e.PreviousValue;
+      Relay_EqualToTargetEvent_92();
+   }
+
+   private void Instance_LessThanTargetEvent_92(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_92 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_92 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_92 = e.PreviousValue;
+      Relay_LessThanTargetEvent_92();
+   }
+
+   private void Instance_GreaterThanTargetEvent_92(object o, uScript_PersistentDataListenerFloat.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_92 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_92 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_92 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_92();
+   }
+
+   private void Instance_ModificationEvent_105(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_105 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_105 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_105 = e.PreviousValue;
+      Relay_ModificationEvent_105();
+   }
+
+   private void Instance_EqualToTargetEvent_105(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_105 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_105 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_105 = e.PreviousValue;
+      Relay_EqualToTargetEvent_105();
+   }
+
+   private void Instance_LessThanTargetEvent_105(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_105 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_105 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_105 = e.PreviousValue;
+      Relay_LessThanTargetEvent_105();
+   }
+
+   private void Instance_GreaterThanTargetEvent_105(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_105 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_105 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_105 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_105();
+   }
+
+   private void Instance_ModificationEvent_121(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_121 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_121 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_121 = e.CurrentValue;
+      Relay_ModificationEvent_121();
+   }
+
+   private void Instance_EqualToTargetEvent_121(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_121 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_121 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_121 = e.CurrentValue;
+      Relay_EqualToTargetEvent_121();
+   }
+
+   private void Instance_LessThanTargetEvent_121(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_121 = e.Key;
+      event_UnityEngine_GameObject_PreviousValue_121 = e.PreviousValue;
+      event_UnityEngine_GameObject_CurrentValue_121 = e.CurrentValue;
+      Relay_LessThanTargetEvent_121();
+   }
+
+   private void Instance_PlayFieldRowAddedEvent_15(object o, uScript_SequencePlayFieldRows.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_PlayFieldObjects_15 = e.PlayFieldObjects;
+      event_UnityEngine_GameObject_CurrentRowCount_15 = e.CurrentRowCount;
+      event_UnityEngine_GameObject_PreviousRowCount_15 = e.PreviousRowCount;
+      Relay_PlayFieldRowAddedEvent_15();
+   }
+
+   private void Instance_PlayFieldRowRemovedEvent_15(object o, uScript_SequencePlayFieldRows.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_PlayFieldObjects_15 = e.PlayFieldObjects;
+      event_UnityEngine_GameObject_CurrentRowCount_15 = e.CurrentRowCount;
+      event_UnityEngine_GameObject_PreviousRowCount_15 = e.PreviousRowCount;
+      Relay_PlayFieldRowRemovedEvent_15();
+   }
+
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+      if (Coins_previous != Coins || !m_RegisteredForEvents)
+      {
+         Coins_previous = Coins;
+      }
+      if (HUDPanel_previous != HUDPanel || !m_RegisteredForEvents)
+      {
+         HUDPanel_previous = HUDPanel;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (local_Tutorial_UnityEngine_GameObject_previous != local_Tutorial_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Tutorial_UnityEngine_GameObject_previous = local_Tutorial_UnityEngine_GameObject;
+      }
+      if (PlayField_previous != PlayField || !m_RegisteredForEvents)
+      {
+         if (null != PlayField_previous)
+         {
+            uScript_SequencePlayFieldRows scriptComponent = PlayField_previous.GetComponent<uScript_SequencePlayFieldRows>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.PlayFieldRowAddedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowAddedEvent_15);
+               scriptComponent.PlayFieldRowRemovedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowRemovedEvent_15);
+            }
+         }
+         PlayField_previous = PlayField;
+         if (null != PlayField)
+         {
+            uScript_SequencePlayFieldRows scriptComponent = PlayField.GetComponent<uScript_SequencePlayFieldRows>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = PlayField.AddComponent<uScript_SequencePlayFieldRows>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.PlayFieldRowAddedEvent += new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowAddedEvent_15);
+               scriptComponent.PlayFieldRowRemovedEvent += new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowRemovedEvent_15);
+            }
+         }
+      }
+      if (Score_previous != Score || !m_RegisteredForEvents)
+      {
+         Score_previous = Score;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (SocialScore_previous != SocialScore || !m_RegisteredForEvents)
+      {
+         SocialScore_previous = SocialScore;
+      }
+      if (null == owner_Connection_4 || !m_RegisteredForEvents)
+      {
+         owner_Connection_4 = parentGameObject;
+         if (null != owner_Connection_4)
+         {
+            uScript_PersistentDataListenerBool scriptComponent = owner_Connection_4.GetComponent<uScript_PersistentDataListenerBool>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_4.AddComponent<uScript_PersistentDataListenerBool>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_0);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_0);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_0);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_0);
+            }
+         }
+      }
+      if (null == owner_Connection_21 || !m_RegisteredForEvents)
+      {
+         owner_Connection_21 = parentGameObject;
+         if (null != owner_Connection_21)
+         {
+            uScript_ReceiveSignal scriptComponent = owner_Connection_21.GetComponent<uScript_ReceiveSignal>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_21.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_20);
+            }
+         }
+      }
+      if (null == owner_Connection_113 || !m_RegisteredForEvents)
+      {
+         owner_Connection_113 = parentGameObject;
+         if (null != owner_Connection_113)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_113.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_113.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_87);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_87);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_87);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_87);
+            }
+         }
+      }
+      if (null == owner_Connection_127 || !m_RegisteredForEvents)
+      {
+         owner_Connection_127 = parentGameObject;
+         if (null != owner_Connection_127)
+         {
+            uScript_PersistentDataListenerFloat scriptComponent = owner_Connection_127.GetComponent<uScript_PersistentDataListenerFloat>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_127.AddComponent<uScript_PersistentDataListenerFloat>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_92);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_92);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_92);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_92);
+            }
+         }
+      }
+      if (null == owner_Connection_129 || !m_RegisteredForEvents)
+      {
+         owner_Connection_129 = parentGameObject;
+         if (null != owner_Connection_129)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_129.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_129.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_105);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_105);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_105);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_105);
+            }
+         }
+      }
+      if (null == owner_Connection_136 || !m_RegisteredForEvents)
+      {
+         owner_Connection_136 = parentGameObject;
+         if (null != owner_Connection_136)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_136.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_136.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_121);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_121);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_121);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_121);
+            }
+         }
+      }
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+      if (Coins_previous != Coins || !m_RegisteredForEvents)
+      {
+         Coins_previous = Coins;
+      }
+      if (HUDPanel_previous != HUDPanel || !m_RegisteredForEvents)
+      {
+         HUDPanel_previous = HUDPanel;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (local_Tutorial_UnityEngine_GameObject_previous != local_Tutorial_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Tutorial_UnityEngine_GameObject_previous = local_Tutorial_UnityEngine_GameObject;
+      }
+      if (PlayField_previous != PlayField || !m_RegisteredForEvents)
+      {
+         if (null != PlayField_previous)
+         {
+            uScript_SequencePlayFieldRows scriptComponent = PlayField_previous.GetComponent<uScript_SequencePlayFieldRows>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.PlayFieldRowAddedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowAddedEvent_15);
+               scriptComponent.PlayFieldRowRemovedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowRemovedEvent_15);
+            }
+         }
+         PlayField_previous = PlayField;
+         if (null != PlayField)
+         {
+            uScript_SequencePlayFieldRows scriptComponent = PlayField.GetComponent<uScript_SequencePlayFieldRows>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = PlayField.AddComponent<uScript_SequencePlayFieldRows>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.PlayFieldRowAddedEvent += new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowAddedEvent_15);
+               scriptComponent.PlayFieldRowRemovedEvent += new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowRemovedEvent_15);
+            }
+         }
+      }
+      if (Score_previous != Score || !m_RegisteredForEvents)
+      {
+         Score_previous = Score;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (SocialScore_previous != SocialScore || !m_RegisteredForEvents)
+      {
+         SocialScore_previous = SocialScore;
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_4)
+      {
+         uScript_PersistentDataListenerBool scriptComponent = owner_Connection_4.GetComponent<uScript_PersistentDataListenerBool>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_4.AddComponent<uScript_PersistentDataListenerBool>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_0);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_0);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_0);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_0);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_21)
+      {
+         uScript_ReceiveSignal scriptComponent = owner_Connection_21.GetComponent<uScript_ReceiveSignal>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_21.AddComponent<uScript_ReceiveSignal>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_20);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_113)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_113.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_113.AddComponent<uScript_PersistentDataListenerInt>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_87);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_87);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_87);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_87);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_127)
+      {
+         uScript_PersistentDataListenerFloat scriptComponent = owner_Connection_127.GetComponent<uScript_PersistentDataListenerFloat>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_127.AddComponent<uScript_PersistentDataListenerFloat>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_92);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_92);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_92);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_92);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_129)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_129.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_129.AddComponent<uScript_PersistentDataListenerInt>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_105);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_105);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_105);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_105);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_136)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_136.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_136.AddComponent<uScript_PersistentDataListenerInt>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_121);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_121);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_121);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_121);
+         }
+      }
+   }
+
+   private void SyncEventListeners()
+   {
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if (null != owner_Connection_4)
+      {
+         uScript_PersistentDataListenerBool scriptComponent = owner_Connection_4.GetComponent<uScript_PersistentDataListenerBool>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_ModificationEvent_0);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_EqualToTargetEvent_0);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_LessThanTargetEvent_0);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerBool.uScriptEventHandler(Instance_GreaterThanTargetEvent_0);
+         }
+      }
+      if (null != owner_Connection_21)
+      {
+         uScript_ReceiveSignal scriptComponent = owner_Connection_21.GetComponent<uScript_ReceiveSignal>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_20);
+         }
+      }
+      if (null != owner_Connection_113)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_113.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_87);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_87);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_87);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_87);
+         }
+      }
+      if (null != owner_Connection_127)
+      {
+         uScript_PersistentDataListenerFloat scriptComponent = owner_Connection_127.GetComponent<uScript_PersistentDataListenerFloat>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_ModificationEvent_92);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_EqualToTargetEvent_92);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_LessThanTargetEvent_92);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerFloat.uScriptEventHandler(Instance_GreaterThanTargetEvent_92);
+         }
+      }
+      if (null != owner_Connection_129)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_129.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_105);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_105);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_105);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_105);
+         }
+      }
+      if (null != owner_Connection_136)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_136.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_121);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_121);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_121);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_121);
+         }
+      }
+      if (null != PlayField)
+      {
+         uScript_SequencePlayFieldRows scriptComponent = PlayField.GetComponent<uScript_SequencePlayFieldRows>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.PlayFieldRowAddedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowAddedEvent_15);
+            scriptComponent.PlayFieldRowRemovedEvent -= new uScript_SequencePlayFieldRows.uScriptEventHandler(Instance_PlayFieldRowRemovedEvent_15);
+         }
+      }
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_2.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_6.SetParent(g);
+      logic_uScriptAct_SetSpawnManagerPaused_uScriptAct_SetSpawnManagerPaused_9.SetParent(g);
+      logic_uScriptAct_SequenceSetSpeedScalePause_uScriptAct_SequenceSetSpeedScalePause_10.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_14.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_17.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_23.SetParent(g);
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.SetParent(g);
+      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_28.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_31.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_34.SetParent(g);
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_36.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_39.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_42.SetParent(g);
+      logic_uScriptAct_SetSpawnManagerPaused_uScriptAct_SetSpawnManagerPaused_45.SetParent(g);
+      logic_uScriptAct_SequenceSetSpeedScalePause_uScriptAct_SequenceSetSpeedScalePause_46.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_48.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_50.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_56.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.SetParent(g);
+      logic_ClearPlayfield_ClearPlayfield_64.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_67.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_71.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_73.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_78.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_82.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_85.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_88.SetParent(g);
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_93.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_106.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_109.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_110.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_112.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_116.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_118.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_119.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_122.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_125.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_128.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_134.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_135.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_137.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_138.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_139.SetParent(g);
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_141.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_145.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_148.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_150.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_151.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_152.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_155.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_156.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_158.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_163.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_165.SetParent(g);
+      logic_uScriptAct_FL_LogEvent_uScriptAct_FL_LogEvent_166.SetParent(g);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_169.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_175.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_181.SetParent(g);
+      logic_uScriptAct_GetListSizeGameObject_uScriptAct_GetListSizeGameObject_189.SetParent(g);
+      logic_uScriptAct_SequenceSetSpeedScalePause_uScriptAct_SequenceSetSpeedScalePause_192.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_194.SetParent(g);
+      logic_uScriptAct_SetSpawnManagerPaused_uScriptAct_SetSpawnManagerPaused_195.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_196.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_198.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_200.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_208.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_212.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_215.SetParent(g);
+   }
+
+   public void Awake()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptEnable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_25);
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptDisable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_25);
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptDestroy += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_25);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_62);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_62);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_62);
+      logic_ClearPlayfield_ClearPlayfield_64.Out += new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Out_64);
+      logic_ClearPlayfield_ClearPlayfield_64.Fail += new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Fail_64);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_213);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_213);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_213);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.OnEnable();
+      logic_ClearPlayfield_ClearPlayfield_64.OnEnable();
+   }
+
+   public void OnDisable()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.OnDisable();
+      logic_ClearPlayfield_ClearPlayfield_64.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_67.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_71.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_88.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      logic_ClearPlayfield_ClearPlayfield_64.Update();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_67)
+      {
+         Relay_DrivenDelay_67();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_71)
+      {
+         Relay_DrivenDelay_71();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_88)
+      {
+         Relay_DrivenDelay_88();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.OnDestroy();
+      logic_ClearPlayfield_ClearPlayfield_64.OnDestroy();
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptEnable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_25);
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptDisable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_25);
+      logic_uScript_GraphEvents_uScript_GraphEvents_25.uScriptDestroy -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_25);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_26);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_53.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_53);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_55.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_55);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_62);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_62);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_62);
+      logic_ClearPlayfield_ClearPlayfield_64.Out -= new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Out_64);
+      logic_ClearPlayfield_ClearPlayfield_64.Fail -= new ClearPlayfield.uScriptEventHandler(ClearPlayfield_Fail_64);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_70.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_70);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_79);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_177.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_177);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_197.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_197);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_204.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_204);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_207.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_207);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_213);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_213);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_213.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_213);
+   }
 }

@@ -654,4 +654,456 @@ public partial class TutorialStage2 : uScriptLogic
          this.Relay_Begin_182();
       }
    }
+   /// <summary>
+   /// The stage starts when the tutorial sends it StageStart; other signals are ignored.
+   /// </summary>
+   private void Relay_OnReceiveSignal_8()
+   {
+      local_SignalName_System_String = event_UnityEngine_GameObject_Signal_8;
+      Relay_In_7();
+   }
+
+   private void Relay_In_7()
+   {
+      logic_uScriptCon_CompareString_A_7 = local_SignalName_System_String;
+      logic_uScriptCon_CompareString_B_7 = local_StageStart_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_7.In(logic_uScriptCon_CompareString_A_7, logic_uScriptCon_CompareString_B_7);
+      bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_7.Same;
+      if (test_0 == true)
+      {
+         Relay_False_22();
+      }
+   }
+
+   private void Relay_True_22()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.True(out logic_uScriptAct_SetBool_Target_22);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_22;
+   }
+
+   /// <summary>
+   /// A new start clears the latch, so the stage can complete once more.
+   /// </summary>
+   private void Relay_False_22()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.False(out logic_uScriptAct_SetBool_Target_22);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_22;
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_22.Out;
+      if (test_0 == true)
+      {
+         Relay_In_34();
+      }
+   }
+
+   private void Relay_In_34()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_34 = new System.String[] { local_29_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_34.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_34, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_34, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_34);
+      local_S2Text_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_34;
+      bool test_0 = logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_34.Out;
+      if (test_0 == true)
+      {
+         Relay_In_33();
+      }
+   }
+
+   /// <summary>
+   /// The guide text of the stage goes on TutDisplay before the overlay is shown.
+   /// </summary>
+   private void Relay_In_33()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_33 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_33 = local_S2Text_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_33.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_33, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_33, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_33, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_33);
+      bool test_0 = logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_33.Out;
+      if (test_0 == true)
+      {
+         Relay_TurnOn_35();
+      }
+   }
+
+   private void Relay_OnOut_35()
+   {
+   }
+
+   private void Relay_OffOut_35()
+   {
+   }
+
+   private void Relay_ToggleOut_35()
+   {
+   }
+
+   /// <summary>
+   /// Shows the tutorial HUD with its background, guide and text, then resets their tweeners.
+   /// </summary>
+   private void Relay_TurnOn_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.TurnOn(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+      Relay_In_28();
+   }
+
+   private void Relay_TurnOff_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.TurnOff(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+   }
+
+   private void Relay_Toggle_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.Toggle(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+   }
+
+   private void Relay_In_28()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_28 = new UnityEngine.GameObject[] { Background, Penny, TutDisplay };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_28, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_28, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_28, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_28, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_28);
+      bool test_0 = logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.Out;
+      if (test_0 == true)
+      {
+         Relay_In_14();
+      }
+   }
+
+   /// <summary>
+   /// Places the stage's pieces: the spawn manager lays out the special pattern ahead of the cart.
+   /// </summary>
+   private void Relay_In_14()
+   {
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_14 = PatternConfigName;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_14 = PatternIndexInConfig;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.In(logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistance_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistanceIsOffset_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_clearQueueObjects_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_applyRestriction_14);
+      bool test_0 = logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.Out;
+      if (test_0 == true)
+      {
+         Relay_In_42();
+      }
+   }
+
+   /// <summary>
+   /// Once the pieces have arrived, the pointers are placed over the two play-field positions.
+   /// </summary>
+   private void Relay_In_42()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.In(logic_uScriptAct_Delay_Duration_42, out logic_uScriptAct_Delay_TimeRemaining_42, logic_uScriptAct_Delay_SingleFrame_42);
+      logic_uScriptAct_Delay_DrivenDelay_42 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay == true)
+      {
+         Relay_In_96();
+      }
+   }
+
+   private void Relay_Stop_42()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.Stop(logic_uScriptAct_Delay_Duration_42, out logic_uScriptAct_Delay_TimeRemaining_42, logic_uScriptAct_Delay_SingleFrame_42);
+      logic_uScriptAct_Delay_DrivenDelay_42 = true;
+   }
+
+   private void Relay_DrivenDelay_42()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_42 = logic_uScriptAct_Delay_uScriptAct_Delay_42.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_42);
+      if (logic_uScriptAct_Delay_DrivenDelay_42 == true && logic_uScriptAct_Delay_uScriptAct_Delay_42.AfterDelay == true)
+      {
+         Relay_In_96();
+      }
+   }
+
+   /// <summary>
+   /// A finished tween of the guide in group 2 (its fade out) hides the guide.
+   /// </summary>
+   private void Relay_TweenerFinishedEvent_36()
+   {
+      local_Group_System_Int32 = event_UnityEngine_GameObject_TweenGroup_36;
+      Relay_In_30();
+   }
+
+   private void Relay_In_30()
+   {
+      logic_uScriptCon_CompareInt_A_30 = local_Group_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_30.In(logic_uScriptCon_CompareInt_A_30, logic_uScriptCon_CompareInt_B_30);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_30.EqualTo == true)
+      {
+         Relay_TurnOff_38();
+      }
+   }
+
+   private void Relay_OnOut_38()
+   {
+   }
+
+   private void Relay_OffOut_38()
+   {
+   }
+
+   private void Relay_ToggleOut_38()
+   {
+   }
+
+   private void Relay_TurnOn_38()
+   {
+      logic_uScriptAct_Toggle_Target_38 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_38.TurnOn(logic_uScriptAct_Toggle_Target_38, logic_uScriptAct_Toggle_IgnoreChildren_38);
+   }
+
+   private void Relay_TurnOff_38()
+   {
+      logic_uScriptAct_Toggle_Target_38 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_38.TurnOff(logic_uScriptAct_Toggle_Target_38, logic_uScriptAct_Toggle_IgnoreChildren_38);
+   }
+
+   private void Relay_Toggle_38()
+   {
+      logic_uScriptAct_Toggle_Target_38 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_38.Toggle(logic_uScriptAct_Toggle_Target_38, logic_uScriptAct_Toggle_IgnoreChildren_38);
+   }
+
+   /// <summary>
+   /// A finished fade out (group 2) of the text hides it.
+   /// </summary>
+   private void Relay_TweenerFinishedEvent_61()
+   {
+      local_Group_System_Int32 = event_UnityEngine_GameObject_TweenGroup_61;
+      Relay_In_71();
+   }
+
+   private void Relay_In_71()
+   {
+      logic_uScriptCon_CompareInt_A_71 = local_Group_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_71.In(logic_uScriptCon_CompareInt_A_71, logic_uScriptCon_CompareInt_B_71);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_71.EqualTo == true)
+      {
+         Relay_TurnOff_35();
+      }
+   }
+
+   /// <summary>
+   /// Only a change of the move's key (data_match_3) can complete the stage; other keys are
+   /// recorded and ignored.
+   /// </summary>
+   private void Relay_ModificationEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+      Relay_In_10();
+   }
+
+   private void Relay_EqualToTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   private void Relay_LessThanTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   private void Relay_GreaterThanTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   private void Relay_In_10()
+   {
+      logic_uScriptCon_CompareString_A_10 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_10 = local_16_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_10.In(logic_uScriptCon_CompareString_A_10, logic_uScriptCon_CompareString_B_10);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_10.Same == true)
+      {
+         Relay_In_194();
+      }
+   }
+
+   /// <summary>
+   /// The latch: only a stage that has not sent its completion yet goes on.
+   /// </summary>
+   private void Relay_In_5()
+   {
+      logic_uScriptCon_CompareBool_Bool_5 = local_SentComplete_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.In(logic_uScriptCon_CompareBool_Bool_5);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.False == true)
+      {
+         Relay_True_2();
+      }
+   }
+
+   private void Relay_True_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.True(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_2.Out == true)
+      {
+         Relay_In_59();
+      }
+   }
+
+   private void Relay_False_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.False(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+   }
+
+   private void Relay_In_59()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_59 = new System.String[] { local_67_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_59.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_59, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_59, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_59);
+      local_F2Text_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_59;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_59.Out == true)
+      {
+         Relay_In_66();
+      }
+   }
+
+   /// <summary>
+   /// The praise text replaces the guide text; the pointers and overlay go away.
+   /// </summary>
+   private void Relay_In_66()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_66 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_66 = local_F2Text_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_66.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_66, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_66, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_66, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_66);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_66.Out == true)
+      {
+         Relay_TurnOff_44();
+      }
+   }
+
+   private void Relay_OnOut_44()
+   {
+   }
+
+   private void Relay_OffOut_44()
+   {
+   }
+
+   private void Relay_ToggleOut_44()
+   {
+   }
+
+   private void Relay_TurnOn_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, Bounds1, Bounds2, Line, LineStart, LineFinish, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOn(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_TurnOff_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, Bounds1, Bounds2, Line, LineStart, LineFinish, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOff(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+      Relay_In_65();
+   }
+
+   private void Relay_Toggle_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, Bounds1, Bounds2, Line, LineStart, LineFinish, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.Toggle(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_In_65()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_65 = new UnityEngine.GameObject[] { TutDisplay };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_65.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_65, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_65, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_65, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_65, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_65);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_65.Out == true)
+      {
+         Relay_In_60();
+      }
+   }
+
+   /// <summary>
+   /// The praise stays for 1.5 s before the tutorial hears of the completion.
+   /// </summary>
+   private void Relay_In_60()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.In(logic_uScriptAct_Delay_Duration_60, out logic_uScriptAct_Delay_TimeRemaining_60, logic_uScriptAct_Delay_SingleFrame_60);
+      logic_uScriptAct_Delay_DrivenDelay_60 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_60.AfterDelay == true)
+      {
+         Relay_In_55();
+      }
+   }
+
+   private void Relay_Stop_60()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.Stop(logic_uScriptAct_Delay_Duration_60, out logic_uScriptAct_Delay_TimeRemaining_60, logic_uScriptAct_Delay_SingleFrame_60);
+      logic_uScriptAct_Delay_DrivenDelay_60 = true;
+   }
+
+   private void Relay_DrivenDelay_60()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_60 = logic_uScriptAct_Delay_uScriptAct_Delay_60.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_60);
+      if (logic_uScriptAct_Delay_DrivenDelay_60 == true && logic_uScriptAct_Delay_uScriptAct_Delay_60.AfterDelay == true)
+      {
+         Relay_In_55();
+      }
+   }
+
+   /// <summary>
+   /// The stage's parent is the tutorial, which receives StageComplete.
+   /// </summary>
+   private void Relay_In_55()
+   {
+      logic_uScriptAct_GetParent_Target_55 = owner_Connection_57;
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_55.In(logic_uScriptAct_GetParent_Target_55, out logic_uScriptAct_GetParent_Parent_55);
+      local_54_UnityEngine_GameObject = logic_uScriptAct_GetParent_Parent_55;
+      if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetParent_uScriptAct_GetParent_55.Out == true)
+      {
+         Relay_SendSignal_73();
+      }
+   }
+
+   private void Relay_SendSignal_73()
+   {
+      logic_uScriptAct_SendSignal_objectToSignal_73 = local_54_UnityEngine_GameObject;
+      logic_uScriptAct_SendSignal_signalName_73 = local_StageComplete_System_String;
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_73, logic_uScriptAct_SendSignal_signalName_73);
+      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.Out == true)
+      {
+         Relay_In_69();
+      }
+   }
+
+   /// <summary>
+   /// Group 2 is the fade out of the guide and its text.
+   /// </summary>
+   private void Relay_In_69()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_69 = new UnityEngine.GameObject[] { Background, Penny, TutDisplay };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_69.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_69, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_69, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_69, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_69, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_69);
+   }
+
+   /// <summary>
+   /// One frame after the line is reset, the marker starts drawing.
+   /// </summary>
+   private void Relay_In_83()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_83.In(logic_uScriptAct_Delay_Duration_83, out logic_uScriptAct_Delay_TimeRemaining_83, logic_uScriptAct_Delay_SingleFrame_83);
+      logic_uScriptAct_Delay_DrivenDelay_83 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_83.AfterDelay == true)
+      {
+         Relay_Begin_116();
+      }
+   }
+
+   private void Relay_Stop_83()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_83.Stop(logic_uScriptAct_Delay_Duration_83, out logic_uScriptAct_Delay_TimeRemaining_83, logic_uScriptAct_Delay_SingleFrame_83);
+      logic_uScriptAct_Delay_DrivenDelay_83 = true;
+   }
+
+   private void Relay_DrivenDelay_83()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_83 = logic_uScriptAct_Delay_uScriptAct_Delay_83.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_83);
+      if (logic_uScriptAct_Delay_DrivenDelay_83 == true && logic_uScriptAct_Delay_uScriptAct_Delay_83.AfterDelay == true)
+      {
+         Relay_Begin_116();
+      }
+   }
 }

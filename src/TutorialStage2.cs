@@ -389,4 +389,622 @@ public partial class TutorialStage2 : uScriptLogic
     int event_UnityEngine_GameObject_CurrentValue_11;
     int event_UnityEngine_GameObject_TweenGroup_36;
     int event_UnityEngine_GameObject_TweenGroup_61;
+
+   private void Instance_OnReceiveSignal_8(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_8 = e.Signal;
+      Relay_OnReceiveSignal_8();
+   }
+
+   private void Instance_ModificationEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_ModificationEvent_11();
+   }
+
+   private void Instance_EqualToTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_EqualToTargetEvent_11();
+   }
+
+   private void Instance_LessThanTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_LessThanTargetEvent_11();
+   }
+
+   private void Instance_GreaterThanTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_11();
+   }
+
+   private void Instance_OnLateUpdate_156(object o, System.EventArgs e)
+   {
+      Relay_OnLateUpdate_156();
+   }
+
+   private void Instance_TweenerFinishedEvent_36(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_36 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_36();
+   }
+
+   private void Instance_TweenerFinishedEvent_61(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_61 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_61();
+   }
+
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+      if (Background_previous != Background || !m_RegisteredForEvents)
+      {
+         Background_previous = Background;
+      }
+      if (Bounds1_previous != Bounds1 || !m_RegisteredForEvents)
+      {
+         Bounds1_previous = Bounds1;
+      }
+      if (Bounds2_previous != Bounds2 || !m_RegisteredForEvents)
+      {
+         Bounds2_previous = Bounds2;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (Line_previous != Line || !m_RegisteredForEvents)
+      {
+         Line_previous = Line;
+      }
+      if (LineFinish_previous != LineFinish || !m_RegisteredForEvents)
+      {
+         LineFinish_previous = LineFinish;
+      }
+      if (LineStart_previous != LineStart || !m_RegisteredForEvents)
+      {
+         LineStart_previous = LineStart;
+      }
+      if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
+      }
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition1_UnityEngine_GameObject_previous != local_PlayfieldPosition1_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition1_UnityEngine_GameObject_previous = local_PlayfieldPosition1_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition2_UnityEngine_GameObject_previous != local_PlayfieldPosition2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition2_UnityEngine_GameObject_previous = local_PlayfieldPosition2_UnityEngine_GameObject;
+      }
+      if (local_TargetLane_UnityEngine_GameObject_previous != local_TargetLane_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetLane_UnityEngine_GameObject_previous = local_TargetLane_UnityEngine_GameObject;
+      }
+      if (local_TargetRow_UnityEngine_GameObject_previous != local_TargetRow_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetRow_UnityEngine_GameObject_previous = local_TargetRow_UnityEngine_GameObject;
+      }
+      if (Penny_previous != Penny || !m_RegisteredForEvents)
+      {
+         if (null != Penny_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_36);
+            }
+         }
+         Penny_previous = Penny;
+         if (null != Penny)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = Penny.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_36);
+            }
+         }
+      }
+      if (Playfield_previous != Playfield || !m_RegisteredForEvents)
+      {
+         Playfield_previous = Playfield;
+      }
+      if (Pointer_previous != Pointer || !m_RegisteredForEvents)
+      {
+         Pointer_previous = Pointer;
+      }
+      if (Pointer1_previous != Pointer1 || !m_RegisteredForEvents)
+      {
+         Pointer1_previous = Pointer1;
+      }
+      if (Pointer2_previous != Pointer2 || !m_RegisteredForEvents)
+      {
+         Pointer2_previous = Pointer2;
+      }
+      if (Pointer3_previous != Pointer3 || !m_RegisteredForEvents)
+      {
+         Pointer3_previous = Pointer3;
+      }
+      if (Pointer4_previous != Pointer4 || !m_RegisteredForEvents)
+      {
+         Pointer4_previous = Pointer4;
+      }
+      if (Pointer5_previous != Pointer5 || !m_RegisteredForEvents)
+      {
+         Pointer5_previous = Pointer5;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (TapToContinue_previous != TapToContinue || !m_RegisteredForEvents)
+      {
+         TapToContinue_previous = TapToContinue;
+      }
+      if (TutDisplay_previous != TutDisplay || !m_RegisteredForEvents)
+      {
+         if (null != TutDisplay_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_61);
+            }
+         }
+         TutDisplay_previous = TutDisplay;
+         if (null != TutDisplay)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = TutDisplay.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_61);
+            }
+         }
+      }
+      if (null == owner_Connection_9 || !m_RegisteredForEvents)
+      {
+         owner_Connection_9 = parentGameObject;
+      }
+      if (null == owner_Connection_15 || !m_RegisteredForEvents)
+      {
+         owner_Connection_15 = parentGameObject;
+         if (null != owner_Connection_15)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_15.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+            }
+         }
+      }
+      if (null == owner_Connection_19 || !m_RegisteredForEvents)
+      {
+         owner_Connection_19 = parentGameObject;
+         if (null != owner_Connection_19)
+         {
+            uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_19.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+            }
+         }
+      }
+      if (null == owner_Connection_57 || !m_RegisteredForEvents)
+      {
+         owner_Connection_57 = parentGameObject;
+      }
+      if (null == owner_Connection_157 || !m_RegisteredForEvents)
+      {
+         owner_Connection_157 = parentGameObject;
+         if (null != owner_Connection_157)
+         {
+            uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_157.GetComponent<uScript_MonoBehaviourLateUpdate>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_157.AddComponent<uScript_MonoBehaviourLateUpdate>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnLateUpdate += new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_156);
+            }
+         }
+      }
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+      if (Background_previous != Background || !m_RegisteredForEvents)
+      {
+         Background_previous = Background;
+      }
+      if (Bounds1_previous != Bounds1 || !m_RegisteredForEvents)
+      {
+         Bounds1_previous = Bounds1;
+      }
+      if (Bounds2_previous != Bounds2 || !m_RegisteredForEvents)
+      {
+         Bounds2_previous = Bounds2;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (Line_previous != Line || !m_RegisteredForEvents)
+      {
+         Line_previous = Line;
+      }
+      if (LineFinish_previous != LineFinish || !m_RegisteredForEvents)
+      {
+         LineFinish_previous = LineFinish;
+      }
+      if (LineStart_previous != LineStart || !m_RegisteredForEvents)
+      {
+         LineStart_previous = LineStart;
+      }
+      if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
+      }
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition1_UnityEngine_GameObject_previous != local_PlayfieldPosition1_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition1_UnityEngine_GameObject_previous = local_PlayfieldPosition1_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition2_UnityEngine_GameObject_previous != local_PlayfieldPosition2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition2_UnityEngine_GameObject_previous = local_PlayfieldPosition2_UnityEngine_GameObject;
+      }
+      if (local_TargetLane_UnityEngine_GameObject_previous != local_TargetLane_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetLane_UnityEngine_GameObject_previous = local_TargetLane_UnityEngine_GameObject;
+      }
+      if (local_TargetRow_UnityEngine_GameObject_previous != local_TargetRow_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetRow_UnityEngine_GameObject_previous = local_TargetRow_UnityEngine_GameObject;
+      }
+      if (Penny_previous != Penny || !m_RegisteredForEvents)
+      {
+         if (null != Penny_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_36);
+            }
+         }
+         Penny_previous = Penny;
+         if (null != Penny)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = Penny.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_36);
+            }
+         }
+      }
+      if (Playfield_previous != Playfield || !m_RegisteredForEvents)
+      {
+         Playfield_previous = Playfield;
+      }
+      if (Pointer_previous != Pointer || !m_RegisteredForEvents)
+      {
+         Pointer_previous = Pointer;
+      }
+      if (Pointer1_previous != Pointer1 || !m_RegisteredForEvents)
+      {
+         Pointer1_previous = Pointer1;
+      }
+      if (Pointer2_previous != Pointer2 || !m_RegisteredForEvents)
+      {
+         Pointer2_previous = Pointer2;
+      }
+      if (Pointer3_previous != Pointer3 || !m_RegisteredForEvents)
+      {
+         Pointer3_previous = Pointer3;
+      }
+      if (Pointer4_previous != Pointer4 || !m_RegisteredForEvents)
+      {
+         Pointer4_previous = Pointer4;
+      }
+      if (Pointer5_previous != Pointer5 || !m_RegisteredForEvents)
+      {
+         Pointer5_previous = Pointer5;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (TapToContinue_previous != TapToContinue || !m_RegisteredForEvents)
+      {
+         TapToContinue_previous = TapToContinue;
+      }
+      if (TutDisplay_previous != TutDisplay || !m_RegisteredForEvents)
+      {
+         if (null != TutDisplay_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_61);
+            }
+         }
+         TutDisplay_previous = TutDisplay;
+         if (null != TutDisplay)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = TutDisplay.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_61);
+            }
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_15)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_15.AddComponent<uScript_PersistentDataListenerInt>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+            scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+            scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+            scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_19)
+      {
+         uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_19.AddComponent<uScript_ReceiveSignal>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+         }
+      }
+      if (!m_RegisteredForEvents && null != owner_Connection_157)
+      {
+         uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_157.GetComponent<uScript_MonoBehaviourLateUpdate>();
+         if (null == scriptComponent)
+         {
+            scriptComponent = owner_Connection_157.AddComponent<uScript_MonoBehaviourLateUpdate>();
+         }
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnLateUpdate += new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_156);
+         }
+      }
+   }
+
+   private void SyncEventListeners()
+   {
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if (null != owner_Connection_19)
+      {
+         uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+         }
+      }
+      if (null != owner_Connection_15)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+         }
+      }
+      if (null != owner_Connection_157)
+      {
+         uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_157.GetComponent<uScript_MonoBehaviourLateUpdate>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnLateUpdate -= new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_156);
+         }
+      }
+      if (null != Penny)
+      {
+         uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_36);
+         }
+      }
+      if (null != TutDisplay)
+      {
+         uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_61);
+         }
+      }
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_7.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_10.SetParent(g);
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_30.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_33.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_34.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_38.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_47.SetParent(g);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_55.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_59.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_65.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_66.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_68.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_69.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_71.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_75.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_77.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_78.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_83.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_84.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_89.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_90.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_94.SetParent(g);
+      logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_96.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_106.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_108.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_111.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_115.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_116.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_119.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_124.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_127.SetParent(g);
+      logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_130.SetParent(g);
+      logic_uScriptAct_GetColorSettingsMainColor_uScriptAct_GetColorSettingsMainColor_132.SetParent(g);
+      logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_141.SetParent(g);
+      logic_uScriptAct_SetColorSettingsMainColors_uScriptAct_SetColorSettingsMainColors_142.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_145.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_150.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_151.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_152.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_154.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_159.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_160.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_162.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_169.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_176.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_179.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_182.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_184.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_191.SetParent(g);
+      logic_uScriptAct_GetGameObjectActive_uScriptAct_GetGameObjectActive_194.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_197.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_202.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_203.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_204.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_205.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_206.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_208.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_210.SetParent(g);
+   }
+
+   public void Awake()
+   {
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_42.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_83.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_42)
+      {
+         Relay_DrivenDelay_42();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_60)
+      {
+         Relay_DrivenDelay_60();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_83)
+      {
+         Relay_DrivenDelay_83();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_116)
+      {
+         Relay_Driven_116();
+      }
+      if (true == logic_uScriptAct_InterpolateColorLinearSmooth_Driven_130)
+      {
+         Relay_Driven_130();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_182)
+      {
+         Relay_Driven_182();
+      }
+   }
+
+   public void OnDestroy()
+   {
+   }
 }

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 14: the tutorial's stage waits for the move it asks for, then the tutorial moves on.
+public class TutorialTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "tutorial-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    Player player;
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        player = new Player(screen);
+        Assert.True(Jobs.Start("tutorial", player, folder));
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    // a value the run writes as a move is made, as the match test writes it
+    void Move(string key)
+    {
+        PersistentData.Instance.SetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Temporary, 1);
+        player.Run(0.5f);
+    }
+
+    static string Text(string name)
+    {
+        GameObject go = GameObject.Find(name);
+        return go != null && go.activeInHierarchy ? go.GetComponent<UILabel>().text : null;
+    }
+
+    [Fact]
+    public void AMatchOfThreeCompletesTheStageAndTheLastStageEndsTheTutorial()
+    {
+        string seen = Play("show", "drag g12 0 -60", "show", "wait 3", "show", "data TutorialActive");
+        string[] parts = seen.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
+        Assert.Contains("label TutDisplay: stage 2", parts[1]);
+        Assert.Contains("label TutDisplay: flavor 2", parts[2]);
+        Assert.DoesNotContain("panel HUDTutorial", parts[3]);
+        Assert.Contains("TutorialActive = False", seen);
+    }
+
+    [Fact]
+    public void OnlyTheAskedMoveCompletesTheStage()
+    {
+        Play();
+        Move("data_match_4");
+        Move("data_match_current");
+        Assert.Equal("stage 2", Text("TutDisplay"));
+        Assert.True(PersistentData.Instance.GetBool("TutorialActive", PersistentData.Collection.Global, PersistentData.DataType.Persistent, false));
+
+        Move("data_match_3");
+        Assert.Equal("flavor 2", Text("TutDisplay"));
+        player.Run(3f);
+        Assert.False(PersistentData.Instance.GetBool("TutorialActive", PersistentData.Collection.Global, PersistentData.DataType.Persistent, true));
+    }
+
+    [Fact]
+    public void AFinishedTutorialStaysHiddenInTheNextRun()
+    {
+        Play("drag g12 0 -60", "wait 3");
+        Jobs.Stop();
+        string seen = Play("show");
+        Assert.DoesNotContain("panel HUDTutorial", seen);
+        Assert.DoesNotContain("label TutDisplay", seen);
+    }
+}

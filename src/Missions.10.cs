@@ -23,7 +23,7 @@ public partial class Missions : uScriptLogic
         // The chained assignment also stores the array in the node's targetTweeners field, so that
         // field always holds the last target passed in.
         GameObject[] targetTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_191 = gameObjectArray1;
-        string tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_191;
+        int tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_191;
         bool resetAndSample = this.logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_191;
         bool findTweenersInChildren = this.logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_191;
         bool reEnableTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_191;
@@ -123,7 +123,7 @@ public partial class Missions : uScriptLogic
         gameObjectList1.Add(this.Check2);
         GameObject[] gameObjectArray1 = gameObjectList1.ToArray();
         GameObject[] targetTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_196 = gameObjectArray1;
-        string tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_196;
+        int tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_196;
         bool resetAndSample = this.logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_196;
         bool findTweenersInChildren = this.logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_196;
         bool reEnableTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_196;
@@ -218,7 +218,7 @@ public partial class Missions : uScriptLogic
         gameObjectList1.Add(this.Check3);
         GameObject[] gameObjectArray1 = gameObjectList1.ToArray();
         GameObject[] targetTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_200 = gameObjectArray1;
-        string tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_200;
+        int tweenGroup = this.logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_200;
         bool resetAndSample = this.logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_200;
         bool findTweenersInChildren = this.logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_200;
         bool reEnableTweeners = this.logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_200;
@@ -826,11 +826,10 @@ public partial class Missions : uScriptLogic
         if((UnityEngine.Object) this.M2Label_previous != (UnityEngine.Object) this.M2Label || !this.m_RegisteredForEvents)
             this.M2Label_previous = this.M2Label;
         GameObject targetLabel = this.logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_242 = this.M2Label;
-        // The label node takes an object, so the string is passed as object. The chained
-        // assignment also leaves it in the node's targetValue field.
-        object targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_242 = (object) this.local_M2Desc_System_String;
-        bool debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_242;
-        bool debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_242;
+        // The chained assignment also leaves the string in the node's targetValue field.
+        string targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_242 = this.local_M2Desc_System_String;
+        object[] debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_242;
+        UnityEngine.Object[] debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_242;
         this.logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_242.In(targetLabel, targetValue, debugValues, debugObjectNames);
     }
 
@@ -842,9 +841,9 @@ public partial class Missions : uScriptLogic
         if((UnityEngine.Object) this.M1Label_previous != (UnityEngine.Object) this.M1Label || !this.m_RegisteredForEvents)
             this.M1Label_previous = this.M1Label;
         GameObject targetLabel = this.logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_247 = this.M1Label;
-        object targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_247 = (object) this.local_M1Desc_System_String;
-        bool debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_247;
-        bool debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_247;
+        string targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_247 = this.local_M1Desc_System_String;
+        object[] debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_247;
+        UnityEngine.Object[] debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_247;
         this.logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_247.In(targetLabel, targetValue, debugValues, debugObjectNames);
     }
 
@@ -856,9 +855,9 @@ public partial class Missions : uScriptLogic
         if((UnityEngine.Object) this.M3Label_previous != (UnityEngine.Object) this.M3Label || !this.m_RegisteredForEvents)
             this.M3Label_previous = this.M3Label;
         GameObject targetLabel = this.logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_249 = this.M3Label;
-        object targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_249 = (object) this.local_M3Desc_System_String;
-        bool debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_249;
-        bool debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_249;
+        string targetValue = this.logic_uScriptAct_NGUI_Set_LabelValue_targetValue_249 = this.local_M3Desc_System_String;
+        object[] debugValues = this.logic_uScriptAct_NGUI_Set_LabelValue_debugValues_249;
+        UnityEngine.Object[] debugObjectNames = this.logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_249;
         this.logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_249.In(targetLabel, targetValue, debugValues, debugObjectNames);
     }
 }

@@ -105,9 +105,8 @@ public partial class SoundManager : uScriptLogic
     private System.Int32 local_MatchMulti_System_Int32 = (int)0;
     private System.Boolean local_Moving__System_Boolean = (bool)false;
     /// <summary>
-    /// This field and local_SFXOff_ both start true, which is the same value the persistent reads
-    /// fall back to. A freshly loaded graph and a first run with nothing stored therefore begin in
-    /// the same state.
+    /// This field and local_SFXOff_ both start true, so nothing sounds until the start reads the
+    /// stored settings.
     /// </summary>
     private System.Boolean local_MusicOff__System_Boolean = (bool)true;
     private System.Boolean local_PostInitial__System_Boolean = (bool)false;
@@ -200,24 +199,23 @@ public partial class SoundManager : uScriptLogic
     private System.Boolean logic_uScriptCon_CompareBool_Bool_150 = (bool)false;
     private System.Boolean logic_uScriptCon_CompareBool_Bool_151 = (bool)true;
     /// <summary>
-    /// The music setting is read with a default of true, so when nothing has been stored yet the
-    /// value handed to the graph is true, the same as the starting value of local_MusicOff_.
+    /// The music setting is read with a default of false, as the settings menu reads it, so music
+    /// plays when nothing has been stored yet.
     /// </summary>
     private PersistentData.Collection logic_uScriptAct_GetPersistentDataBool_collection_156 = PersistentData.Collection.MusicOff;
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_156 = PersistentData.DataType.Bool;
     /// <summary>
-    /// The value outputs of both reads start false, which is the opposite of their defaults. They
-    /// should be trusted only after the read has run.
+    /// The value outputs of both reads start false. They should be trusted only after the read has
+    /// run.
     /// </summary>
-    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_156 = (bool)false;
     private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_156 = (bool)false;
     /// <summary>
-    /// The sound-effect setting is read the same way, also defaulting to true, which matches the
-    /// starting value of local_SFXOff_.
+    /// The sound-effect setting is read the same way, also defaulting to false.
     /// </summary>
     private PersistentData.Collection logic_uScriptAct_GetPersistentDataBool_collection_159 = PersistentData.Collection.SFXOff;
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_159 = PersistentData.DataType.Bool;
-    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_159 = (bool)true;
+    private System.Boolean logic_uScriptAct_GetPersistentDataBool_defaultValue_159 = (bool)false;
     private System.Boolean logic_uScriptAct_GetPersistentDataBool_valueData_159 = (bool)false;
     private System.Boolean logic_uScriptCon_CompareBool_Bool_162 = (bool)false;
     private System.Int32 logic_uScriptCon_CompareInt_A_164 = (int)0;

@@ -1018,4 +1018,1484 @@ public partial class AdsManager : uScriptLogic
             Relay_TurnOff_62();
         }
     }
+
+    private void Instance_ClickEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_ClickEvent_0();
+    }
+
+    private void Instance_DoubleClickEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DoubleClickEvent_0();
+    }
+
+    private void Instance_DragEndEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DragEndEvent_0();
+    }
+
+    private void Instance_DragEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DragEvent_0();
+    }
+
+    private void Instance_DragOutEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DragOutEvent_0();
+    }
+
+    private void Instance_DragOverEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DragOverEvent_0();
+    }
+
+    private void Instance_DragStartEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DragStartEvent_0();
+    }
+
+    private void Instance_DropEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_DropEvent_0();
+    }
+
+    private void Instance_HoverEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_HoverEvent_0();
+    }
+
+    private void Instance_InputEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_InputEvent_0();
+    }
+
+    private void Instance_KeyEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_KeyEvent_0();
+    }
+
+    private void Instance_PressEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_PressEvent_0();
+    }
+
+    private void Instance_ScrollEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_ScrollEvent_0();
+    }
+
+    private void Instance_SelectEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_SelectEvent_0();
+    }
+
+    private void Instance_TooltipEvent_0(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_0 = e.State;
+        event_UnityEngine_GameObject_Code_0 = e.Code;
+        event_UnityEngine_GameObject_Scroll_0 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_0 = e.Delta;
+        event_UnityEngine_GameObject_InputString_0 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_0 = e.TargetObject;
+        Relay_TooltipEvent_0();
+    }
+
+    private void Instance_OnV4VCResult_14(object o, uScript_AdColonyV4VC.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Currency_14 = e.Currency;
+        event_UnityEngine_GameObject_Success_14 = e.Success;
+        event_UnityEngine_GameObject_Amount_14 = e.Amount;
+        Relay_OnV4VCResult_14();
+    }
+
+    private void Instance_OnAdAvailabilityChange_27(object o, uScript_AdColony.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_ZoneId_27 = e.ZoneId;
+        event_UnityEngine_GameObject_Success_27 = e.Success;
+        Relay_OnAdAvailabilityChange_27();
+    }
+
+    private void Instance_OnVideoFinished_27(object o, uScript_AdColony.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_ZoneId_27 = e.ZoneId;
+        event_UnityEngine_GameObject_Success_27 = e.Success;
+        Relay_OnVideoFinished_27();
+    }
+
+    private void Instance_OnVideoStarted_27(object o, uScript_AdColony.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_ZoneId_27 = e.ZoneId;
+        event_UnityEngine_GameObject_Success_27 = e.Success;
+        Relay_OnVideoStarted_27();
+    }
+
+    private void Instance_ClickEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_ClickEvent_35();
+    }
+
+    private void Instance_DoubleClickEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DoubleClickEvent_35();
+    }
+
+    private void Instance_DragEndEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragEndEvent_35();
+    }
+
+    private void Instance_DragEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragEvent_35();
+    }
+
+    private void Instance_DragOutEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragOutEvent_35();
+    }
+
+    private void Instance_DragOverEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragOverEvent_35();
+    }
+
+    private void Instance_DragStartEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DragStartEvent_35();
+    }
+
+    private void Instance_DropEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_DropEvent_35();
+    }
+
+    private void Instance_HoverEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_HoverEvent_35();
+    }
+
+    private void Instance_InputEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_InputEvent_35();
+    }
+
+    private void Instance_KeyEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_KeyEvent_35();
+    }
+
+    private void Instance_PressEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_PressEvent_35();
+    }
+
+    private void Instance_ScrollEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_ScrollEvent_35();
+    }
+
+    private void Instance_SelectEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_SelectEvent_35();
+    }
+
+    private void Instance_TooltipEvent_35(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_35 = e.State;
+        event_UnityEngine_GameObject_Code_35 = e.Code;
+        event_UnityEngine_GameObject_Scroll_35 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_35 = e.Delta;
+        event_UnityEngine_GameObject_InputString_35 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_35 = e.TargetObject;
+        Relay_TooltipEvent_35();
+    }
+
+    private void Instance_ClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_ClickEvent_44();
+    }
+
+    private void Instance_DoubleClickEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DoubleClickEvent_44();
+    }
+
+    private void Instance_DragEndEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DragEndEvent_44();
+    }
+
+    private void Instance_DragEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DragEvent_44();
+    }
+
+    private void Instance_DragOutEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DragOutEvent_44();
+    }
+
+    private void Instance_DragOverEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DragOverEvent_44();
+    }
+
+    private void Instance_DragStartEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DragStartEvent_44();
+    }
+
+    private void Instance_DropEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_DropEvent_44();
+    }
+
+    private void Instance_HoverEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_HoverEvent_44();
+    }
+
+    private void Instance_InputEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_InputEvent_44();
+    }
+
+    private void Instance_KeyEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_KeyEvent_44();
+    }
+
+    private void Instance_PressEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_PressEvent_44();
+    }
+
+    private void Instance_ScrollEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_ScrollEvent_44();
+    }
+
+    private void Instance_SelectEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_SelectEvent_44();
+    }
+
+    private void Instance_TooltipEvent_44(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_44 = e.State;
+        event_UnityEngine_GameObject_Code_44 = e.Code;
+        event_UnityEngine_GameObject_Scroll_44 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_44 = e.Delta;
+        event_UnityEngine_GameObject_InputString_44 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_44 = e.TargetObject;
+        Relay_TooltipEvent_44();
+    }
+
+    private void Instance_ClickEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_ClickEvent_49();
+    }
+
+    private void Instance_DoubleClickEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DoubleClickEvent_49();
+    }
+
+    private void Instance_DragEndEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DragEndEvent_49();
+    }
+
+    private void Instance_DragEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DragEvent_49();
+    }
+
+    private void Instance_DragOutEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DragOutEvent_49();
+    }
+
+    private void Instance_DragOverEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DragOverEvent_49();
+    }
+
+    private void Instance_DragStartEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DragStartEvent_49();
+    }
+
+    private void Instance_DropEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_DropEvent_49();
+    }
+
+    private void Instance_HoverEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_HoverEvent_49();
+    }
+
+    private void Instance_InputEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_InputEvent_49();
+    }
+
+    private void Instance_KeyEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_KeyEvent_49();
+    }
+
+    private void Instance_PressEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_PressEvent_49();
+    }
+
+    private void Instance_ScrollEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_ScrollEvent_49();
+    }
+
+    private void Instance_SelectEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_SelectEvent_49();
+    }
+
+    private void Instance_TooltipEvent_49(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_49 = e.State;
+        event_UnityEngine_GameObject_Code_49 = e.Code;
+        event_UnityEngine_GameObject_Scroll_49 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_49 = e.Delta;
+        event_UnityEngine_GameObject_InputString_49 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_49 = e.TargetObject;
+        Relay_TooltipEvent_49();
+    }
+
+    private void Instance_ClickEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_ClickEvent_56();
+    }
+
+    private void Instance_DoubleClickEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DoubleClickEvent_56();
+    }
+
+    private void Instance_DragEndEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DragEndEvent_56();
+    }
+
+    private void Instance_DragEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DragEvent_56();
+    }
+
+    private void Instance_DragOutEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DragOutEvent_56();
+    }
+
+    private void Instance_DragOverEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DragOverEvent_56();
+    }
+
+    private void Instance_DragStartEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DragStartEvent_56();
+    }
+
+    private void Instance_DropEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_DropEvent_56();
+    }
+
+    private void Instance_HoverEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_HoverEvent_56();
+    }
+
+    private void Instance_InputEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_InputEvent_56();
+    }
+
+    private void Instance_KeyEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_KeyEvent_56();
+    }
+
+    private void Instance_PressEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_PressEvent_56();
+    }
+
+    private void Instance_ScrollEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_ScrollEvent_56();
+    }
+
+    private void Instance_SelectEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_SelectEvent_56();
+    }
+
+    private void Instance_TooltipEvent_56(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_56 = e.State;
+        event_UnityEngine_GameObject_Code_56 = e.Code;
+        event_UnityEngine_GameObject_Scroll_56 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_56 = e.Delta;
+        event_UnityEngine_GameObject_InputString_56 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_56 = e.TargetObject;
+        Relay_TooltipEvent_56();
+    }
+
+    private void Instance_ClickEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_ClickEvent_57();
+    }
+
+    private void Instance_DoubleClickEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DoubleClickEvent_57();
+    }
+
+    private void Instance_DragEndEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DragEndEvent_57();
+    }
+
+    private void Instance_DragEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DragEvent_57();
+    }
+
+    private void Instance_DragOutEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DragOutEvent_57();
+    }
+
+    private void Instance_DragOverEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DragOverEvent_57();
+    }
+
+    private void Instance_DragStartEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DragStartEvent_57();
+    }
+
+    private void Instance_DropEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_DropEvent_57();
+    }
+
+    private void Instance_HoverEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_HoverEvent_57();
+    }
+
+    private void Instance_InputEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_InputEvent_57();
+    }
+
+    private void Instance_KeyEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_KeyEvent_57();
+    }
+
+    private void Instance_PressEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_PressEvent_57();
+    }
+
+    private void Instance_ScrollEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_ScrollEvent_57();
+    }
+
+    private void Instance_SelectEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_SelectEvent_57();
+    }
+
+    private void Instance_TooltipEvent_57(object o, uScript_NGUI_Input.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_State_57 = e.State;
+        event_UnityEngine_GameObject_Code_57 = e.Code;
+        event_UnityEngine_GameObject_Scroll_57 = e.Scroll;
+        event_UnityEngine_GameObject_Delta_57 = e.Delta;
+        event_UnityEngine_GameObject_InputString_57 = e.InputString;
+        event_UnityEngine_GameObject_TargetObject_57 = e.TargetObject;
+        Relay_TooltipEvent_57();
+    }
+
+    private void Instance_OnReceiveSignal_105(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        event_UnityEngine_GameObject_Signal_105 = e.Signal;
+        Relay_OnReceiveSignal_105();
+    }
+
+    private void Instance_DidCacheInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidCacheInterstitialEvent_118();
+    }
+
+    private void Instance_DidClickInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidClickInterstitialEvent_118();
+    }
+
+    private void Instance_DidCloseInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidCloseInterstitialEvent_118();
+    }
+
+    private void Instance_DidDismissInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidDismissInterstitialEvent_118();
+    }
+
+    private void Instance_DidFailToLoadInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidFailToLoadInterstitialEvent_118();
+    }
+
+    private void Instance_DidShowInterstitialEvent_118(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_118 = e.Location;
+        event_UnityEngine_GameObject_Error_118 = e.Error;
+        Relay_DidShowInterstitialEvent_118();
+    }
+
+    private void Instance_ContentDidDisplayEvent_191(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_191 = e.Placement;
+        event_UnityEngine_GameObject_Result_191 = e.Result;
+        Relay_ContentDidDisplayEvent_191();
+    }
+
+    private void Instance_ContentPreloadCompleteEvent_191(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_191 = e.Placement;
+        event_UnityEngine_GameObject_Result_191 = e.Result;
+        Relay_ContentPreloadCompleteEvent_191();
+    }
+
+    private void Instance_ContentRequestCompleteEvent_191(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_191 = e.Placement;
+        event_UnityEngine_GameObject_Result_191 = e.Result;
+        Relay_ContentRequestCompleteEvent_191();
+    }
+
+    private void Instance_ContentWasDismissedEvent_191(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_191 = e.Placement;
+        event_UnityEngine_GameObject_Result_191 = e.Result;
+        Relay_ContentWasDismissedEvent_191();
+    }
+
+    private void Instance_ContentWillDisplayEvent_191(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_191 = e.Placement;
+        event_UnityEngine_GameObject_Result_191 = e.Result;
+        Relay_ContentWillDisplayEvent_191();
+    }
+
+    private void Instance_PausedEvent_233(object o, uScript_ApplicationPause.ApplicationPauseEventArgs e)
+    {
+        event_UnityEngine_GameObject_HasPaused_233 = e.HasPaused;
+        Relay_PausedEvent_233();
+    }
+
+    private void Instance_OnCustomEvent_237(object o, uScript_CustomEvent.CustomEventBoolArgs e)
+    {
+        event_UnityEngine_GameObject_EventName_237 = e.EventName;
+        event_UnityEngine_GameObject_Sender_237 = e.Sender;
+        Relay_OnCustomEvent_237();
+    }
+
+    private void Instance_DestroyEvent_243(object o, System.EventArgs e)
+    {
+        Relay_DestroyEvent_243();
+    }
+
+    private void Instance_DisableEvent_243(object o, System.EventArgs e)
+    {
+        Relay_DisableEvent_243();
+    }
+
+    private void Instance_EnableEvent_243(object o, System.EventArgs e)
+    {
+        Relay_EnableEvent_243();
+    }
+
+    private void Instance_DidCacheInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidCacheInterstitialEvent_248();
+    }
+
+    private void Instance_DidClickInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidClickInterstitialEvent_248();
+    }
+
+    private void Instance_DidCloseInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidCloseInterstitialEvent_248();
+    }
+
+    private void Instance_DidDismissInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidDismissInterstitialEvent_248();
+    }
+
+    private void Instance_DidFailToLoadInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidFailToLoadInterstitialEvent_248();
+    }
+
+    private void Instance_DidShowInterstitialEvent_248(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_248 = e.Location;
+        event_UnityEngine_GameObject_Error_248 = e.Error;
+        Relay_DidShowInterstitialEvent_248();
+    }
+
+    private void Instance_ContentDidDisplayEvent_249(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_249 = e.Placement;
+        event_UnityEngine_GameObject_Result_249 = e.Result;
+        Relay_ContentDidDisplayEvent_249();
+    }
+
+    private void Instance_ContentPreloadCompleteEvent_249(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_249 = e.Placement;
+        event_UnityEngine_GameObject_Result_249 = e.Result;
+        Relay_ContentPreloadCompleteEvent_249();
+    }
+
+    private void Instance_ContentRequestCompleteEvent_249(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_249 = e.Placement;
+        event_UnityEngine_GameObject_Result_249 = e.Result;
+        Relay_ContentRequestCompleteEvent_249();
+    }
+
+    private void Instance_ContentWasDismissedEvent_249(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_249 = e.Placement;
+        event_UnityEngine_GameObject_Result_249 = e.Result;
+        Relay_ContentWasDismissedEvent_249();
+    }
+
+    private void Instance_ContentWillDisplayEvent_249(object o, uScript_Upsight.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Placement_249 = e.Placement;
+        event_UnityEngine_GameObject_Result_249 = e.Result;
+        Relay_ContentWillDisplayEvent_249();
+    }
+
+    private void Instance_DidCacheInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidCacheInterstitialEvent_315();
+    }
+
+    private void Instance_DidClickInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidClickInterstitialEvent_315();
+    }
+
+    private void Instance_DidCloseInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidCloseInterstitialEvent_315();
+    }
+
+    private void Instance_DidDismissInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidDismissInterstitialEvent_315();
+    }
+
+    private void Instance_DidFailToLoadInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidFailToLoadInterstitialEvent_315();
+    }
+
+    private void Instance_DidShowInterstitialEvent_315(object o, uScript_ChartboostInterstitial.TriggerEventArgs e)
+    {
+        event_UnityEngine_GameObject_Location_315 = e.Location;
+        event_UnityEngine_GameObject_Error_315 = e.Error;
+        Relay_DidShowInterstitialEvent_315();
+    }
+
+
+    // The events below lead nowhere in the pieces of this graph: their relays pass nothing on.
+    private void Relay_ClickEvent_0()
+    {
+    }
+
+    private void Relay_DoubleClickEvent_0()
+    {
+    }
+
+    private void Relay_DragEndEvent_0()
+    {
+    }
+
+    private void Relay_DragEvent_0()
+    {
+    }
+
+    private void Relay_DragOutEvent_0()
+    {
+    }
+
+    private void Relay_DragOverEvent_0()
+    {
+    }
+
+    private void Relay_DragStartEvent_0()
+    {
+    }
+
+    private void Relay_DropEvent_0()
+    {
+    }
+
+    private void Relay_HoverEvent_0()
+    {
+    }
+
+    private void Relay_InputEvent_0()
+    {
+    }
+
+    private void Relay_KeyEvent_0()
+    {
+    }
+
+    private void Relay_PressEvent_0()
+    {
+    }
+
+    private void Relay_ScrollEvent_0()
+    {
+    }
+
+    private void Relay_SelectEvent_0()
+    {
+    }
+
+    private void Relay_TooltipEvent_0()
+    {
+    }
+
+    private void Relay_ContentDidDisplayEvent_191()
+    {
+    }
+
+    private void Relay_ContentPreloadCompleteEvent_191()
+    {
+    }
+
+    private void Relay_ContentRequestCompleteEvent_191()
+    {
+    }
+
+    private void Relay_ContentWasDismissedEvent_191()
+    {
+    }
+
+    private void Relay_ContentWillDisplayEvent_191()
+    {
+    }
+
+    private void Relay_PausedEvent_233()
+    {
+    }
+
+    private void Relay_OnCustomEvent_237()
+    {
+    }
+
+    private void Relay_DestroyEvent_243()
+    {
+    }
+
+    private void Relay_DisableEvent_243()
+    {
+    }
+
+    private void Relay_EnableEvent_243()
+    {
+    }
+
+    private void Relay_DidCacheInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_DidClickInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_DidCloseInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_DidDismissInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_DidFailToLoadInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_DidShowInterstitialEvent_248()
+    {
+    }
+
+    private void Relay_ContentDidDisplayEvent_249()
+    {
+    }
+
+    private void Relay_ContentPreloadCompleteEvent_249()
+    {
+    }
+
+    private void Relay_ContentRequestCompleteEvent_249()
+    {
+    }
+
+    private void Relay_ContentWasDismissedEvent_249()
+    {
+    }
+
+    private void Relay_ContentWillDisplayEvent_249()
+    {
+    }
+
+    private void Relay_DidCacheInterstitialEvent_315()
+    {
+    }
+
+    private void Relay_DidClickInterstitialEvent_315()
+    {
+    }
+
+    private void Relay_DidCloseInterstitialEvent_315()
+    {
+    }
+
+    private void Relay_DidDismissInterstitialEvent_315()
+    {
+    }
+
+    private void Relay_DidFailToLoadInterstitialEvent_315()
+    {
+    }
+
+    private void Relay_DidShowInterstitialEvent_315()
+    {
+    }
+
+    /// <summary>
+    /// Free coins video (button 57): its zone is checked; what follows the check is not in the
+    /// pieces of this graph.
+    /// </summary>
+    private void Relay_In_154()
+    {
+        logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_154.In(logic_uScriptCon_AC_IsVideoForVCAvailable_iOSZoneId_154, logic_uScriptCon_AC_IsVideoForVCAvailable_androidZoneId_154);
+    }
+
+    /// <summary>
+    /// Second gems zone, checked when the first one (node 46) has no video.
+    /// </summary>
+    private void Relay_In_158()
+    {
+        logic_uScriptCon_AC_IsVideoForVCAvailable_iOSZoneId_158 = HCB_iOS_ZoneID;
+        logic_uScriptCon_AC_IsVideoForVCAvailable_androidZoneId_158 = HCB_Android_ZoneID;
+        logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_158.In(logic_uScriptCon_AC_IsVideoForVCAvailable_iOSZoneId_158, logic_uScriptCon_AC_IsVideoForVCAvailable_androidZoneId_158);
+    }
+
+    private void Relay_In_167()
+    {
+        logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_167.In(logic_uScriptCon_AC_IsVideoForVCAvailable_iOSZoneId_167, logic_uScriptCon_AC_IsVideoForVCAvailable_androidZoneId_167);
+    }
+
+    private void Relay_In_185()
+    {
+        logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_185.In(logic_uScriptCon_AC_IsVideoForVCAvailable_iOSZoneId_185, logic_uScriptCon_AC_IsVideoForVCAvailable_androidZoneId_185);
+    }
+
+    private void Relay_In_206()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_206.In(logic_uScriptCon_CompareBool_Bool_206);
+    }
+
+    /// <summary>
+    /// After an interstitial is shown the main location is cached again.
+    /// </summary>
+    private void Relay_In_213()
+    {
+        logic_uScriptAct_CB_CacheInterstitial_location_213 = local_CBMain_System_String;
+        logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_213.In(logic_uScriptAct_CB_CacheInterstitial_location_213);
+    }
+
+    /// <summary>
+    /// Reads whether main menu ads are on for this run.
+    /// </summary>
+    private void Relay_In_312()
+    {
+        logic_uScriptAct_GetPersistentDataBool_keyName_312 = local_313_System_String;
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_312.In(logic_uScriptAct_GetPersistentDataBool_keyName_312, logic_uScriptAct_GetPersistentDataBool_collection_312, logic_uScriptAct_GetPersistentDataBool_type_312, logic_uScriptAct_GetPersistentDataBool_defaultValue_312, out logic_uScriptAct_GetPersistentDataBool_valueData_312);
+    }
+
+    /// <summary>
+    /// Reads the in-gameplay flag.
+    /// </summary>
+    private void Relay_In_336()
+    {
+        logic_uScriptAct_GetPersistentDataBool_keyName_336 = local_334_System_String;
+        logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_336.In(logic_uScriptAct_GetPersistentDataBool_keyName_336, logic_uScriptAct_GetPersistentDataBool_collection_336, logic_uScriptAct_GetPersistentDataBool_type_336, logic_uScriptAct_GetPersistentDataBool_defaultValue_336, out logic_uScriptAct_GetPersistentDataBool_valueData_336);
+    }
 }

@@ -333,4 +333,464 @@ public partial class AdsManager : uScriptLogic
     private int event_UnityEngine_GameObject_Error_248 = (int) 0;
     private bool event_UnityEngine_GameObject_Result_249 = (bool) false;
     private int event_UnityEngine_GameObject_Error_315 = (int) 0;
+
+   /// <summary>
+   /// Listener sync is empty: every hook is placed by SyncUnityHooks and RegisterForUnityHooks.
+   /// </summary>
+   private void SyncEventListeners()
+   {
+   }
+
+   /// <summary>
+   /// Takes the graph's handlers off every object it listens to; components are looked up, never
+   /// added.
+   /// </summary>
+   private void UnregisterEventListeners()
+   {
+      if ( null != BuyButtonMM )
+      {
+         uScript_NGUI_Input component = BuyButtonMM.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_0 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_0 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_0 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_0 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_0 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_0 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_0 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_0 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_0 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_0 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_0 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_0 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_0 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_0 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_0 );
+         }
+      }
+      if ( null != BuyButtonFC )
+      {
+         uScript_NGUI_Input component = BuyButtonFC.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_35 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_35 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_35 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_35 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_35 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_35 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_35 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_35 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_35 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_35 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_35 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_35 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_35 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_35 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_35 );
+         }
+      }
+      if ( null != BuyButtonHC )
+      {
+         uScript_NGUI_Input component = BuyButtonHC.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_44 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_44 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_44 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_44 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_44 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_44 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_44 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_44 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_44 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_44 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_44 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_44 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_44 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_44 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_44 );
+         }
+      }
+      if ( null != BuyButtonMMHC )
+      {
+         uScript_NGUI_Input component = BuyButtonMMHC.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_49 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_49 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_49 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_49 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_49 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_49 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_49 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_49 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_49 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_49 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_49 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_49 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_49 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_49 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_49 );
+         }
+      }
+      if ( null != BuyButtonPopFC )
+      {
+         uScript_NGUI_Input component = BuyButtonPopFC.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_57 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_57 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_57 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_57 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_57 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_57 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_57 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_57 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_57 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_57 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_57 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_57 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_57 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_57 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_57 );
+         }
+      }
+      if ( null != BuyButtonPopHC )
+      {
+         uScript_NGUI_Input component = BuyButtonPopHC.GetComponent<uScript_NGUI_Input>();
+         if ( null != component )
+         {
+            component.SelectEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_SelectEvent_56 );
+            component.HoverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_HoverEvent_56 );
+            component.InputEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_InputEvent_56 );
+            component.ScrollEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ScrollEvent_56 );
+            component.KeyEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_KeyEvent_56 );
+            component.PressEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_PressEvent_56 );
+            component.DragEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEvent_56 );
+            component.DragStartEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragStartEvent_56 );
+            component.DragEndEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragEndEvent_56 );
+            component.DragOverEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOverEvent_56 );
+            component.DragOutEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DragOutEvent_56 );
+            component.DropEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DropEvent_56 );
+            component.ClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_ClickEvent_56 );
+            component.DoubleClickEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_DoubleClickEvent_56 );
+            component.TooltipEvent -= new uScript_NGUI_Input.uScriptEventHandler( Instance_TooltipEvent_56 );
+         }
+      }
+      if ( null != MainMenuPanel )
+      {
+         uScript_GameObject component = MainMenuPanel.GetComponent<uScript_GameObject>();
+         if ( null != component )
+         {
+            component.EnableEvent -= new uScript_GameObject.uScriptEventHandler( Instance_EnableEvent_243 );
+            component.DisableEvent -= new uScript_GameObject.uScriptEventHandler( Instance_DisableEvent_243 );
+            component.DestroyEvent -= new uScript_GameObject.uScriptEventHandler( Instance_DestroyEvent_243 );
+         }
+      }
+      if ( null != owner_Connection_8 )
+      {
+         uScript_AdColonyV4VC component = owner_Connection_8.GetComponent<uScript_AdColonyV4VC>();
+         if ( null != component )
+         {
+            component.OnV4VCResult -= new uScript_AdColonyV4VC.uScriptEventHandler( Instance_OnV4VCResult_14 );
+         }
+      }
+      if ( null != owner_Connection_24 )
+      {
+         uScript_AdColony component = owner_Connection_24.GetComponent<uScript_AdColony>();
+         if ( null != component )
+         {
+            component.OnVideoStarted -= new uScript_AdColony.uScriptEventHandler( Instance_OnVideoStarted_27 );
+            component.OnVideoFinished -= new uScript_AdColony.uScriptEventHandler( Instance_OnVideoFinished_27 );
+            component.OnAdAvailabilityChange -= new uScript_AdColony.uScriptEventHandler( Instance_OnAdAvailabilityChange_27 );
+         }
+      }
+      if ( null != owner_Connection_106 )
+      {
+         uScript_ReceiveSignal component = owner_Connection_106.GetComponent<uScript_ReceiveSignal>();
+         if ( null != component )
+         {
+            component.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler( Instance_OnReceiveSignal_105 );
+         }
+      }
+      if ( null != owner_Connection_119 )
+      {
+         uScript_ChartboostInterstitial component = owner_Connection_119.GetComponent<uScript_ChartboostInterstitial>();
+         if ( null != component )
+         {
+            component.DidFailToLoadInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidFailToLoadInterstitialEvent_118 );
+            component.DidDismissInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidDismissInterstitialEvent_118 );
+            component.DidCloseInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCloseInterstitialEvent_118 );
+            component.DidClickInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidClickInterstitialEvent_118 );
+            component.DidCacheInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCacheInterstitialEvent_118 );
+            component.DidShowInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidShowInterstitialEvent_118 );
+         }
+      }
+      if ( null != owner_Connection_192 )
+      {
+         uScript_Upsight component = owner_Connection_192.GetComponent<uScript_Upsight>();
+         if ( null != component )
+         {
+            component.ContentWillDisplayEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentWillDisplayEvent_191 );
+            component.ContentWasDismissedEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentWasDismissedEvent_191 );
+            component.ContentDidDisplayEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentDidDisplayEvent_191 );
+            component.ContentPreloadCompleteEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentPreloadCompleteEvent_191 );
+            component.ContentRequestCompleteEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentRequestCompleteEvent_191 );
+         }
+      }
+      if ( null != owner_Connection_235 )
+      {
+         uScript_ApplicationPause component = owner_Connection_235.GetComponent<uScript_ApplicationPause>();
+         if ( null != component )
+         {
+            component.PausedEvent -= new uScript_ApplicationPause.uScriptEventHandler( Instance_PausedEvent_233 );
+         }
+      }
+      if ( null != owner_Connection_242 )
+      {
+         uScript_CustomEvent component = owner_Connection_242.GetComponent<uScript_CustomEvent>();
+         if ( null != component )
+         {
+            component.OnCustomEvent -= new uScript_CustomEvent.uScriptEventHandler( Instance_OnCustomEvent_237 );
+         }
+      }
+      if ( null != owner_Connection_252 )
+      {
+         uScript_ChartboostInterstitial component = owner_Connection_252.GetComponent<uScript_ChartboostInterstitial>();
+         if ( null != component )
+         {
+            component.DidFailToLoadInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidFailToLoadInterstitialEvent_248 );
+            component.DidDismissInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidDismissInterstitialEvent_248 );
+            component.DidCloseInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCloseInterstitialEvent_248 );
+            component.DidClickInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidClickInterstitialEvent_248 );
+            component.DidCacheInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCacheInterstitialEvent_248 );
+            component.DidShowInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidShowInterstitialEvent_248 );
+         }
+      }
+      if ( null != owner_Connection_253 )
+      {
+         uScript_Upsight component = owner_Connection_253.GetComponent<uScript_Upsight>();
+         if ( null != component )
+         {
+            component.ContentWillDisplayEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentWillDisplayEvent_249 );
+            component.ContentWasDismissedEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentWasDismissedEvent_249 );
+            component.ContentDidDisplayEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentDidDisplayEvent_249 );
+            component.ContentPreloadCompleteEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentPreloadCompleteEvent_249 );
+            component.ContentRequestCompleteEvent -= new uScript_Upsight.uScriptEventHandler( Instance_ContentRequestCompleteEvent_249 );
+         }
+      }
+      if ( null != owner_Connection_316 )
+      {
+         uScript_ChartboostInterstitial component = owner_Connection_316.GetComponent<uScript_ChartboostInterstitial>();
+         if ( null != component )
+         {
+            component.DidFailToLoadInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidFailToLoadInterstitialEvent_315 );
+            component.DidDismissInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidDismissInterstitialEvent_315 );
+            component.DidCloseInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCloseInterstitialEvent_315 );
+            component.DidClickInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidClickInterstitialEvent_315 );
+            component.DidCacheInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidCacheInterstitialEvent_315 );
+            component.DidShowInterstitialEvent -= new uScript_ChartboostInterstitial.uScriptEventHandler( Instance_DidShowInterstitialEvent_315 );
+         }
+      }
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_3.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_4.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_6.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_12.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_16.SetParent(g);
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_20.SetParent(g);
+      logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_25.SetParent(g);
+      logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_26.SetParent(g);
+      logic_uScriptAct_SetAudioSourceProperties_uScriptAct_SetAudioSourceProperties_28.SetParent(g);
+      logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_29.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_32.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_34.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_38.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_39.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_40.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_43.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_46.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_47.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_50.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_55.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_58.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_64.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_65.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_66.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_68.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_69.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_74.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_75.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_76.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_77.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_79.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_80.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_82.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_84.SetParent(g);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_86.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_91.SetParent(g);
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_93.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_101.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_104.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_108.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_111.SetParent(g);
+      logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_113.SetParent(g);
+      logic_uScriptAct_SendCustomEventStringList_uScriptAct_SendCustomEventStringList_115.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_120.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_127.SetParent(g);
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_128.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_129.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_132.SetParent(g);
+      logic_uScriptAct_CB_ShowInterstitial_uScriptAct_CB_ShowInterstitial_133.SetParent(g);
+      logic_uScriptAct_ModulusInt_uScriptAct_ModulusInt_134.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_135.SetParent(g);
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_136.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_141.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_142.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_144.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_145.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_148.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_149.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_152.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_153.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_154.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_155.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_156.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_157.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_158.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_161.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_162.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_166.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_167.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_169.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_170.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_171.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_172.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_173.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_176.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_177.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_180.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_181.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_182.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_185.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_186.SetParent(g);
+      logic_uScriptCon_AC_IsVideoForVCAvailable_uScriptCon_AC_IsVideoForVCAvailable_187.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_188.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_189.SetParent(g);
+      logic_uScriptAct_AC_ShowVideoForVC_uScriptAct_AC_ShowVideoForVC_190.SetParent(g);
+      logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_195.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_198.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_201.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_202.SetParent(g);
+      logic_uScriptAct_US_SendContentRequest_uScriptAct_US_SendContentRequest_204.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_206.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_208.SetParent(g);
+      logic_uScriptAct_US_PreloadContentRequest_uScriptAct_US_PreloadContentRequest_211.SetParent(g);
+      logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_213.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_214.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_215.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_216.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_219.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_220.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_222.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_223.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_225.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_226.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_228.SetParent(g);
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_236.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_238.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_245.SetParent(g);
+      logic_uScriptAct_CB_CacheInterstitial_uScriptAct_CB_CacheInterstitial_246.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_250.SetParent(g);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_310.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_312.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_317.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_319.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_321.SetParent(g);
+      logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_323.SetParent(g);
+      logic_uScriptAct_CB_ShowInterstitial_uScriptAct_CB_ShowInterstitial_324.SetParent(g);
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_328.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_330.SetParent(g);
+      logic_uScriptAct_Log_uScriptAct_Log_333.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_336.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_337.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_339.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_342.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_343.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_345.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_346.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_349.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_352.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_353.SetParent(g);
+      logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_354.SetParent(g);
+   }
+
+   public void Awake()
+   {
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.OnEnable();
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.OnEnable();
+   }
+
+   public void OnDisable()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.OnDisable();
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (logic_uScriptAct_Delay_DrivenDelay_65)
+      {
+         Relay_DrivenDelay_65();
+      }
+      if (logic_uScriptAct_Delay_DrivenDelay_69)
+      {
+         Relay_DrivenDelay_69();
+      }
+      if (logic_uScriptAct_Delay_DrivenDelay_76)
+      {
+         Relay_DrivenDelay_76();
+      }
+      if (logic_uScriptAct_Delay_DrivenDelay_77)
+      {
+         Relay_DrivenDelay_77();
+      }
+      if (logic_uScriptAct_Delay_DrivenDelay_120)
+      {
+         Relay_DrivenDelay_120();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.OnDestroy();
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.OnDestroy();
+   }
 }

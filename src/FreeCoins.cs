@@ -204,11 +204,10 @@ public partial class FreeCoins : uScriptLogic
     private PersistentData.DataType logic_uScriptAct_GetPersistentDataBool_type_6 = PersistentData.DataType.Normal;
 
     /// <summary>
-    /// This is the only bool read whose default is true. When the entry is absent, node 6 reports
-    /// true, while nodes 10, 12, 100, 116, 839, 850, 861 and 872 report false. Changing this
-    /// default changes how a fresh player is treated at that branch.
+    /// Like nodes 10, 12, 100, 116, 839, 850, 861 and 872, node 6 reports false when the entry is
+    /// absent, so a fresh player is offered the Twitter reward.
     /// </summary>
-    private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_6 = true;
+    private bool logic_uScriptAct_GetPersistentDataBool_defaultValue_6 = false;
 
     private bool logic_uScriptAct_GetPersistentDataBool_valueData_6 = false;
 

@@ -259,7 +259,7 @@ public partial class IAPHandler : uScriptLogic
     /// </summary>
     private void Instance_OnCustomEvent_12(object o, uScript_CustomEvent.CustomEventBoolArgs e)
     {
-        event_UnityEngine_GameObject_Sender_12 = (System.Object)e.Sender;
+        event_UnityEngine_GameObject_Sender_12 = (UnityEngine.GameObject)e.Sender;
         event_UnityEngine_GameObject_EventName_12 = (System.String)e.EventName;
         Relay_OnCustomEvent_12();
     }
@@ -319,7 +319,7 @@ public partial class IAPHandler : uScriptLogic
     /// </summary>
     private void Instance_OnCustomEventInt_108(object o, uScript_CustomEventInt.CustomEventIntArgs e)
     {
-        event_UnityEngine_GameObject_Sender_108 = (System.Object)e.Sender;
+        event_UnityEngine_GameObject_Sender_108 = (UnityEngine.GameObject)e.Sender;
         event_UnityEngine_GameObject_EventName_108 = (System.String)e.EventName;
         event_UnityEngine_GameObject_EventData_108 = (System.Int32)e.EventData;
         Relay_OnCustomEventInt_108();
@@ -327,7 +327,7 @@ public partial class IAPHandler : uScriptLogic
     
     private void Instance_OnCustomEventInt_109(object o, uScript_CustomEventInt.CustomEventIntArgs e)
     {
-        event_UnityEngine_GameObject_Sender_109 = (System.Object)e.Sender;
+        event_UnityEngine_GameObject_Sender_109 = (UnityEngine.GameObject)e.Sender;
         event_UnityEngine_GameObject_EventName_109 = (System.String)e.EventName;
         event_UnityEngine_GameObject_EventData_109 = (System.Int32)e.EventData;
         Relay_OnCustomEventInt_109();
@@ -478,7 +478,7 @@ public partial class IAPHandler : uScriptLogic
         // id and quantity are not part of the target.
         System.Collections.Generic.List<System.Object> local_uScriptAct_CreateList_Target_5_AsObjectList = new System.Collections.Generic.List<System.Object>();
         local_uScriptAct_CreateList_Target_5_AsObjectList.Add((System.Object)local_Successful_System_Boolean);
-        System.Object local_uScriptAct_CreateList_Target_5 = local_uScriptAct_CreateList_Target_5_AsObjectList.ToArray();
+        System.Object[] local_uScriptAct_CreateList_Target_5 = local_uScriptAct_CreateList_Target_5_AsObjectList.ToArray();
         logic_uScriptAct_Log_Target_5 = local_uScriptAct_CreateList_Target_5;
         {
             logic_uScriptAct_Log_uScriptAct_Log_5.In(logic_uScriptAct_Log_Prefix_5, logic_uScriptAct_Log_Target_5, logic_uScriptAct_Log_Postfix_5);
@@ -489,7 +489,7 @@ public partial class IAPHandler : uScriptLogic
     {
         System.Collections.Generic.List<System.Object> local_uScriptAct_CreateList_Target_8_AsObjectList = new System.Collections.Generic.List<System.Object>();
         local_uScriptAct_CreateList_Target_8_AsObjectList.Add((System.Object)local_Successful_System_Boolean);
-        System.Object local_uScriptAct_CreateList_Target_8 = local_uScriptAct_CreateList_Target_8_AsObjectList.ToArray();
+        System.Object[] local_uScriptAct_CreateList_Target_8 = local_uScriptAct_CreateList_Target_8_AsObjectList.ToArray();
         logic_uScriptAct_Log_Target_8 = local_uScriptAct_CreateList_Target_8;
         {
             logic_uScriptAct_Log_uScriptAct_Log_8.In(logic_uScriptAct_Log_Prefix_8, logic_uScriptAct_Log_Target_8, logic_uScriptAct_Log_Postfix_8);
@@ -522,7 +522,7 @@ public partial class IAPHandler : uScriptLogic
     {
         System.Collections.Generic.List<System.Object> local_uScriptAct_CreateList_Target_11_AsObjectList = new System.Collections.Generic.List<System.Object>();
         local_uScriptAct_CreateList_Target_11_AsObjectList.Add((System.Object)local_Successful_System_Boolean);
-        System.Object local_uScriptAct_CreateList_Target_11 = local_uScriptAct_CreateList_Target_11_AsObjectList.ToArray();
+        System.Object[] local_uScriptAct_CreateList_Target_11 = local_uScriptAct_CreateList_Target_11_AsObjectList.ToArray();
         logic_uScriptAct_Log_Target_11 = local_uScriptAct_CreateList_Target_11;
         {
             logic_uScriptAct_Log_uScriptAct_Log_11.In(logic_uScriptAct_Log_Prefix_11, logic_uScriptAct_Log_Target_11, logic_uScriptAct_Log_Postfix_11);

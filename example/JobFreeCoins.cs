@@ -1,0 +1,125 @@
+using System;
+using UnityEngine;
+
+public static partial class Jobs
+{
+    // Job 12: the free coins panel (FreeCoins): Facebook sign-in, like, Twitter and YouTube offers,
+    // each paying its reward once; the video buttons (AdsManager) and their reward labels
+    // (AdsRewardDisplay). The player has a Facebook account on the device; with NETWORK=off the
+    // device is offline. With VIDEOS=on the ad network has a coins video (50) and a gems video (5);
+    // a video that starts plays for two seconds and is then watched to the end.
+    [Job("freecoins")]
+    static void FreeCoinsPanel(Player player)
+    {
+        EngineHost.SetScreen(640, 960);
+        Localization.HostSetLanguageData("en", MenusText);
+        if (Environment.GetEnvironmentVariable("NETWORK") == "off") EngineHost.SetReachability(NetworkReachability.NotReachable);
+        FB.HostSetLocalUser("fb-player", "Player");
+        bool videos = Environment.GetEnvironmentVariable("VIDEOS") == "on";
+        AdColony.HostSetZone("zone-coins", videos, "Coins", 50);
+        AdColony.HostSetZone("zone-gems", videos, "Gems", 5);
+        EngineHost.RegisterScene("FreeCoins", () =>
+        {
+            Make<PersistentData>("PersistentData");
+            Make<LocalizationLanguageSelector>("Localization");
+            Make<StartingValues_Component>("StartingValues");
+            // the offers that are on and the sign-in reward come with the game's settings for this run
+            PersistentData.Instance.SetBool("FCSocialOn", PersistentData.Collection.User, PersistentData.DataType.Normal, true);
+            PersistentData.Instance.SetBool("FCFBCOn", PersistentData.Collection.User, PersistentData.DataType.Normal, true);
+            PersistentData.Instance.SetString("facebook_login_reward", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, "BankedCoins");
+            PersistentData.Instance.SetInt("facebook_login_reward", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, 2500);
+            GameObject menu = Make("FreeCoinsMenu");
+            GameObject panel = Make("FreeCoinsPanel", menu);
+            panel.AddComponent<UIPanel>();
+            Graph<FreeCoins_Component>(menu, coins =>
+            {
+                coins.FBC = Offer("FacebookConnect", "Connect to Facebook", panel);
+                coins.FBCConnectDisplay = Label("FacebookConnectText", "Connect", coins.FBC).gameObject;
+                coins.FBCCoinsDisplay = Label("FacebookConnectCoins", "", coins.FBC).gameObject;
+                coins.FBCCoinsIcon = Make("FacebookConnectCoinsIcon", coins.FBC);
+                coins.FBCCheck = Make("FacebookConnectCheck", coins.FBC);
+                coins.FBCIcon = Make("FacebookConnectIcon", coins.FBC);
+                coins.FBLike = Offer("FacebookLike", "Like us", panel);
+                coins.FBLCoinsDisplay = Label("FacebookLikeCoins", "", coins.FBLike).gameObject;
+                coins.FBLCoinsIcon = Make("FacebookLikeCoinsIcon", coins.FBLike);
+                coins.FBLOK = Make("FacebookLikeOK", coins.FBLike);
+                coins.FBLCheck = Make("FacebookLikeCheck", coins.FBLike);
+                coins.FBLIcon = Make("FacebookLikeIcon", coins.FBLike);
+                coins.Twitter = Offer("Twitter", "Follow us", panel);
+                coins.TWCoinsDisplay = Label("TwitterCoins", "", coins.Twitter).gameObject;
+                coins.TWCoinsIcon = Make("TwitterCoinsIcon", coins.Twitter);
+                coins.TWOK = Make("TwitterOK", coins.Twitter);
+                coins.TWCheck = Make("TwitterCheck", coins.Twitter);
+                coins.TWIcon = Make("TwitterIcon", coins.Twitter);
+                coins.YouTube = Offer("YouTube", "Watch our channel", panel);
+                coins.YTCoinsDisplay = Label("YouTubeCoins", "", coins.YouTube).gameObject;
+                coins.YTCoinsIcon = Make("YouTubeCoinsIcon", coins.YouTube);
+                coins.YTOK = Make("YouTubeOK", coins.YouTube);
+                coins.YTCheck = Make("YouTubeCheck", coins.YouTube);
+                coins.YTIcon = Make("YouTubeIcon", coins.YouTube);
+                coins.FBLikeURL = "facebook.example/carts";
+                coins.FBLikeAppURL = "fb://page/carts";
+                coins.TwitterURL = "twitter.example/carts";
+                coins.TwitterAppURL = "twitter://user?screen_name=carts";
+                coins.YouTubeURL = "youtube.example/carts";
+                coins.YouTubeAppURL = "youtube://carts";
+            });
+            GameObject video = Make("VideoOffers", panel);
+            GameObject watchCoins = Offer("WatchVideoCoins", "Watch a video", video);
+            GameObject watchGems = Offer("WatchVideoGems", "Watch a video", video);
+            GameObject coinsReward = Label("VideoCoinsReward", "", watchCoins).gameObject;
+            GameObject gemsReward = Label("VideoGemsReward", "", watchGems).gameObject;
+            Graph<AdsRewardDisplay_Component>(video, display =>
+            {
+                display.CoinsDisplay = coinsReward;
+                display.GemsDisplay = gemsReward;
+                display.WatchVid = watchCoins;
+                display.WatchVidHC = watchGems;
+                display.FC_iOS_Zone = display.FC_Android_Zone = "zone-coins";
+                display.HC_iOS_Zone = display.HC_Android_Zone = "zone-gems";
+            });
+            Graph<AdsManager_Component>(Make("AdsManager"), ads =>
+            {
+                ads.BuyButtonFC = watchCoins;
+                ads.BuyButtonHC = watchGems;
+                ads.CoinsDisplay = coinsReward;
+                ads.GemsDisplay = gemsReward;
+                ads.MainMenuPanel = panel;
+                ads.FC_iOS_ZoneID = ads.FC_Android_ZoneID = "zone-coins";
+                ads.HC_iOS_ZoneID = ads.HC_Android_ZoneID = "zone-gems";
+            });
+            Make<FreeCoinsDevice>("Device");
+        });
+        EngineHost.LoadScene("FreeCoins");
+        player.Run(0.5f);
+    }
+
+    // An offer of the panel: a button with its caption.
+    static GameObject Offer(string name, string caption, GameObject parent)
+    {
+        GameObject button = Button(name, parent);
+        Label(name + "Label", caption, button);
+        return button;
+    }
+}
+
+// What the device shows outside the game: the page the last offer opened and the Facebook session.
+public class FreeCoinsDevice : MonoBehaviour
+{
+    UILabel browser, facebook;
+    float playing;
+
+    void Awake()
+    {
+        browser = Jobs.Label("Browser", "", gameObject);
+        facebook = Jobs.Label("Facebook", "", gameObject);
+    }
+
+    void Update()
+    {
+        // a video plays for two seconds, then the viewer has watched it
+        if (AdColony.PlayingZone != null) { playing += Time.deltaTime; if (playing >= 2f) { playing = 0f; AdColony.HostFinishVideo(true); } }
+        browser.text = EngineHost.OpenedUrls.Count > 0 ? EngineHost.OpenedUrls[EngineHost.OpenedUrls.Count - 1] : "";
+        facebook.text = FB.IsLoggedIn ? "signed in" : "signed out";
+    }
+}

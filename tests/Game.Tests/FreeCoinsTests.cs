@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 12: the free coins offers pay once and open their address.
+public class FreeCoinsTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "free-coins-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        Player player = new Player(screen);
+        Assert.True(Jobs.Start("freecoins", player, folder));
+        foreach (string action in actions) player.Do(action);
+        Jobs.Stop();
+        return screen.ToString();
+    }
+
+    [Fact]
+    public void TheLikeOfferOpensItsPageAndPaysOnce()
+    {
+        string seen = Play("show", "click FacebookLike", "wait 1", "show", "click FacebookLike", "wait 1", "data BankedCoins");
+        Assert.Contains("label FacebookLikeCoins: +200", seen);
+        Assert.Contains("label Browser: facebook.example/carts", seen);
+        Assert.Contains("no object named FacebookLike", seen);
+        Assert.Contains("BankedCoins = 300", seen);
+    }
+
+    [Fact]
+    public void SigningInToFacebookPaysItsRewardOnce()
+    {
+        string seen = Play("click FacebookConnect", "wait 1", "click FacebookConnect", "wait 1", "show", "data BankedCoins");
+        Assert.Contains("no object named FacebookConnect", seen);
+        Assert.Contains("label Facebook: signed in", seen);
+        Assert.Contains("BankedCoins = 2600", seen);
+    }
+
+    [Fact]
+    public void EachOfferPaysOnceAndStaysClaimedOnTheNextStart()
+    {
+        string first = Play("show", "click Twitter", "wait 1", "click YouTube", "wait 1", "data BankedCoins");
+        Assert.Contains("label TwitterCoins: +200", first);
+        Assert.Contains("label YouTubeCoins: +200", first);
+        Assert.Contains("BankedCoins = 500", first);
+
+        string second = Play("click Twitter", "wait 1", "click YouTube", "wait 1", "data BankedCoins", "data TwitterDone");
+        Assert.Contains("BankedCoins = 500", second);
+        Assert.Contains("TwitterDone = True", second);
+    }
+
+    [Fact]
+    public void AWatchedVideoPaysItsCurrencyAndTheRewardLabelsHideWithoutVideos()
+    {
+        string none = Play("show");
+        Assert.DoesNotContain("VideoCoinsReward", none);
+        Assert.DoesNotContain("VideoGemsReward", none);
+
+        EngineHost.Reset();
+        Environment.SetEnvironmentVariable("VIDEOS", "on");
+        try
+        {
+            string seen = Play("show", "click WatchVideoCoins", "wait 3", "click WatchVideoGems", "wait 3", "data BankedCoins", "data BankedGems");
+            Assert.Contains("label VideoCoinsReward: +50", seen);
+            Assert.Contains("label VideoGemsReward: +5", seen);
+            Assert.Contains("BankedCoins = 150", seen);
+            Assert.Contains("BankedGems = 105", seen);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("VIDEOS", null);
+        }
+    }
+}

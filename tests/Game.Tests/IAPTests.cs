@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 11: the packs of the shop, the store's handler and the unpaid store.
+public class IAPTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "iap-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    Player player;
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        if (player == null)
+        {
+            player = new Player(screen);
+            Assert.True(Jobs.Start("iap", player, folder));
+        }
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    static int Banked(string key)
+    {
+        return PersistentData.Instance.GetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0);
+    }
+
+    // The purchase that the game's store node starts; paid only when the test says so.
+    void Buy(string productId, bool paid)
+    {
+        if (paid) StoreKitBinding.HostCompleteNextPurchase(productId);
+        new uScriptAct_SK_PurchaseProduct().In(productId, 1);
+        player.Run(0.5f);
+    }
+
+    [Fact]
+    public void TooFewCoinsShowsTheShortfallAndTheUnpaidStoreAddsNothing()
+    {
+        string seen = Play("click BuyCartButton", "wait 1", "show", "data BankedCoins");
+        Assert.Contains("label PromptTitle: Not enough", seen);
+        Assert.Contains("label PromptMessage: You need 400 more coins.", seen);
+        Assert.Contains("BankedCoins = 100", seen);
+    }
+
+    [Fact]
+    public void OnlyAPaidPurchaseAddsThePackOnce()
+    {
+        Play();
+        Buy("coins_pack_small", false);
+        Assert.Equal(100, Banked("BankedCoins"));
+        Assert.Contains("label PromptMessage: The store did not take the payment.", Play("show", "click PromptOK", "wait 1"));
+
+        Buy("coins_pack_small", true);
+        Assert.Equal(1100, Banked("BankedCoins"));
+        Assert.Contains("label PromptMessage: Your purchase is complete.", Play("show"));
+        Buy("gems_pack_small", true);
+        Assert.Equal(150, Banked("BankedGems"));
+        Assert.Equal(1100, Banked("BankedCoins"));
+    }
+
+    [Fact]
+    public void TheStarterPackGivesItsItemsOnce()
+    {
+        Play();
+        int handbrakes = Banked("data_own_handbrake");
+        Buy("starter_pack", true);
+        Assert.Equal(600, Banked("BankedCoins"));
+        Assert.Equal(120, Banked("BankedGems"));
+        Assert.Equal(handbrakes + 2, Banked("data_own_handbrake"));
+
+        // a restore of the pack that is already owned adds nothing more
+        StoreKitBinding.restoreCompletedTransactions();
+        player.Run(0.5f);
+        Assert.Equal(600, Banked("BankedCoins"));
+        Assert.Equal(120, Banked("BankedGems"));
+    }
+
+    [Fact]
+    public void TheOfferedPackIsTheSmallestThatCoversTheShortfallElseTheLargest()
+    {
+        Play();
+        CurrencyProductSelect select = new CurrencyProductSelect();
+        string[] packs = { "coins_pack_large", "gems_pack_small", "coins_pack_small", "starter_pack" };
+        string id;
+        select.Soft_Currency(packs, 400, out id);
+        Assert.Equal("coins_pack_small", id);
+        select.Soft_Currency(packs, 1000, out id);
+        Assert.Equal("coins_pack_small", id);
+        select.Soft_Currency(packs, 1001, out id);
+        Assert.Equal("coins_pack_large", id);
+        select.Soft_Currency(packs, 9000, out id);
+        Assert.Equal("coins_pack_large", id);
+        select.Hard_Currency(packs, 30, out id);
+        Assert.Equal("gems_pack_small", id);
+    }
+}

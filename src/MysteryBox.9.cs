@@ -736,4 +736,33 @@ public partial class MysteryBox : uScriptLogic
          Relay_SendSignal_1042();
       }
    }
+
+   /// <summary>
+   /// Opened from a run: with an interstitial cached at the summary's location the box opens
+   /// after the ad delay (1036); without one it goes on at 372.
+   /// </summary>
+   private void Relay_In_1043()
+   {
+      logic_uScriptCon_CB_HasCachedInterstitial_location_1043 = local_CBSummary_System_String;
+      logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_1043.In(logic_uScriptCon_CB_HasCachedInterstitial_location_1043);
+      bool test_0 = logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_1043.True;
+      bool test_1 = logic_uScriptCon_CB_HasCachedInterstitial_uScriptCon_CB_HasCachedInterstitial_1043.False;
+      if (true == test_0)
+      {
+         Relay_In_1036();
+      }
+      if (true == test_1)
+      {
+         Relay_In_372();
+      }
+   }
+
+   /// <summary>
+   /// Sends the open delay as the float signal's data.
+   /// </summary>
+   private void Relay_SendSignal_1042()
+   {
+      logic_uScriptAct_SendSignalFloat_signalData_1042 = local_OpenDelayTime_System_Single;
+      logic_uScriptAct_SendSignalFloat_uScriptAct_SendSignalFloat_1042.SendSignal(logic_uScriptAct_SendSignalFloat_objectToSignal_1042, logic_uScriptAct_SendSignalFloat_signalName_1042, logic_uScriptAct_SendSignalFloat_signalData_1042);
+   }
 }

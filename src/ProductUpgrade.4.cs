@@ -886,4 +886,476 @@ public partial class ProductUpgrade : uScriptLogic
         logic_uScriptAct_Toggle_uScriptAct_Toggle_46.TurnOn(logic_uScriptAct_Toggle_Target_46, logic_uScriptAct_Toggle_IgnoreChildren_46);
     }
 
+    /// <summary>
+    /// At the last level all marks and the max button show and the buy button hides; below it the
+    /// marks are cleared and the switch lights one mark per level bought.
+    /// </summary>
+    private void Relay_In_47()
+    {
+        logic_uScriptCon_CompareInt_A_47 = this.local_Level_System_Int32;
+        logic_uScriptCon_CompareInt_B_47 = this.local_31_System_Int32;
+        logic_uScriptCon_CompareInt_uScriptCon_CompareInt_47.In(logic_uScriptCon_CompareInt_A_47, logic_uScriptCon_CompareInt_B_47);
+        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_47.GreaterThanOrEqualTo;
+        bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_47.LessThan;
+        if (test_0 == true)
+        {
+            Relay_TurnOn_45();
+        }
+        if (test_1 == true)
+        {
+            Relay_TurnOff_55();
+        }
+    }
+
+    private void Relay_TurnOff_55()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_55 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash2);
+        if ((Hash3_previous != Hash3 || m_RegisteredForEvents == false))
+        {
+            Hash3_previous = Hash3;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash3);
+        if ((Hash4_previous != Hash4 || m_RegisteredForEvents == false))
+        {
+            Hash4_previous = Hash4;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash4);
+        if ((Hash5_previous != Hash5 || m_RegisteredForEvents == false))
+        {
+            Hash5_previous = Hash5;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash5);
+        if ((Hash6_previous != Hash6 || m_RegisteredForEvents == false))
+        {
+            Hash6_previous = Hash6;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(Hash6);
+        if ((MaxButton_previous != MaxButton || m_RegisteredForEvents == false))
+        {
+            MaxButton_previous = MaxButton;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_55.Add(MaxButton);
+        logic_uScriptAct_Toggle_Target_55 = tempVar_logic_uScriptAct_Toggle_Target_55.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_55.TurnOff(logic_uScriptAct_Toggle_Target_55, logic_uScriptAct_Toggle_IgnoreChildren_55);
+        bool test_1 = logic_uScriptAct_Toggle_uScriptAct_Toggle_55.Out;
+        if (test_1 == true)
+        {
+            Relay_TurnOn_60();
+        }
+    }
+
+    private void Relay_TurnOn_60()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_60 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((BuyButton_previous != BuyButton || m_RegisteredForEvents == false))
+        {
+            BuyButton_previous = BuyButton;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_60.Add(BuyButton);
+        logic_uScriptAct_Toggle_Target_60 = tempVar_logic_uScriptAct_Toggle_Target_60.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_60.TurnOn(logic_uScriptAct_Toggle_Target_60, logic_uScriptAct_Toggle_IgnoreChildren_60);
+        bool test_1 = logic_uScriptAct_Toggle_uScriptAct_Toggle_60.Out;
+        if (test_1 == true)
+        {
+            Relay_In_44();
+        }
+    }
+
+    private void Relay_TurnOn_50()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_50 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_50.Add(Hash1);
+        logic_uScriptAct_Toggle_Target_50 = tempVar_logic_uScriptAct_Toggle_Target_50.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_50.TurnOn(logic_uScriptAct_Toggle_Target_50, logic_uScriptAct_Toggle_IgnoreChildren_50);
+    }
+
+    private void Relay_TurnOn_57()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_57 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_57.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_57.Add(Hash2);
+        logic_uScriptAct_Toggle_Target_57 = tempVar_logic_uScriptAct_Toggle_Target_57.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_57.TurnOn(logic_uScriptAct_Toggle_Target_57, logic_uScriptAct_Toggle_IgnoreChildren_57);
+    }
+
+    private void Relay_TurnOn_59()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_59 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_59.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_59.Add(Hash2);
+        if ((Hash3_previous != Hash3 || m_RegisteredForEvents == false))
+        {
+            Hash3_previous = Hash3;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_59.Add(Hash3);
+        logic_uScriptAct_Toggle_Target_59 = tempVar_logic_uScriptAct_Toggle_Target_59.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_59.TurnOn(logic_uScriptAct_Toggle_Target_59, logic_uScriptAct_Toggle_IgnoreChildren_59);
+    }
+
+    private void Relay_TurnOn_62()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_62 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_62.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_62.Add(Hash2);
+        if ((Hash3_previous != Hash3 || m_RegisteredForEvents == false))
+        {
+            Hash3_previous = Hash3;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_62.Add(Hash3);
+        if ((Hash4_previous != Hash4 || m_RegisteredForEvents == false))
+        {
+            Hash4_previous = Hash4;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_62.Add(Hash4);
+        logic_uScriptAct_Toggle_Target_62 = tempVar_logic_uScriptAct_Toggle_Target_62.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_62.TurnOn(logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62);
+    }
+
+    private void Relay_TurnOn_64()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_64 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_64.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_64.Add(Hash2);
+        if ((Hash3_previous != Hash3 || m_RegisteredForEvents == false))
+        {
+            Hash3_previous = Hash3;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_64.Add(Hash3);
+        if ((Hash4_previous != Hash4 || m_RegisteredForEvents == false))
+        {
+            Hash4_previous = Hash4;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_64.Add(Hash4);
+        if ((Hash5_previous != Hash5 || m_RegisteredForEvents == false))
+        {
+            Hash5_previous = Hash5;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_64.Add(Hash5);
+        logic_uScriptAct_Toggle_Target_64 = tempVar_logic_uScriptAct_Toggle_Target_64.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_64.TurnOn(logic_uScriptAct_Toggle_Target_64, logic_uScriptAct_Toggle_IgnoreChildren_64);
+    }
+
+    private void Relay_TurnOn_65()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_65 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((Hash1_previous != Hash1 || m_RegisteredForEvents == false))
+        {
+            Hash1_previous = Hash1;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash1);
+        if ((Hash2_previous != Hash2 || m_RegisteredForEvents == false))
+        {
+            Hash2_previous = Hash2;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash2);
+        if ((Hash3_previous != Hash3 || m_RegisteredForEvents == false))
+        {
+            Hash3_previous = Hash3;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash3);
+        if ((Hash4_previous != Hash4 || m_RegisteredForEvents == false))
+        {
+            Hash4_previous = Hash4;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash4);
+        if ((Hash5_previous != Hash5 || m_RegisteredForEvents == false))
+        {
+            Hash5_previous = Hash5;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash5);
+        if ((Hash6_previous != Hash6 || m_RegisteredForEvents == false))
+        {
+            Hash6_previous = Hash6;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_65.Add(Hash6);
+        logic_uScriptAct_Toggle_Target_65 = tempVar_logic_uScriptAct_Toggle_Target_65.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_65.TurnOn(logic_uScriptAct_Toggle_Target_65, logic_uScriptAct_Toggle_IgnoreChildren_65);
+    }
+
+    private void Relay_TurnOn_108()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_108 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((MaxButton_previous != MaxButton || m_RegisteredForEvents == false))
+        {
+            MaxButton_previous = MaxButton;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_108.Add(MaxButton);
+        logic_uScriptAct_Toggle_Target_108 = tempVar_logic_uScriptAct_Toggle_Target_108.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_108.TurnOn(logic_uScriptAct_Toggle_Target_108, logic_uScriptAct_Toggle_IgnoreChildren_108);
+        bool test_1 = logic_uScriptAct_Toggle_uScriptAct_Toggle_108.Out;
+        if (test_1 == true)
+        {
+            Relay_TurnOff_105();
+        }
+    }
+
+    private void Relay_TurnOff_105()
+    {
+        System.Collections.Generic.List<UnityEngine.GameObject> tempVar_logic_uScriptAct_Toggle_Target_105 = new System.Collections.Generic.List<UnityEngine.GameObject>();
+        if ((BuyButton_previous != BuyButton || m_RegisteredForEvents == false))
+        {
+            BuyButton_previous = BuyButton;
+        }
+        tempVar_logic_uScriptAct_Toggle_Target_105.Add(BuyButton);
+        logic_uScriptAct_Toggle_Target_105 = tempVar_logic_uScriptAct_Toggle_Target_105.ToArray();
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_105.TurnOff(logic_uScriptAct_Toggle_Target_105, logic_uScriptAct_Toggle_IgnoreChildren_105);
+    }
+
+    private void Relay_OnOut_50()
+    {
+    }
+
+    private void Relay_OffOut_50()
+    {
+    }
+
+    private void Relay_ToggleOut_50()
+    {
+    }
+
+    private void Relay_OnOut_55()
+    {
+    }
+
+    private void Relay_OffOut_55()
+    {
+    }
+
+    private void Relay_ToggleOut_55()
+    {
+    }
+
+    private void Relay_OnOut_57()
+    {
+    }
+
+    private void Relay_OffOut_57()
+    {
+    }
+
+    private void Relay_ToggleOut_57()
+    {
+    }
+
+    private void Relay_OnOut_59()
+    {
+    }
+
+    private void Relay_OffOut_59()
+    {
+    }
+
+    private void Relay_ToggleOut_59()
+    {
+    }
+
+    private void Relay_OnOut_60()
+    {
+    }
+
+    private void Relay_OffOut_60()
+    {
+    }
+
+    private void Relay_ToggleOut_60()
+    {
+    }
+
+    private void Relay_OnOut_61()
+    {
+    }
+
+    private void Relay_OffOut_61()
+    {
+    }
+
+    private void Relay_ToggleOut_61()
+    {
+    }
+
+    private void Relay_OnOut_62()
+    {
+    }
+
+    private void Relay_OffOut_62()
+    {
+    }
+
+    private void Relay_ToggleOut_62()
+    {
+    }
+
+    private void Relay_OnOut_63()
+    {
+    }
+
+    private void Relay_OffOut_63()
+    {
+    }
+
+    private void Relay_ToggleOut_63()
+    {
+    }
+
+    private void Relay_OnOut_64()
+    {
+    }
+
+    private void Relay_OffOut_64()
+    {
+    }
+
+    private void Relay_ToggleOut_64()
+    {
+    }
+
+    private void Relay_OnOut_65()
+    {
+    }
+
+    private void Relay_OffOut_65()
+    {
+    }
+
+    private void Relay_ToggleOut_65()
+    {
+    }
+
+    private void Relay_OnOut_105()
+    {
+    }
+
+    private void Relay_OffOut_105()
+    {
+    }
+
+    private void Relay_ToggleOut_105()
+    {
+    }
+
+    private void Relay_OnOut_108()
+    {
+    }
+
+    private void Relay_OffOut_108()
+    {
+    }
+
+    private void Relay_ToggleOut_108()
+    {
+    }
+
+    /// <summary>
+    /// CostsHC picks the gem purchase, else the coin purchase.
+    /// </summary>
+    private void Relay_In_122()
+    {
+        logic_uScriptCon_CompareBool_Bool_122 = CostsHC;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.In(logic_uScriptCon_CompareBool_Bool_122);
+        bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.True;
+        bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_122.False;
+        if (test_0 == true)
+        {
+            Relay_Initiate_119();
+        }
+        if (test_1 == true)
+        {
+            Relay_Initiate_11();
+        }
+    }
+
+    private void Relay_Initiate_119()
+    {
+        logic_PurchaseUpgradeGems_ProductKey_119 = ProductLevelKey;
+        System.Collections.Generic.List<System.Int32> tempVar_logic_PurchaseUpgradeGems_TempPrice_119 = new System.Collections.Generic.List<System.Int32>();
+        tempVar_logic_PurchaseUpgradeGems_TempPrice_119.AddRange(LevelPrices);
+        logic_PurchaseUpgradeGems_TempPrice_119 = tempVar_logic_PurchaseUpgradeGems_TempPrice_119.ToArray();
+        logic_PurchaseUpgradeGems_PurchaseUpgradeGems_119.Initiate(logic_PurchaseUpgradeGems_ProductKey_119, logic_PurchaseUpgradeGems_TempPrice_119, out logic_PurchaseUpgradeGems_LevelPrice_119, out logic_PurchaseUpgradeGems_NewLevel_119);
+        this.local_PriceHC_System_Int32 = logic_PurchaseUpgradeGems_LevelPrice_119;
+        this.local_NewLevel_System_Int32 = logic_PurchaseUpgradeGems_NewLevel_119;
+    }
+
+    private void Relay_Purchased_119()
+    {
+        Relay_EmptyList_156();
+    }
+
+    private void Relay_Fail_119()
+    {
+        Relay_In_132();
+    }
+
+    private void Relay_In_132()
+    {
+        logic_uScriptAct_Log_uScriptAct_Log_132.In(logic_uScriptAct_Log_Prefix_132, logic_uScriptAct_Log_Target_132, logic_uScriptAct_Log_Postfix_132);
+        bool test_0 = logic_uScriptAct_Log_uScriptAct_Log_132.Out;
+        if (test_0 == true)
+        {
+            Relay_SendCustomEvent_130();
+        }
+    }
+
+    /// <summary>
+    /// After a failed gem purchase the node's own event goes out with the gem price.
+    /// </summary>
+    private void Relay_SendCustomEvent_130()
+    {
+        logic_uScriptAct_SendCustomEventInt_EventValue_130 = this.local_PriceHC_System_Int32;
+        logic_uScriptAct_SendCustomEventInt_uScriptAct_SendCustomEventInt_130.SendCustomEvent(logic_uScriptAct_SendCustomEventInt_EventName_130, logic_uScriptAct_SendCustomEventInt_EventValue_130, logic_uScriptAct_SendCustomEventInt_sendGroup_130, logic_uScriptAct_SendCustomEventInt_EventSender_130);
+    }
+
+    /// <summary>
+    /// After a failed coin purchase the node's own event goes out with the coin price.
+    /// </summary>
+    private void Relay_SendCustomEvent_133()
+    {
+        logic_uScriptAct_SendCustomEventInt_EventValue_133 = this.local_PriceSC_System_Int32;
+        logic_uScriptAct_SendCustomEventInt_uScriptAct_SendCustomEventInt_133.SendCustomEvent(logic_uScriptAct_SendCustomEventInt_EventName_133, logic_uScriptAct_SendCustomEventInt_EventValue_133, logic_uScriptAct_SendCustomEventInt_sendGroup_133, logic_uScriptAct_SendCustomEventInt_EventSender_133);
+    }
 }

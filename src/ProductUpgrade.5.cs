@@ -444,5 +444,68 @@ public partial class ProductUpgrade : uScriptLogic
         }
         
     }
-    
+
+    /// <summary>
+    /// The analytics event's name: the upgrade prefix and the power-up's name.
+    /// </summary>
+    void Relay_In_149()
+    {
+        System.Collections.Generic.List<System.Object> collectionA149 = new System.Collections.Generic.List<System.Object>();
+        collectionA149.Add((object)local_162_System_String);
+        logic_uScriptAct_Concatenate_A_149 = collectionA149.ToArray();
+        System.Collections.Generic.List<System.Object> collectionB149 = new System.Collections.Generic.List<System.Object>();
+        collectionB149.Add((object)PUName);
+        logic_uScriptAct_Concatenate_B_149 = collectionB149.ToArray();
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.In( logic_uScriptAct_Concatenate_A_149, logic_uScriptAct_Concatenate_B_149, logic_uScriptAct_Concatenate_Separator_149, out logic_uScriptAct_Concatenate_Result_149 );
+        local_165_System_String = (System.String)logic_uScriptAct_Concatenate_Result_149;
+        if ( logic_uScriptAct_Concatenate_uScriptAct_Concatenate_149.Out )
+        {
+            this.Relay_In_173();
+        }
+    }
+
+    /// <summary>
+    /// Appends the stored multiplier as the last value, then logs the event.
+    /// </summary>
+    void Relay_AddToList_150()
+    {
+        System.Collections.Generic.List<int> collectionTo150 = new System.Collections.Generic.List<int>();
+        collectionTo150.Add(local_DistMulti_System_Int32);
+        logic_uScriptAct_ModifyListInt_Target_150 = collectionTo150.ToArray();
+        System.Collections.Generic.List<int> collection150 = new System.Collections.Generic.List<int>();
+        collection150.AddRange(local_ParamVal_System_Int32Array);
+        logic_uScriptAct_ModifyListInt_IntList_150 = collection150.ToArray();
+        logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_150.AddToList( logic_uScriptAct_ModifyListInt_Target_150, ref logic_uScriptAct_ModifyListInt_IntList_150, out logic_uScriptAct_ModifyListInt_ListCount_150 );
+        local_ParamVal_System_Int32Array = logic_uScriptAct_ModifyListInt_IntList_150;
+        if ( logic_uScriptAct_ModifyListInt_uScriptAct_ModifyListInt_150.Out )
+        {
+            this.Relay_In_146();
+        }
+    }
+
+    /// <summary>
+    /// Logs the upgrade with its keys and values, then refreshes the price and marks.
+    /// </summary>
+    void Relay_In_146()
+    {
+        this.logic_uScriptAct_FL_LogEvent_eventName_146 = this.local_EName_System_String;
+        {
+            System.Collections.Generic.List<System.String> eventParamKeys_collector = new System.Collections.Generic.List<System.String>();
+            eventParamKeys_collector.AddRange(local_ParamKey_System_StringArray);
+            this.logic_uScriptAct_FL_LogEvent_eventParamKeys_146 = eventParamKeys_collector.ToArray();
+        }
+        {
+            System.Collections.Generic.List<System.Object> eventParamValues_collector = new System.Collections.Generic.List<System.Object>();
+            foreach ( System.Int32 v in this.local_ParamVal_System_Int32Array )
+            {
+                eventParamValues_collector.Add(v);
+            }
+            this.logic_uScriptAct_FL_LogEvent_eventParamValues_146 = eventParamValues_collector.ToArray();
+        }
+        logic_uScriptAct_FL_LogEvent_uScriptAct_FL_LogEvent_146.In(logic_uScriptAct_FL_LogEvent_eventName_146, logic_uScriptAct_FL_LogEvent_eventParamKeys_146, logic_uScriptAct_FL_LogEvent_eventParamValues_146, logic_uScriptAct_FL_LogEvent_isTimed_146);
+        if ( logic_uScriptAct_FL_LogEvent_uScriptAct_FL_LogEvent_146.Out )
+        {
+            this.Relay_In_41();
+        }
+    }
 }

@@ -785,4 +785,141 @@ public partial class Shop : uScriptLogic
    {
       Relay_OffOut_37();
    }
+
+   private void Instance_SelectEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_SelectEvent_137();
+   }
+
+   private void Instance_HoverEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_HoverEvent_137();
+   }
+
+   private void Instance_InputEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_InputEvent_137();
+   }
+
+   private void Instance_ScrollEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_ScrollEvent_137();
+   }
+
+   private void Instance_KeyEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_KeyEvent_137();
+   }
+
+   private void Instance_PressEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_PressEvent_137();
+   }
+
+   private void Instance_DragEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DragEvent_137();
+   }
+
+   private void Instance_DragStartEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DragStartEvent_137();
+   }
+
+   private void Instance_DragEndEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DragEndEvent_137();
+   }
+
+   private void Instance_DragOverEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DragOverEvent_137();
+   }
+
+   private void Instance_DragOutEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DragOutEvent_137();
+   }
+
+   private void Instance_DropEvent_137(System.Object o, uScript_NGUI_Input.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_State_137 = e.State;
+      event_UnityEngine_GameObject_Code_137 = e.Code;
+      event_UnityEngine_GameObject_Scroll_137 = e.Scroll;
+      event_UnityEngine_GameObject_Delta_137 = e.Delta;
+      event_UnityEngine_GameObject_InputString_137 = e.InputString;
+      event_UnityEngine_GameObject_TargetObject_137 = e.TargetObject;
+      Relay_DropEvent_137();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_37(System.Object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_37();
+   }
 }

@@ -482,4 +482,159 @@ public partial class Shop : uScriptLogic
 	private float event_UnityEngine_GameObject_Scroll_140 = (float) 0;
 	private string event_UnityEngine_GameObject_InputString_140 = (string) ("");
 	private GameObject event_UnityEngine_GameObject_TargetObject_140 = (GameObject) null;
+
+	public override void SetParent(GameObject g)
+	{
+		parentGameObject = g;
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_1.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.SetParent(g);
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_25.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_28.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_29.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_40.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_44.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_46.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_47.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_10.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_18.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.SetParent(g);
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_74.SetParent(g);
+		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_75.SetParent(g);
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_80.SetParent(g);
+		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_81.SetParent(g);
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_86.SetParent(g);
+		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_87.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_92.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_99.SetParent(g);
+		logic_uScriptAct_NGUI_Get_InputObjects_uScriptAct_NGUI_Get_InputObjects_101.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_103.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_108.SetParent(g);
+		logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_110.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_118.SetParent(g);
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_122.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_141.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_142.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_144.SetParent(g);
+		logic_uScriptAct_GetPersistentDataBool_uScriptAct_GetPersistentDataBool_146.SetParent(g);
+		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_149.SetParent(g);
+		logic_uScriptAct_Passthrough_uScriptAct_Passthrough_151.SetParent(g);
+		logic_uScriptAct_SetInt_uScriptAct_SetInt_154.SetParent(g);
+		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_155.SetParent(g);
+		logic_uScriptAct_SetBool_uScriptAct_SetBool_157.SetParent(g);
+		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_160.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_161.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_163.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_165.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_167.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_169.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_172.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_173.SetParent(g);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_175.SetParent(g);
+		logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_390.SetParent(g);
+	}
+
+	public void Awake()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.OnOut += uScriptAct_Toggle_OnOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.OffOut += uScriptAct_Toggle_OffOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.ToggleOut += uScriptAct_Toggle_ToggleOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.OnOut += uScriptAct_Toggle_OnOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.OffOut += uScriptAct_Toggle_OffOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.ToggleOut += uScriptAct_Toggle_ToggleOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.OnOut += uScriptAct_Toggle_OnOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.OffOut += uScriptAct_Toggle_OffOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.ToggleOut += uScriptAct_Toggle_ToggleOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.OnOut += uScriptAct_Toggle_OnOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.OffOut += uScriptAct_Toggle_OffOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.ToggleOut += uScriptAct_Toggle_ToggleOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.OnOut += uScriptAct_Toggle_OnOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.OffOut += uScriptAct_Toggle_OffOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.ToggleOut += uScriptAct_Toggle_ToggleOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.OnOut += uScriptAct_Toggle_OnOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.OffOut += uScriptAct_Toggle_OffOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.ToggleOut += uScriptAct_Toggle_ToggleOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.OnOut += uScriptAct_Toggle_OnOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.OffOut += uScriptAct_Toggle_OffOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.ToggleOut += uScriptAct_Toggle_ToggleOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.OnOut += uScriptAct_Toggle_OnOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.OffOut += uScriptAct_Toggle_OffOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.ToggleOut += uScriptAct_Toggle_ToggleOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.OnOut += uScriptAct_Toggle_OnOut_37;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.OffOut += uScriptAct_Toggle_OffOut_37;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.ToggleOut += uScriptAct_Toggle_ToggleOut_37;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output1 += uScriptCon_ManualSwitch_Output1_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output2 += uScriptCon_ManualSwitch_Output2_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output3 += uScriptCon_ManualSwitch_Output3_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output4 += uScriptCon_ManualSwitch_Output4_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output5 += uScriptCon_ManualSwitch_Output5_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output6 += uScriptCon_ManualSwitch_Output6_24;
+	}
+
+	public void Start()
+	{
+		SyncUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	public void OnEnable()
+	{
+		RegisterForUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	public void OnDisable()
+	{
+		UnregisterEventListeners();
+		m_RegisteredForEvents = false;
+	}
+
+	public void Update()
+	{
+		SyncEventListeners();
+	}
+
+	public void OnDestroy()
+	{
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.OnOut -= uScriptAct_Toggle_OnOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.OffOut -= uScriptAct_Toggle_OffOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_3.ToggleOut -= uScriptAct_Toggle_ToggleOut_3;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.OnOut -= uScriptAct_Toggle_OnOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.OffOut -= uScriptAct_Toggle_OffOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_6.ToggleOut -= uScriptAct_Toggle_ToggleOut_6;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.OnOut -= uScriptAct_Toggle_OnOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.OffOut -= uScriptAct_Toggle_OffOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_12.ToggleOut -= uScriptAct_Toggle_ToggleOut_12;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.OnOut -= uScriptAct_Toggle_OnOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.OffOut -= uScriptAct_Toggle_OffOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_14.ToggleOut -= uScriptAct_Toggle_ToggleOut_14;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.OnOut -= uScriptAct_Toggle_OnOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.OffOut -= uScriptAct_Toggle_OffOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_20.ToggleOut -= uScriptAct_Toggle_ToggleOut_20;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.OnOut -= uScriptAct_Toggle_OnOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.OffOut -= uScriptAct_Toggle_OffOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_23.ToggleOut -= uScriptAct_Toggle_ToggleOut_23;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.OnOut -= uScriptAct_Toggle_OnOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.OffOut -= uScriptAct_Toggle_OffOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_33.ToggleOut -= uScriptAct_Toggle_ToggleOut_33;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.OnOut -= uScriptAct_Toggle_OnOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.OffOut -= uScriptAct_Toggle_OffOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_35.ToggleOut -= uScriptAct_Toggle_ToggleOut_35;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.OnOut -= uScriptAct_Toggle_OnOut_37;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.OffOut -= uScriptAct_Toggle_OffOut_37;
+		logic_uScriptAct_Toggle_uScriptAct_Toggle_37.ToggleOut -= uScriptAct_Toggle_ToggleOut_37;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output1 -= uScriptCon_ManualSwitch_Output1_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output2 -= uScriptCon_ManualSwitch_Output2_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output3 -= uScriptCon_ManualSwitch_Output3_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output4 -= uScriptCon_ManualSwitch_Output4_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output5 -= uScriptCon_ManualSwitch_Output5_24;
+		logic_uScriptCon_ManualSwitch_uScriptCon_ManualSwitch_24.Output6 -= uScriptCon_ManualSwitch_Output6_24;
+	}
 }

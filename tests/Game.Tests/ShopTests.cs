@@ -1,0 +1,141 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 10: the shop's tabs and the power-ups bought with coins.
+public class ShopTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "shop-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    readonly Player player;
+
+    public ShopTests()
+    {
+        player = new Player(screen);
+        Assert.True(Jobs.Start("shop", player, folder));
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    static int Coins()
+    {
+        return PersistentData.Instance.GetInt("BankedCoins", PersistentData.Collection.Currency, PersistentData.DataType.Persistent, -1);
+    }
+
+    static void OpenShop(bool open)
+    {
+        GameObject.Find("ShopMenu").transform.Find("ShopMenuPanel").gameObject.SetActive(open);
+    }
+
+    [Fact]
+    public void ATabShowsItsPanelAndBuyingAPowerUpPaysItsPriceForOneMore()
+    {
+        string carts = Play("click MinecartsButton", "show");
+        Assert.Contains("panel MinecartsPanel", carts);
+        Assert.DoesNotContain("panel ShopPanel", carts);
+
+        string bought = Play("click ShopButton", "click HeadStartBuy", "show", "data BankedCoins");
+        Assert.Contains("panel ShopPanel", bought);
+        Assert.DoesNotContain("panel MinecartsPanel", bought);
+        Assert.Contains("label HeadStartOwned: You have 1", bought);
+        Assert.Contains("BankedCoins = 60", bought);
+    }
+
+    [Fact]
+    public void TooFewCoinsTakesNothingAndSendsInsufficientFunds()
+    {
+        string shown = Play("click HeadStartBuy", "click HeadStartBuy", "click HeadStartBuy", "show");
+        Assert.Contains("label HeadStartOwned: You have 2", shown);
+        Assert.Contains("label Message: Insufficient Funds SC (40)", shown);
+        Assert.Equal(20, Coins());
+        Assert.Equal(2, PersistentData.Instance.GetInt("data_own_headstart", PersistentData.Collection.Products, PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void AReleaseOffTheButtonBuysAndSwitchesNothing()
+    {
+        string shown = Play("press HeadStartBuy", "release ScoreBoosterBuy", "press MinecartsButton", "release UtilitiesButton", "show");
+        Assert.Contains("label HeadStartOwned: You have 0", shown);
+        Assert.Contains("panel ShopPanel", shown);
+        Assert.DoesNotContain("panel MinecartsPanel", shown);
+        Assert.DoesNotContain("panel UtilitiesPanel", shown);
+        Assert.Equal(100, Coins());
+    }
+
+    [Fact]
+    public void TheShopReopensOnItsLastTabUnlessOpenedFromTheSummary()
+    {
+        Play("click UtilitiesButton");
+        OpenShop(false);
+        Play("wait 0.2");
+        OpenShop(true);
+        Assert.Contains("panel UtilitiesPanel", Play("show"));
+
+        OpenShop(false);
+        PersistentData.Instance.SetBool("ShopFromSummary", default(PersistentData.Collection), PersistentData.DataType.Temporary, true);
+        OpenShop(true);
+        string shown = Play("show");
+        Assert.Contains("panel ShopPanel", shown);
+        Assert.DoesNotContain("panel UtilitiesPanel", shown);
+        Assert.False(PersistentData.Instance.GetBool("ShopFromSummary", default(PersistentData.Collection), PersistentData.DataType.Temporary, true));
+        Assert.True(PersistentData.Instance.GetBool("SummaryFromShop", default(PersistentData.Collection), PersistentData.DataType.Temporary, false));
+    }
+
+    [Fact]
+    public void AnUpgradeRaisesItsLevelAndPriceUpToItsMaximum()
+    {
+        string first = Play("click UtilitiesButton", "click MagnetUpgrade", "show");
+        Assert.Contains("label MagnetUpgradePrice: 50", first);
+        Assert.Contains("label MagnetMark1: #", first);
+        Assert.DoesNotContain("label MagnetMark2: #", first);
+        Assert.Equal(70, Coins());
+
+        string max = Play("click MagnetUpgrade", "show");
+        Assert.Contains("label MagnetUpgradePrice: MAX", max);
+        Assert.Contains("label MagnetMax: MAX", max);
+        Assert.DoesNotContain("label MagnetUpgradeLabel", max);
+        Assert.Equal(20, Coins());
+        Assert.Equal(2, PersistentData.Instance.GetInt("data_level_magnet", PersistentData.Collection.Products, PersistentData.DataType.Persistent, 0));
+    }
+
+    [Fact]
+    public void AnUpgradeShortOfCoinsKeepsItsLevel()
+    {
+        Play("click HandbrakeBuy", "wait 0.2");
+        Assert.Equal(100, Coins());
+        string shown = Play("click HeadStartBuy", "click ScoreBoosterBuy", "click UtilitiesButton", "click MagnetUpgrade", "show");
+        Assert.Equal(0, Coins());
+        Assert.Contains("label MagnetUpgradePrice: 30", shown);
+        Assert.Contains("label Message: Insufficient Funds SC (30)", shown);
+        Assert.DoesNotContain("label MagnetMark1", shown);
+    }
+
+    [Fact]
+    public void BeforeARunAPowerUpIsUsedFromStockOrBought()
+    {
+        Play("click HeadStartBuy");
+        Assert.Equal(60, Coins());
+        // the next run reads the stock as it starts
+        Jobs.Stop();
+        Assert.True(Jobs.Start("shop", player, folder));
+        new uScriptAct_SendCustomEvent().SendCustomEvent("NewSession", uScriptCustomEvent.SendGroup.All, GameObject.Find("PreGame"));
+        string shown = Play("wait 0.5", "click HeadStartUse", "click ScoreBoosterUse", "data data_own_headstart", "data data_use_headstart", "data data_use_scorebooster");
+        Assert.Contains("data_own_headstart = 0", shown);
+        Assert.Contains("data_use_headstart = 1", shown);
+        Assert.Contains("data_use_scorebooster = 1", shown);
+        Assert.Equal(0, Coins());
+    }
+}

@@ -36,6 +36,9 @@ public class LaneObjectPoolManager : SingletonMonoBehavior<LaneObjectPoolManager
 	private bool started;
 	private readonly List<KeyValuePair<LaneObject, LaneObject>> delayedReplacements = new List<KeyValuePair<LaneObject, LaneObject>>();
 	private readonly List<LaneObject> stale = new List<LaneObject>();
+	// Objects made when the pools fill stay active for their first frame, so that their graphs
+	// start (and hook their enable events) before they are first handed out.
+	private readonly List<LaneObject> warming = new List<LaneObject>();
 
 	public bool Started { get { return started; } }
 
@@ -60,6 +63,13 @@ public class LaneObjectPoolManager : SingletonMonoBehavior<LaneObjectPoolManager
 
 	private void Update()
 	{
+		for (int i = 0; i < warming.Count; i++)
+		{
+			if (warming[i] != null)
+				warming[i].gameObject.SetActive(false);
+		}
+		warming.Clear();
+
 		// Replacements asked for last frame take place now, if the original is still in use
 		if (delayedReplacements.Count == 0)
 			return;
@@ -116,6 +126,8 @@ public class LaneObjectPoolManager : SingletonMonoBehavior<LaneObjectPoolManager
 		while (pool.free.Count > 0)
 		{
 			LaneObject laneObj = pool.free.Pop();
+			if (laneObj != null && warming.Remove(laneObj))
+				laneObj.gameObject.SetActive(false);
 			if (laneObj != null)
 				return laneObj;
 		}
@@ -265,6 +277,11 @@ public class LaneObjectPoolManager : SingletonMonoBehavior<LaneObjectPoolManager
 			LaneObject laneObj = CreateObject(category, index, pool);
 			if (laneObj == null)
 				break;
+			if (pool.prefab.activeSelf)
+			{
+				laneObj.gameObject.SetActive(true);
+				warming.Add(laneObj);
+			}
 			pool.free.Push(laneObj);
 		}
 	}

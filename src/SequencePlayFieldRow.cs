@@ -373,7 +373,8 @@ public class SequencePlayFieldRow : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Queues the object to join the row when the row reaches it.
+	/// Queues the object to join the row when the row reaches it; an object the row has already
+	/// reached is refused.
 	/// </summary>
 	public bool PendingAddToRow(SequencePlayFieldLaneObject obj, bool testLaneOccupation, bool silent)
 	{
@@ -381,7 +382,8 @@ public class SequencePlayFieldRow : MonoBehaviour
 			return false;
 		if (pending.Contains(obj))
 			return true;
-		if (GetLaneElementForObject(obj) == null)
+		LaneElement element = GetLaneElementForObject(obj);
+		if (element == null || manager.GetDistanceDelta(GetGlobalDistance(obj.LaneObject), manager.CurrentDistance + element.distanceOffset) <= 0f)
 			return false;
 		if (testLaneOccupation && TestLaneOccupation(obj, AddState.All, false, false))
 			return false;

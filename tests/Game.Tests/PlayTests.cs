@@ -77,4 +77,16 @@ public class PlayTests : IDisposable
         Assert.Contains("label ComboLabel: 3", output);
         Assert.True(Score(output) >= 300);
     }
+
+    [Fact]
+    public void ThePiecesAboveAMatchDropIntoTheGapInTheirOrderAndStayThere()
+    {
+        // the run of three leaves a gap in lanes 1 to 3 of row 2, under g11, g12, g13 and g01, g02, g03
+        string output = Play("drag g23 80 0", "wait 1", "show", "wait 2", "show");
+        string last = output.Substring(output.LastIndexOf("row 0:", StringComparison.Ordinal));
+        Assert.Contains("row 0: g00:Color2 . . . g04:Color3", last);
+        Assert.Contains("row 1: g10:Color3 g01:Color1 g02:Color3 g03:Color2 g14:Color5", last);
+        Assert.Contains("row 2: g20:Color1 g11:Color4 g12:Color1 g13:Color4 g23:Color1", last);
+        Assert.Contains("row 3: g30:Color4 g31:Color3 g32:Color5 g33:Color3 g34:Color4", last);
+    }
 }

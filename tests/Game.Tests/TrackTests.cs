@@ -206,12 +206,16 @@ public class TrackTests : IDisposable
         Assert.Equal(3, field[0].CurrentLaneCount);
         Assert.Same(lanes[1], field[0][1].lane);
 
-        // an object ahead joins the first free row once that row reaches it
+        // an object waits for the first free row that has not reached it yet: rows 0 and 1 have passed 15
         DynamicLaneObject piece = Place(MakePiece("piece"), lanes[0], 15f);
         SequencePlayFieldLaneObject pfPiece = piece.GetComponent<SequencePlayFieldLaneObject>();
         Assert.True(field.AddObjectToPlayField(pfPiece, true));
-        Assert.Same(field[0], pfPiece.PendingRow);
+        Assert.Same(field[2], pfPiece.PendingRow);
         EngineHost.Step(0.1f);
+        Assert.Null(pfPiece.CurrentRow);          // the track stands still, row 2 never gets there
+
+        // added to a row by name, it joins at once and rides with that row
+        Assert.True(field.AddObjectToPlayFieldRow(pfPiece, field[0], true, false));
         Assert.Same(field[0], pfPiece.CurrentRow);
         Assert.Null(pfPiece.PendingRow);
         Assert.False(piece.AnchoredToLane);
@@ -224,19 +228,18 @@ public class TrackTests : IDisposable
         Assert.True(field[0].TestLaneOccupation(lanes[0], SequencePlayFieldRow.AddState.All, -1, true));
         Assert.False(field[0].TestLaneOccupation(lanes[1], SequencePlayFieldRow.AddState.All, -1, true));
 
-        // the lane is taken in row 0, so the next object on it goes to row 1
-        DynamicLaneObject next = Place(MakePiece("next"), lanes[0], 12f);
+        // the lane is taken in row 0 and rows 1 and 2 have passed the next object: it goes straight
+        // into the last free row
+        DynamicLaneObject next = Place(MakePiece("next"), lanes[0], 5f);
         SequencePlayFieldLaneObject pfNext = next.GetComponent<SequencePlayFieldLaneObject>();
         Assert.True(field.AddObjectToPlayField(pfNext, true));
-        EngineHost.Step(0.1f);
-        Assert.Same(field[1], pfNext.CurrentRow);
+        Assert.Same(field[2], pfNext.CurrentRow);
         Assert.False(field.IsPlayFieldLaneFull(lanes[0], -1));
 
-        // row 2 is empty in lane 0, so the objects in front of it may collapse
+        // row 1 is empty in lane 0, so the object in front of it may collapse
         found.Clear();
         Assert.True(field.GetObjectsEligibleForCollapse(lanes[0], -1, found));
-        Assert.Equal(2, found.Count);
-        Assert.Contains(piece.gameObject, found);
+        Assert.Equal(new[] { piece.gameObject }, found);
         found.Clear();
         Assert.False(field.GetObjectsEligibleForCollapse(lanes[1], -1, found));
 

@@ -880,4 +880,678 @@ public partial class DailyChallenge : uScriptLogic
    
 
 
+   void Relay_Stop_43()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_43.Stop(logic_uScriptAct_Delay_Duration_43, out logic_uScriptAct_Delay_TimeRemaining_43, logic_uScriptAct_Delay_SingleFrame_43);
+      logic_uScriptAct_Delay_DrivenDelay_43 = true; //driven by uScriptAct_Delay
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay == true)
+      {
+         Relay_TurnOff_42();
+      }
+   }
+   void Relay_DrivenDelay_43()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_43 = logic_uScriptAct_Delay_uScriptAct_Delay_43.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_43);
+      if (logic_uScriptAct_Delay_DrivenDelay_43 == true && logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay == true)
+      {
+         Relay_TurnOff_42();
+      }
+   }
+   void Relay_In_44()
+   {
+      logic_uScriptAct_SetPersistentDataTime_keyName_44 = local_45_System_String;
+      logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_44.In(logic_uScriptAct_SetPersistentDataTime_keyName_44, logic_uScriptAct_SetPersistentDataTime_collection_44, logic_uScriptAct_SetPersistentDataTime_type_44, logic_uScriptAct_SetPersistentDataTime_hours_44, logic_uScriptAct_SetPersistentDataTime_minutes_44, logic_uScriptAct_SetPersistentDataTime_seconds_44);
+      if (logic_uScriptAct_SetPersistentDataTime_uScriptAct_SetPersistentDataTime_44.Out == true)
+      {
+         Relay_In_197();
+      }
+   }
+   void Relay_uScriptStart_47()
+   {
+      Relay_In_124();
+   }
+   void Relay_uScriptLateStart_47()
+   {
+   }
+   void Relay_EnableEvent_49()
+   {
+   }
+   void Relay_DisableEvent_49()
+   {
+   }
+   void Relay_DestroyEvent_49()
+   {
+   }
+   void Relay_True_50()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_50.True(out logic_uScriptAct_SetBool_Target_50);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_50;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_50.Out == true)
+      {
+         Relay_In_133();
+      }
+   }
+   void Relay_False_50()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_50.False(out logic_uScriptAct_SetBool_Target_50);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_50;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_50.Out == true)
+      {
+         Relay_In_133();
+      }
+   }
+   void Relay_True_51()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_51.True(out logic_uScriptAct_SetBool_Target_51);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_51;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_51.Out == true)
+      {
+         Relay_TurnOn_116();
+      }
+   }
+   void Relay_False_51()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_51.False(out logic_uScriptAct_SetBool_Target_51);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_51;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_51.Out == true)
+      {
+         Relay_TurnOn_116();
+      }
+   }
+   void Relay_In_53()
+   {
+      logic_uScriptCon_CompareBool_Bool_53 = (System.Boolean) local_DailyAvailable__System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_53.In(logic_uScriptCon_CompareBool_Bool_53);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_53.True == true)
+      {
+         Relay_In_173();
+      }
+   }
+   void Relay_In_55()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_55.In();
+      if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_55.Out == true)
+      {
+         Relay_In_23();
+      }
+   }
+   void Relay_In_56()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_56 = local_59_System_String;
+      logic_uScriptAct_SetPersistentDataInt_valueData_56 = local_count_System_Int32;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_56.In(logic_uScriptAct_SetPersistentDataInt_keyName_56, logic_uScriptAct_SetPersistentDataInt_collection_56, logic_uScriptAct_SetPersistentDataInt_type_56, logic_uScriptAct_SetPersistentDataInt_valueData_56);
+      if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_56.Out == true)
+      {
+         Relay_In_15();
+      }
+   }
+   void Relay_In_57()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_57 = local_58_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_57.In(logic_uScriptAct_GetPersistentDataInt_keyName_57, logic_uScriptAct_GetPersistentDataInt_collection_57, logic_uScriptAct_GetPersistentDataInt_type_57, logic_uScriptAct_GetPersistentDataInt_defaultValue_57, out logic_uScriptAct_GetPersistentDataInt_valueData_57);
+      local_count_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_57;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_57.Out == true)
+      {
+         Relay_In_55();
+      }
+   }
+   private void Relay_OnOut_62()
+   {
+   }
+   private void Relay_OffOut_62()
+   {
+   }
+   private void Relay_ToggleOut_62()
+   {
+   }
+   private void Relay_TurnOn_62()
+   {
+      logic_uScriptAct_Toggle_Target_62 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.TurnOn(logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62);
+   }
+   private void Relay_TurnOff_62()
+   {
+      logic_uScriptAct_Toggle_Target_62 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.TurnOff(logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62);
+   }
+   private void Relay_Toggle_62()
+   {
+      logic_uScriptAct_Toggle_Target_62 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_62.Toggle(logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62);
+   }
+   private void Relay_OnOut_64()
+   {
+   }
+   private void Relay_OffOut_64()
+   {
+   }
+   private void Relay_ToggleOut_64()
+   {
+   }
+   private void Relay_TurnOn_64()
+   {
+      logic_uScriptAct_Toggle_Target_64 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_64.TurnOn(logic_uScriptAct_Toggle_Target_64, logic_uScriptAct_Toggle_IgnoreChildren_64);
+   }
+   private void Relay_TurnOff_64()
+   {
+      logic_uScriptAct_Toggle_Target_64 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_64.TurnOff(logic_uScriptAct_Toggle_Target_64, logic_uScriptAct_Toggle_IgnoreChildren_64);
+   }
+   private void Relay_Toggle_64()
+   {
+      logic_uScriptAct_Toggle_Target_64 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_64.Toggle(logic_uScriptAct_Toggle_Target_64, logic_uScriptAct_Toggle_IgnoreChildren_64);
+   }
+   private void Relay_OnOut_67()
+   {
+   }
+   private void Relay_OffOut_67()
+   {
+   }
+   private void Relay_ToggleOut_67()
+   {
+   }
+   private void Relay_TurnOn_67()
+   {
+      logic_uScriptAct_Toggle_Target_67 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_67.TurnOn(logic_uScriptAct_Toggle_Target_67, logic_uScriptAct_Toggle_IgnoreChildren_67);
+   }
+   private void Relay_TurnOff_67()
+   {
+      logic_uScriptAct_Toggle_Target_67 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_67.TurnOff(logic_uScriptAct_Toggle_Target_67, logic_uScriptAct_Toggle_IgnoreChildren_67);
+   }
+   private void Relay_Toggle_67()
+   {
+      logic_uScriptAct_Toggle_Target_67 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_67.Toggle(logic_uScriptAct_Toggle_Target_67, logic_uScriptAct_Toggle_IgnoreChildren_67);
+   }
+   private void Relay_OnOut_71()
+   {
+   }
+   private void Relay_OffOut_71()
+   {
+   }
+   private void Relay_ToggleOut_71()
+   {
+   }
+   private void Relay_TurnOn_71()
+   {
+      logic_uScriptAct_Toggle_Target_71 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_71.TurnOn(logic_uScriptAct_Toggle_Target_71, logic_uScriptAct_Toggle_IgnoreChildren_71);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_71.Out == true)
+      {
+         Relay_False_91();
+      }
+   }
+   private void Relay_TurnOff_71()
+   {
+      logic_uScriptAct_Toggle_Target_71 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_71.TurnOff(logic_uScriptAct_Toggle_Target_71, logic_uScriptAct_Toggle_IgnoreChildren_71);
+   }
+   private void Relay_Toggle_71()
+   {
+      logic_uScriptAct_Toggle_Target_71 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_71.Toggle(logic_uScriptAct_Toggle_Target_71, logic_uScriptAct_Toggle_IgnoreChildren_71);
+   }
+   void Relay_In_76()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_76 = local_77_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_76.In(logic_uScriptAct_GetPersistentDataInt_keyName_76, logic_uScriptAct_GetPersistentDataInt_collection_76, logic_uScriptAct_GetPersistentDataInt_type_76, logic_uScriptAct_GetPersistentDataInt_defaultValue_76, out logic_uScriptAct_GetPersistentDataInt_valueData_76);
+      local_BankedCoins_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_76;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_76.Out == true)
+      {
+         Relay_In_82();
+      }
+   }
+   void Relay_In_80()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_80 = local_79_System_String;
+      logic_uScriptAct_SetPersistentDataInt_valueData_80 = local_BankedCoins_System_Int32;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_80.In(logic_uScriptAct_SetPersistentDataInt_keyName_80, logic_uScriptAct_SetPersistentDataInt_collection_80, logic_uScriptAct_SetPersistentDataInt_type_80, logic_uScriptAct_SetPersistentDataInt_valueData_80);
+      if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_80.Out == true)
+      {
+         Relay_In_33();
+      }
+   }
+   void Relay_In_82()
+   {
+      logic_uScriptAct_AddInt_A_82 = (System.Int32[]) new System.Collections.Generic.List<System.Int32>() { local_BankedCoins_System_Int32 }.ToArray();
+      logic_uScriptAct_AddInt_B_82 = (System.Int32[]) new System.Collections.Generic.List<System.Int32>() { local_DayReward_System_Int32 }.ToArray();
+      logic_uScriptAct_AddInt_uScriptAct_AddInt_82.In(logic_uScriptAct_AddInt_A_82, logic_uScriptAct_AddInt_B_82, out logic_uScriptAct_AddInt_IntResult_82, out logic_uScriptAct_AddInt_FloatResult_82);
+      local_BankedCoins_System_Int32 = logic_uScriptAct_AddInt_IntResult_82;
+      if (logic_uScriptAct_AddInt_uScriptAct_AddInt_82.Out == true)
+      {
+         Relay_In_80();
+      }
+   }
+   void Relay_In_85()
+   {
+      logic_uScriptAct_IntToString_Target_85 = local_DayReward_System_Int32;
+      logic_uScriptAct_IntToString_CustomFormat_85 = local_86_System_String;
+      logic_uScriptAct_IntToString_uScriptAct_IntToString_85.In(logic_uScriptAct_IntToString_Target_85, logic_uScriptAct_IntToString_StandardFormat_85, logic_uScriptAct_IntToString_CustomFormat_85, logic_uScriptAct_IntToString_CustomCulture_85, out logic_uScriptAct_IntToString_Result_85);
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_85.Out == true)
+      {
+         Relay_In_87();
+      }
+   }
+   void Relay_In_87()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_87 = RewardCoinsDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_87 = logic_uScriptAct_IntToString_Result_85;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_87.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_87, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_87, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_87, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_87);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_87.Out == true)
+      {
+         Relay_In_36();
+      }
+   }
+   void Relay_True_91()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_91.True(out logic_uScriptAct_SetBool_Target_91);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_91;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_91.Out == true)
+      {
+         Relay_In_92();
+      }
+   }
+   void Relay_False_91()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_91.False(out logic_uScriptAct_SetBool_Target_91);
+      local_DailyAvailable__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_91;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_91.Out == true)
+      {
+         Relay_In_92();
+      }
+   }
+   void Relay_In_92()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_92 = local_93_System_String;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_92.In(logic_uScriptAct_SetPersistentDataInt_keyName_92, logic_uScriptAct_SetPersistentDataInt_collection_92, logic_uScriptAct_SetPersistentDataInt_type_92, logic_uScriptAct_SetPersistentDataInt_valueData_92);
+      if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_92.Out == true)
+      {
+         Relay_In_44();
+      }
+   }
+   private void Relay_OnOut_94()
+   {
+   }
+   private void Relay_OffOut_94()
+   {
+   }
+   private void Relay_ToggleOut_94()
+   {
+   }
+   private void Relay_TurnOn_94()
+   {
+      logic_uScriptAct_Toggle_Target_94 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_94.TurnOn(logic_uScriptAct_Toggle_Target_94, logic_uScriptAct_Toggle_IgnoreChildren_94);
+   }
+   private void Relay_TurnOff_94()
+   {
+      logic_uScriptAct_Toggle_Target_94 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_94.TurnOff(logic_uScriptAct_Toggle_Target_94, logic_uScriptAct_Toggle_IgnoreChildren_94);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_94.Out == true)
+      {
+         Relay_TurnOff_101();
+      }
+   }
+   private void Relay_Toggle_94()
+   {
+      logic_uScriptAct_Toggle_Target_94 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn2}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_94.Toggle(logic_uScriptAct_Toggle_Target_94, logic_uScriptAct_Toggle_IgnoreChildren_94);
+   }
+   private void Relay_OnOut_101()
+   {
+   }
+   private void Relay_OffOut_101()
+   {
+   }
+   private void Relay_ToggleOut_101()
+   {
+   }
+   private void Relay_TurnOn_101()
+   {
+      logic_uScriptAct_Toggle_Target_101 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_101.TurnOn(logic_uScriptAct_Toggle_Target_101, logic_uScriptAct_Toggle_IgnoreChildren_101);
+   }
+   private void Relay_TurnOff_101()
+   {
+      logic_uScriptAct_Toggle_Target_101 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_101.TurnOff(logic_uScriptAct_Toggle_Target_101, logic_uScriptAct_Toggle_IgnoreChildren_101);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out == true)
+      {
+         Relay_TurnOff_104();
+      }
+   }
+   private void Relay_Toggle_101()
+   {
+      logic_uScriptAct_Toggle_Target_101 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn3}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Toggle(logic_uScriptAct_Toggle_Target_101, logic_uScriptAct_Toggle_IgnoreChildren_101);
+   }
+   private void Relay_OnOut_104()
+   {
+   }
+   private void Relay_OffOut_104()
+   {
+   }
+   private void Relay_ToggleOut_104()
+   {
+   }
+   private void Relay_TurnOn_104()
+   {
+      logic_uScriptAct_Toggle_Target_104 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_104.TurnOn(logic_uScriptAct_Toggle_Target_104, logic_uScriptAct_Toggle_IgnoreChildren_104);
+   }
+   private void Relay_TurnOff_104()
+   {
+      logic_uScriptAct_Toggle_Target_104 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_104.TurnOff(logic_uScriptAct_Toggle_Target_104, logic_uScriptAct_Toggle_IgnoreChildren_104);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_104.Out == true)
+      {
+         Relay_TurnOff_106();
+      }
+   }
+   private void Relay_Toggle_104()
+   {
+      logic_uScriptAct_Toggle_Target_104 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn4}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_104.Toggle(logic_uScriptAct_Toggle_Target_104, logic_uScriptAct_Toggle_IgnoreChildren_104);
+   }
+   private void Relay_OnOut_106()
+   {
+   }
+   private void Relay_OffOut_106()
+   {
+   }
+   private void Relay_ToggleOut_106()
+   {
+   }
+   private void Relay_TurnOn_106()
+   {
+      logic_uScriptAct_Toggle_Target_106 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOn(logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106);
+   }
+   private void Relay_TurnOff_106()
+   {
+      logic_uScriptAct_Toggle_Target_106 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_106.TurnOff(logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106);
+   }
+   private void Relay_Toggle_106()
+   {
+      logic_uScriptAct_Toggle_Target_106 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_106.Toggle(logic_uScriptAct_Toggle_Target_106, logic_uScriptAct_Toggle_IgnoreChildren_106);
+   }
+   void Relay_Out_108()
+   {
+      Relay_In_76();
+   }
+   void Relay_In_108()
+   {
+      logic_DailyChallengeRewardLookup_Day_108 = local_DailyDay__System_Int32;
+      logic_DailyChallengeRewardLookup_Count_108 = local_count_System_Int32;
+      logic_DailyChallengeRewardLookup_Day5Plus_108 = logic_uScriptAct_AddToPersistentDataInt_newValue_157;
+      logic_DailyChallengeRewardLookup_CountMax_108 = CountPerDay;
+      logic_DailyChallengeRewardLookup_DailyChallengeRewardLookup_108.In(logic_DailyChallengeRewardLookup_Day_108, logic_DailyChallengeRewardLookup_Count_108, logic_DailyChallengeRewardLookup_Day5Plus_108, logic_DailyChallengeRewardLookup_CountMax_108, out logic_DailyChallengeRewardLookup_Result_108);
+   }
+   void Relay_OnCustomEvent_111()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_EventName_111;
+      Relay_In_114();
+   }
+   void Relay_In_114()
+   {
+      logic_uScriptCon_CompareString_A_114 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_114 = local_112_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_114.In(logic_uScriptCon_CompareString_A_114, logic_uScriptCon_CompareString_B_114);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_114.Same == true)
+      {
+         Relay_In_124();
+      }
+   }
+   private void Relay_OnOut_116()
+   {
+   }
+   private void Relay_OffOut_116()
+   {
+   }
+   private void Relay_ToggleOut_116()
+   {
+   }
+   private void Relay_TurnOn_116()
+   {
+      logic_uScriptAct_Toggle_Target_116 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn1, ItemOn2, ItemOn3, ItemOn4, ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.TurnOn(logic_uScriptAct_Toggle_Target_116, logic_uScriptAct_Toggle_IgnoreChildren_116);
+   }
+   private void Relay_TurnOff_116()
+   {
+      logic_uScriptAct_Toggle_Target_116 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn1, ItemOn2, ItemOn3, ItemOn4, ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.TurnOff(logic_uScriptAct_Toggle_Target_116, logic_uScriptAct_Toggle_IgnoreChildren_116);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_116.Out == true)
+      {
+         Relay_In_57();
+      }
+   }
+   private void Relay_Toggle_116()
+   {
+      logic_uScriptAct_Toggle_Target_116 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){ItemOn1, ItemOn2, ItemOn3, ItemOn4, ItemOn5}.ToArray();
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_116.Toggle(logic_uScriptAct_Toggle_Target_116, logic_uScriptAct_Toggle_IgnoreChildren_116);
+   }
+   void Relay_True_119()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_119.True(out logic_uScriptAct_SetBool_Target_119);
+      local_DailyProgressOpen__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_119;
+   }
+   void Relay_False_119()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_119.False(out logic_uScriptAct_SetBool_Target_119);
+      local_DailyProgressOpen__System_Boolean = (System.Boolean) logic_uScriptAct_SetBool_Target_119;
+   }
+   void Relay_In_120()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_120.In(logic_uScriptAct_Delay_Duration_120, out logic_uScriptAct_Delay_TimeRemaining_120, logic_uScriptAct_Delay_SingleFrame_120);
+      logic_uScriptAct_Delay_DrivenDelay_120 = true; //driven by uScriptAct_Delay
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_120.AfterDelay == true)
+      {
+         Relay_In_123();
+      }
+   }
+   void Relay_Stop_120()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_120.Stop(logic_uScriptAct_Delay_Duration_120, out logic_uScriptAct_Delay_TimeRemaining_120, logic_uScriptAct_Delay_SingleFrame_120);
+      logic_uScriptAct_Delay_DrivenDelay_120 = true; //driven by uScriptAct_Delay
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_120.AfterDelay == true)
+      {
+         Relay_In_123();
+      }
+   }
+   void Relay_DrivenDelay_120()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_120 = logic_uScriptAct_Delay_uScriptAct_Delay_120.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_120);
+      if (logic_uScriptAct_Delay_DrivenDelay_120 == true && logic_uScriptAct_Delay_uScriptAct_Delay_120.AfterDelay == true)
+      {
+         Relay_In_123();
+      }
+   }
+   void Relay_In_123()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_123 = (UnityEngine.GameObject[])new List <UnityEngine.GameObject>(){DailyProgress}.ToArray();
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_123.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_123, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_123, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_123, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_123, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_123);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_123.Out == true)
+      {
+         Relay_False_119();
+      }
+   }
+   void Relay_In_124()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_124 = local_125_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_124.In(logic_uScriptAct_GetPersistentDataInt_keyName_124, logic_uScriptAct_GetPersistentDataInt_collection_124, logic_uScriptAct_GetPersistentDataInt_type_124, logic_uScriptAct_GetPersistentDataInt_defaultValue_124, out logic_uScriptAct_GetPersistentDataInt_valueData_124);
+      local_DailyDay__System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_124;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_124.Out == true)
+      {
+         Relay_Initiate_127();
+      }
+   }
+   void Relay_Available_127()
+   {
+      Relay_True_50();
+   }
+   void Relay_Not_Available_127()
+   {
+      Relay_False_51();
+   }
+   void Relay_Initiate_127()
+   {
+      logic_DailyChallengeTimeLookup_DailyChallengeTimeLookup_127.Initiate(out logic_DailyChallengeTimeLookup_RelativeTime_127, out logic_DailyChallengeTimeLookup_IsAvailable_127, out logic_DailyChallengeTimeLookup_StreakExpired_127);
+      local_StreakExpired__System_Boolean = logic_DailyChallengeTimeLookup_StreakExpired_127;
+   }
+   void Relay_In_132()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_132 = local_131_System_String;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_132.In(logic_uScriptAct_SetPersistentDataInt_keyName_132, logic_uScriptAct_SetPersistentDataInt_collection_132, logic_uScriptAct_SetPersistentDataInt_type_132, logic_uScriptAct_SetPersistentDataInt_valueData_132);
+      if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_132.Out == true)
+      {
+         Relay_In_134();
+      }
+   }
+   void Relay_In_133()
+   {
+      logic_uScriptCon_CompareBool_Bool_133 = (System.Boolean) local_StreakExpired__System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.In(logic_uScriptCon_CompareBool_Bool_133);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.True == true)
+      {
+         Relay_In_132();
+      }
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_133.False == true)
+      {
+         Relay_TurnOff_116();
+      }
+   }
+   void Relay_In_134()
+   {
+      logic_uScriptAct_SetPersistentDataInt_keyName_134 = local_129_System_String;
+      logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_134.In(logic_uScriptAct_SetPersistentDataInt_keyName_134, logic_uScriptAct_SetPersistentDataInt_collection_134, logic_uScriptAct_SetPersistentDataInt_type_134, logic_uScriptAct_SetPersistentDataInt_valueData_134);
+      if (logic_uScriptAct_SetPersistentDataInt_uScriptAct_SetPersistentDataInt_134.Out == true)
+      {
+         Relay_TurnOff_116();
+      }
+   }
+   void Relay_In_138()
+   {
+      logic_uScriptCon_CompareString_A_138 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_138 = local_135_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_138.In(logic_uScriptCon_CompareString_A_138, logic_uScriptCon_CompareString_B_138);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_138.Same == true)
+      {
+         Relay_In_124();
+      }
+   }
+   void Relay_OnCustomEvent_140()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_EventName_140;
+      Relay_In_138();
+   }
+   void Relay_In_141()
+   {
+      logic_uScriptAct_Concatenate_A_141 = new System.Collections.Generic.List<System.Object>() { local_143_System_String }.ToArray();
+      logic_uScriptAct_Concatenate_B_141 = new System.Collections.Generic.List<System.Object>() { local_DailyDay__System_Int32 }.ToArray();
+      logic_uScriptAct_Concatenate_uScriptAct_Concatenate_141.In(logic_uScriptAct_Concatenate_A_141, logic_uScriptAct_Concatenate_B_141, logic_uScriptAct_Concatenate_Separator_141, out logic_uScriptAct_Concatenate_Result_141);
+      local_148_System_String = logic_uScriptAct_Concatenate_Result_141;
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_141.Out == true)
+      {
+         Relay_In_147();
+      }
+   }
+   void Relay_In_142()
+   {
+      logic_uScriptAct_AddToPersistentDataInt_keyName_142 = local_144_System_String;
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_142.In(logic_uScriptAct_AddToPersistentDataInt_keyName_142, logic_uScriptAct_AddToPersistentDataInt_collection_142, logic_uScriptAct_AddToPersistentDataInt_type_142, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_142, logic_uScriptAct_AddToPersistentDataInt_defaultValue_142, out logic_uScriptAct_AddToPersistentDataInt_newValue_142);
+      local_DailyDay__System_Int32 = logic_uScriptAct_AddToPersistentDataInt_newValue_142;
+      if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_142.Out == true)
+      {
+         Relay_In_141();
+      }
+   }
+   void Relay_In_147()
+   {
+      logic_uScriptAct_AddToPersistentDataInt_keyName_147 = local_148_System_String;
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_147.In(logic_uScriptAct_AddToPersistentDataInt_keyName_147, logic_uScriptAct_AddToPersistentDataInt_collection_147, logic_uScriptAct_AddToPersistentDataInt_type_147, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_147, logic_uScriptAct_AddToPersistentDataInt_defaultValue_147, out logic_uScriptAct_AddToPersistentDataInt_newValue_147);
+      if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_147.Out == true)
+      {
+         Relay_In_152();
+      }
+   }
+   void Relay_In_149()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_149 = local_150_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.In(logic_uScriptAct_GetPersistentDataInt_keyName_149, logic_uScriptAct_GetPersistentDataInt_collection_149, logic_uScriptAct_GetPersistentDataInt_type_149, logic_uScriptAct_GetPersistentDataInt_defaultValue_149, out logic_uScriptAct_GetPersistentDataInt_valueData_149);
+      local_DailyDay__System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_149;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_149.Out == true)
+      {
+         Relay_In_142();
+      }
+   }
+   void Relay_In_152()
+   {
+      logic_uScriptAct_AddToPersistentDataInt_keyName_152 = local_151_System_String;
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_152.In(logic_uScriptAct_AddToPersistentDataInt_keyName_152, logic_uScriptAct_AddToPersistentDataInt_collection_152, logic_uScriptAct_AddToPersistentDataInt_type_152, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_152, logic_uScriptAct_AddToPersistentDataInt_defaultValue_152, out logic_uScriptAct_AddToPersistentDataInt_newValue_152);
+      if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_152.Out == true)
+      {
+         Relay_In_162();
+      }
+   }
+   void Relay_In_153()
+   {
+      logic_uScriptCon_CompareInt_A_153 = local_DailyDay__System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.In(logic_uScriptCon_CompareInt_A_153, logic_uScriptCon_CompareInt_B_153);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.GreaterThanOrEqualTo == true)
+      {
+         Relay_In_155();
+      }
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.LessThan == true)
+      {
+         Relay_In_108();
+      }
+   }
+   void Relay_In_155()
+   {
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_155.In(logic_uScriptAct_SetInt_Value_155, out logic_uScriptAct_SetInt_Target_155);
+      local_DailyDay__System_Int32 = logic_uScriptAct_SetInt_Target_155;
+      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_155.Out == true)
+      {
+         Relay_In_157();
+      }
+   }
+   void Relay_In_157()
+   {
+      logic_uScriptAct_AddToPersistentDataInt_keyName_157 = local_158_System_String;
+      logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_157.In(logic_uScriptAct_AddToPersistentDataInt_keyName_157, logic_uScriptAct_AddToPersistentDataInt_collection_157, logic_uScriptAct_AddToPersistentDataInt_type_157, logic_uScriptAct_AddToPersistentDataInt_valueToAdd_157, logic_uScriptAct_AddToPersistentDataInt_defaultValue_157, out logic_uScriptAct_AddToPersistentDataInt_newValue_157);
+      if (logic_uScriptAct_AddToPersistentDataInt_uScriptAct_AddToPersistentDataInt_157.Out == true)
+      {
+         Relay_In_108();
+      }
+   }
+   void Relay_In_160()
+   {
+      logic_uScriptCon_CompareInt_A_160 = local_DailyDay__System_Int32;
+      logic_uScriptCon_CompareInt_B_160 = local_DailyMax_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_160.In(logic_uScriptCon_CompareInt_A_160, logic_uScriptCon_CompareInt_B_160);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_160.GreaterThan == true)
+      {
+         Relay_In_165();
+      }
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_160.LessThanOrEqualTo == true)
+      {
+         Relay_In_168();
+      }
+   }
+   void Relay_In_162()
+   {
+      logic_uScriptAct_GetPersistentDataInt_keyName_162 = local_161_System_String;
+      logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_162.In(logic_uScriptAct_GetPersistentDataInt_keyName_162, logic_uScriptAct_GetPersistentDataInt_collection_162, logic_uScriptAct_GetPersistentDataInt_type_162, logic_uScriptAct_GetPersistentDataInt_defaultValue_162, out logic_uScriptAct_GetPersistentDataInt_valueData_162);
+      local_DailyMax_System_Int32 = logic_uScriptAct_GetPersistentDataInt_valueData_162;
+      if (logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataInt_162.Out == true)
+      {
+         Relay_In_160();
+      }
+   }
 }

@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// Job 9: the daily challenge's goal, its progress, the day's coins over a streak, paid once a day.
+public class DailyTests : IDisposable
+{
+    readonly string folder = Path.Combine(Path.GetTempPath(), "daily-" + Guid.NewGuid().ToString("N"));
+    readonly StringWriter screen = new StringWriter();
+    Player player;
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        EngineHost.DataPath = null;
+        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+    }
+
+    string Play(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        player = new Player(screen);
+        Assert.True(Jobs.Start("daily", player, folder));
+        return Do(actions);
+    }
+
+    string Do(params string[] actions)
+    {
+        screen.GetStringBuilder().Clear();
+        foreach (string action in actions) player.Do(action);
+        return screen.ToString();
+    }
+
+    static readonly string[] FiveMatches = { "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5" };
+
+    static int Int(string key)
+    {
+        return PersistentData.Instance.GetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0);
+    }
+
+    // Time travel: the stored times go back by the given days and the day is looked up again.
+    void DaysLater(int days, int streakDay)
+    {
+        player.Run(5f);
+        PersistentData data = PersistentData.Instance;
+        data.SetTime("daily_time", PersistentData.Collection.Global, PersistentData.DataType.Persistent,
+            data.GetTime("daily_time", PersistentData.Collection.Global, PersistentData.DataType.Persistent, DateTime.Now).AddDays(-days));
+        if (streakDay >= 0) data.SetInt("data_daily_day", PersistentData.Collection.Global, PersistentData.DataType.Persistent, streakDay);
+        new uScriptAct_SendCustomEvent().SendCustomEvent("SessionStart", uScriptCustomEvent.SendGroup.All, GameObject.Find("UIRoot"));
+        player.Run(0.1f);
+    }
+
+    [Fact]
+    public void ReachingTheGoalPaysTheDaysCoinsOnceAndShowsTheDayComplete()
+    {
+        string seen = Play("click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show");
+        Assert.Contains("label DailyGoal: Daily challenge: match 5 diamonds", seen);
+        Assert.Contains("label ItemOn2: diamond 2", seen);
+        Assert.DoesNotContain("ItemOn3", seen);
+
+        seen = Do("click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show", "data BankedCoins");
+        Assert.Contains("label DailyCompleteLabel: Daily challenge complete!", seen);
+        Assert.Contains("label RewardCoinsDisplay: 100", seen);
+        Assert.Contains("BankedCoins = 200", seen);
+
+        // more diamonds on the same day pay nothing more
+        seen = Do("wait 5", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show", "data BankedCoins");
+        Assert.Contains("BankedCoins = 200", seen);
+        Assert.DoesNotContain("DailyComplete", seen);
+    }
+
+    [Fact]
+    public void TheRewardRisesOverAStreakAndStaysAtTheFifthDay()
+    {
+        Play(FiveMatches);
+        Assert.Equal(200, Int("BankedCoins"));
+
+        // the next day: a new challenge, day 2 of the streak
+        DaysLater(1, -1);
+        Do(FiveMatches);
+        Assert.Equal(2, Int("data_daily_day"));
+        Assert.Equal(400, Int("BankedCoins"));
+
+        // from the fifth day on the reward stays at five days' coins
+        DaysLater(1, 6);
+        string seen = Do(FiveMatches);
+        seen += Do("show");
+        Assert.Contains("label RewardCoinsDisplay: 500", seen);
+        Assert.Equal(900, Int("BankedCoins"));
+    }
+
+    [Fact]
+    public void AMissedDayStartsTheStreakAgainAndTheSameDayStaysClosed()
+    {
+        Play(FiveMatches);
+        // still the same day: the challenge stays closed
+        DaysLater(0, -1);
+        Do(FiveMatches);
+        Assert.Equal(200, Int("BankedCoins"));
+
+        // two days later, on day 3 of a streak: the streak starts again at day 1
+        DaysLater(2, 3);
+        Do(FiveMatches);
+        Assert.Equal(1, Int("data_daily_day"));
+        Assert.Equal(300, Int("BankedCoins"));
+    }
+}

@@ -21,7 +21,10 @@ public static partial class Jobs
         SequencePlayField field = null;
         EngineHost.RegisterScene("Game", () =>
         {
+            // the spawn manager starts first, so that it hears the track's first sequence start
+            LaneObjectSpawnManager spawner = Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
             field = BuildPlayField();
+            BuildTutorialSpawner(field, spawner);
             // what the first scene loaded is in memory when a run starts
             PersistentData.Instance.Load();
             // the field starts with the run, after the tutorial has heard that the run is on
@@ -59,6 +62,12 @@ public static partial class Jobs
         UILabel text = Label("TutDisplay", "", hud);
         GameObject tap = Make("TapToContinue", hud);
         tap.AddComponent<UISprite>();
+        // the guide and its text fade in (tween group 1) and out (group 2) when the stages replay them
+        foreach (GameObject faded in new[] { background, penny, text.gameObject })
+        {
+            Fade(faded, 1, 0f, 1f);
+            Fade(faded, 2, 1f, 0f);
+        }
 
         List<GameObject> stages = new List<GameObject>();
         GameObject stage2 = Make("Stage2", tutorialObj);
@@ -73,6 +82,36 @@ public static partial class Jobs
         s2.SequenceManager = GameObject.Find("SequenceManager");
         stages.Add(stage2);
 
+        // stage 3 puts a bomb from the special pool in place of a piece of the second row's lane 1
+        GameObject prefabs = Make("SpecialPrefabs", null, false);
+        GameObject bomb = PowerUp(prefabs, "TutorialBomb").gameObject;
+        RowObjectLaneBomb_Component fuse = bomb.AddComponent<RowObjectLaneBomb_Component>();
+        fuse.MatchLayerMask = 1 << PieceLayer;
+        fuse.FuseTimer = 3f;
+        LaneObjectPoolManager pools = GameObject.Find("LaneObjectPool").GetComponent<LaneObjectPoolManager>();
+        pools.categories = new[]
+        {
+            pools.categories[0],
+            new LaneObjectPoolManager.CategoryPools
+            {
+                category = LaneObjectCategory.Special,
+                pools = new[] { new LaneObjectPoolManager.Pool { name = "tutorialbomb", prefab = bomb, initialCount = 1 } }
+            }
+        };
+        GameObject stage3 = Make("Stage3", tutorialObj);
+        Listen<PersistentDataListenerInt, PersistentDataListenerInt.TargetDataInt>(stage3, "data_match_3");
+        TutorialStage3_Component s3 = stage3.AddComponent<TutorialStage3_Component>();
+        s3.HUDTutorial = hud;
+        s3.Background = background;
+        s3.Penny = penny;
+        s3.TutDisplay = text.gameObject;
+        s3.TapToContinue = tap;
+        s3.Playfield = field;
+        s3.PlayFieldRow1 = field.GetComponent<SequencePlayField>()[4].gameObject;
+        s3.SequenceManager = GameObject.Find("SequenceManager");
+        s3.PatternConfigName = "stage3";
+        stages.Add(stage3);
+
         Tutorial_Component tutorial = tutorialObj.AddComponent<Tutorial_Component>();
         tutorial.TutorialStages = stages.ToArray();
         tutorial.TutorialVisuals = new[] { hud };
@@ -82,6 +121,48 @@ public static partial class Jobs
         tutorial.PlayableObjectLayer = 1 << PieceLayer;
         tutorial.StageChangeDelay = 1f;
         return tutorialObj;
+    }
+
+    // Stage 3's pieces as the spawn manager's special pattern lays them out: three rows, the last
+    // "11213" (swapping its lanes 2 and 3 makes a row of three 1s).
+    static void BuildTutorialSpawner(SequencePlayField field, LaneObjectSpawnManager spawner)
+    {
+        SequenceManager manager = field.sequenceManager;
+        GameObject pool = Make("LaneObjectPool");
+        LaneObjectPoolManager pools = pool.AddComponent<LaneObjectPoolManager>();
+        LaneObjectPoolManager.Pool[] colours = new LaneObjectPoolManager.Pool[5];
+        for (int c = 0; c < colours.Length; c++)
+            colours[c] = new LaneObjectPoolManager.Pool { name = "colour" + (c + 1), prefab = PiecePrefab(pool, c + 1), initialCount = 5, allowGrowth = true };
+        pools.categories = new[] { new LaneObjectPoolManager.CategoryPools { category = LaneObjectCategory.Standard, pools = colours } };
+        string[] layout = { "23415", "34152", "11213" };
+        LaneObjectPattern pattern = Make<LaneObjectPattern>("PatternStage3");
+        List<LaneObjectPattern.PatternData> data = new List<LaneObjectPattern.PatternData>();
+        for (int r = 0; r < layout.Length; r++)
+            for (int l = 0; l < layout[r].Length; l++)
+                data.Add(new LaneObjectPattern.PatternData { lane = l + 1, distance = 5f * r, type = layout[r][l] - '0' });
+        pattern.patternData = data.ToArray();
+        pattern.distance = 5f * layout.Length;
+        spawner.manager = manager;
+        spawner.minSupportedLanes = 5;
+        spawner.distancePaddingBetweenPatterns = 60f;
+        spawner.spawnRangeFromCurrentDistance = 60f;
+        spawner.patternDistanceScaling = new AnimationCurve(new Keyframe(0f, 1f));
+        spawner.patternCategoryBaseLine = new AnimationCurve(new Keyframe(0f, 1f));
+        spawner.distancePaddingScale = new AnimationCurve();
+        spawner.laneObjectTypeRestriction = new AnimationCurve();
+        // no patterns of its own: only the tutorial's special pattern is laid out
+        spawner.patternConfigsPerLaneCount = new LaneObjectSpawnManager.CategoryPatternConfig[0];
+        spawner.specialCasePatternConfigs = new[] { new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { pattern } } };
+    }
+
+    static void Fade(GameObject go, int group, float from, float to)
+    {
+        TweenAlpha tween = go.AddComponent<TweenAlpha>();
+        tween.tweenGroup = group;
+        tween.from = from;
+        tween.to = to;
+        tween.duration = 0.5f;
+        tween.enabled = false;
     }
 
     // A data listener as the scene holds it: it takes its targets (keys of the run's temporary data)

@@ -331,3 +331,1115 @@ public partial class TutorialStage3 : uScriptLogic {
    int event_UnityEngine_GameObject_TweenGroup_24 = default(int);
    int event_UnityEngine_GameObject_TweenGroup_80 = default(int);
 }
+
+public partial class TutorialStage3 : uScriptLogic
+{
+   private void Instance_OnReceiveSignal_8(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_8 = e.Signal;
+      Relay_OnReceiveSignal_8();
+   }
+
+   private void Instance_ModificationEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_ModificationEvent_11();
+   }
+
+   private void Instance_EqualToTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_EqualToTargetEvent_11();
+   }
+
+   private void Instance_LessThanTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_LessThanTargetEvent_11();
+   }
+
+   private void Instance_GreaterThanTargetEvent_11(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_11 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_11 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_11 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_11();
+   }
+
+   private void Instance_OnLateUpdate_202(object o, System.EventArgs e)
+   {
+      Relay_OnLateUpdate_202();
+   }
+
+   private void Instance_TweenerFinishedEvent_24(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_24 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_24();
+   }
+
+   private void Instance_TweenerFinishedEvent_80(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_80 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_80();
+   }
+
+   private void SyncUnityHooks()
+   {
+      SyncEventListeners();
+      if (Background_previous != Background || !m_RegisteredForEvents)
+      {
+         Background_previous = Background;
+      }
+      if (Bounds1_previous != Bounds1 || !m_RegisteredForEvents)
+      {
+         Bounds1_previous = Bounds1;
+      }
+      if (Bounds2_previous != Bounds2 || !m_RegisteredForEvents)
+      {
+         Bounds2_previous = Bounds2;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (Line_previous != Line || !m_RegisteredForEvents)
+      {
+         Line_previous = Line;
+      }
+      if (LineFinish_previous != LineFinish || !m_RegisteredForEvents)
+      {
+         LineFinish_previous = LineFinish;
+      }
+      if (LineStart_previous != LineStart || !m_RegisteredForEvents)
+      {
+         LineStart_previous = LineStart;
+      }
+      if (Penny_previous != Penny || !m_RegisteredForEvents)
+      {
+         if (null != Penny_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_24);
+            }
+         }
+         Penny_previous = Penny;
+         if (null != Penny)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = Penny.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_24);
+            }
+         }
+      }
+      if (Playfield_previous != Playfield || !m_RegisteredForEvents)
+      {
+         Playfield_previous = Playfield;
+      }
+      if (PlayFieldRow1_previous != PlayFieldRow1 || !m_RegisteredForEvents)
+      {
+         PlayFieldRow1_previous = PlayFieldRow1;
+      }
+      if (Pointer_previous != Pointer || !m_RegisteredForEvents)
+      {
+         Pointer_previous = Pointer;
+      }
+      if (Pointer1_previous != Pointer1 || !m_RegisteredForEvents)
+      {
+         Pointer1_previous = Pointer1;
+      }
+      if (Pointer2_previous != Pointer2 || !m_RegisteredForEvents)
+      {
+         Pointer2_previous = Pointer2;
+      }
+      if (Pointer3_previous != Pointer3 || !m_RegisteredForEvents)
+      {
+         Pointer3_previous = Pointer3;
+      }
+      if (Pointer4_previous != Pointer4 || !m_RegisteredForEvents)
+      {
+         Pointer4_previous = Pointer4;
+      }
+      if (Pointer5_previous != Pointer5 || !m_RegisteredForEvents)
+      {
+         Pointer5_previous = Pointer5;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (TapToContinue_previous != TapToContinue || !m_RegisteredForEvents)
+      {
+         TapToContinue_previous = TapToContinue;
+      }
+      if (TutDisplay_previous != TutDisplay || !m_RegisteredForEvents)
+      {
+         if (null != TutDisplay_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_80);
+            }
+         }
+         TutDisplay_previous = TutDisplay;
+         if (null != TutDisplay)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = TutDisplay.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_80);
+            }
+         }
+      }
+      if (local_73_UnityEngine_GameObject_previous != local_73_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
+      }
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (local_Lane2_UnityEngine_GameObject_previous != local_Lane2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Lane2_UnityEngine_GameObject_previous = local_Lane2_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition1_UnityEngine_GameObject_previous != local_PlayfieldPosition1_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition1_UnityEngine_GameObject_previous = local_PlayfieldPosition1_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition2_UnityEngine_GameObject_previous != local_PlayfieldPosition2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition2_UnityEngine_GameObject_previous = local_PlayfieldPosition2_UnityEngine_GameObject;
+      }
+      if (local_Replace_UnityEngine_GameObject_previous != local_Replace_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Replace_UnityEngine_GameObject_previous = local_Replace_UnityEngine_GameObject;
+      }
+      if (local_TargetLane_UnityEngine_GameObject_previous != local_TargetLane_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetLane_UnityEngine_GameObject_previous = local_TargetLane_UnityEngine_GameObject;
+      }
+      if (local_TargetRow_UnityEngine_GameObject_previous != local_TargetRow_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetRow_UnityEngine_GameObject_previous = local_TargetRow_UnityEngine_GameObject;
+      }
+      if (null == owner_Connection_9 || !m_RegisteredForEvents)
+      {
+         owner_Connection_9 = parentGameObject;
+      }
+      if (null == owner_Connection_15 || !m_RegisteredForEvents)
+      {
+         owner_Connection_15 = parentGameObject;
+         if (null != owner_Connection_15)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_15.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+            }
+         }
+      }
+      if (null == owner_Connection_19 || !m_RegisteredForEvents)
+      {
+         owner_Connection_19 = parentGameObject;
+         if (null != owner_Connection_19)
+         {
+            uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_19.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+            }
+         }
+      }
+      if (null == owner_Connection_76 || !m_RegisteredForEvents)
+      {
+         owner_Connection_76 = parentGameObject;
+      }
+      if (null == owner_Connection_183 || !m_RegisteredForEvents)
+      {
+         owner_Connection_183 = parentGameObject;
+         if (null != owner_Connection_183)
+         {
+            uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_183.GetComponent<uScript_MonoBehaviourLateUpdate>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_183.AddComponent<uScript_MonoBehaviourLateUpdate>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnLateUpdate += new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_202);
+            }
+         }
+      }
+   }
+
+   private void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+      if (Background_previous != Background || !m_RegisteredForEvents)
+      {
+         Background_previous = Background;
+      }
+      if (Bounds1_previous != Bounds1 || !m_RegisteredForEvents)
+      {
+         Bounds1_previous = Bounds1;
+      }
+      if (Bounds2_previous != Bounds2 || !m_RegisteredForEvents)
+      {
+         Bounds2_previous = Bounds2;
+      }
+      if (HUDTutorial_previous != HUDTutorial || !m_RegisteredForEvents)
+      {
+         HUDTutorial_previous = HUDTutorial;
+      }
+      if (Line_previous != Line || !m_RegisteredForEvents)
+      {
+         Line_previous = Line;
+      }
+      if (LineFinish_previous != LineFinish || !m_RegisteredForEvents)
+      {
+         LineFinish_previous = LineFinish;
+      }
+      if (LineStart_previous != LineStart || !m_RegisteredForEvents)
+      {
+         LineStart_previous = LineStart;
+      }
+      if (Penny_previous != Penny || !m_RegisteredForEvents)
+      {
+         if (null != Penny_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_24);
+            }
+         }
+         Penny_previous = Penny;
+         if (null != Penny)
+         {
+            uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = Penny.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_24);
+            }
+         }
+      }
+      if (Playfield_previous != Playfield || !m_RegisteredForEvents)
+      {
+         Playfield_previous = Playfield;
+      }
+      if (PlayFieldRow1_previous != PlayFieldRow1 || !m_RegisteredForEvents)
+      {
+         PlayFieldRow1_previous = PlayFieldRow1;
+      }
+      if (Pointer_previous != Pointer || !m_RegisteredForEvents)
+      {
+         Pointer_previous = Pointer;
+      }
+      if (Pointer1_previous != Pointer1 || !m_RegisteredForEvents)
+      {
+         Pointer1_previous = Pointer1;
+      }
+      if (Pointer2_previous != Pointer2 || !m_RegisteredForEvents)
+      {
+         Pointer2_previous = Pointer2;
+      }
+      if (Pointer3_previous != Pointer3 || !m_RegisteredForEvents)
+      {
+         Pointer3_previous = Pointer3;
+      }
+      if (Pointer4_previous != Pointer4 || !m_RegisteredForEvents)
+      {
+         Pointer4_previous = Pointer4;
+      }
+      if (Pointer5_previous != Pointer5 || !m_RegisteredForEvents)
+      {
+         Pointer5_previous = Pointer5;
+      }
+      if (SequenceManager_previous != SequenceManager || !m_RegisteredForEvents)
+      {
+         SequenceManager_previous = SequenceManager;
+      }
+      if (TapToContinue_previous != TapToContinue || !m_RegisteredForEvents)
+      {
+         TapToContinue_previous = TapToContinue;
+      }
+      if (TutDisplay_previous != TutDisplay || !m_RegisteredForEvents)
+      {
+         if (null != TutDisplay_previous)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay_previous.GetComponent<uScript_NGUI_UITweener>();
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_80);
+            }
+         }
+         TutDisplay_previous = TutDisplay;
+         if (null != TutDisplay)
+         {
+            uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = TutDisplay.AddComponent<uScript_NGUI_UITweener>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.TweenerFinishedEvent += new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_80);
+            }
+         }
+      }
+      if (local_73_UnityEngine_GameObject_previous != local_73_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
+      }
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (local_Lane2_UnityEngine_GameObject_previous != local_Lane2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Lane2_UnityEngine_GameObject_previous = local_Lane2_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition1_UnityEngine_GameObject_previous != local_PlayfieldPosition1_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition1_UnityEngine_GameObject_previous = local_PlayfieldPosition1_UnityEngine_GameObject;
+      }
+      if (local_PlayfieldPosition2_UnityEngine_GameObject_previous != local_PlayfieldPosition2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_PlayfieldPosition2_UnityEngine_GameObject_previous = local_PlayfieldPosition2_UnityEngine_GameObject;
+      }
+      if (local_Replace_UnityEngine_GameObject_previous != local_Replace_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Replace_UnityEngine_GameObject_previous = local_Replace_UnityEngine_GameObject;
+      }
+      if (local_TargetLane_UnityEngine_GameObject_previous != local_TargetLane_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetLane_UnityEngine_GameObject_previous = local_TargetLane_UnityEngine_GameObject;
+      }
+      if (local_TargetRow_UnityEngine_GameObject_previous != local_TargetRow_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_TargetRow_UnityEngine_GameObject_previous = local_TargetRow_UnityEngine_GameObject;
+      }
+      if (null == owner_Connection_9 || !m_RegisteredForEvents)
+      {
+         owner_Connection_9 = parentGameObject;
+      }
+      if (null == owner_Connection_15 || !m_RegisteredForEvents)
+      {
+         owner_Connection_15 = parentGameObject;
+         if (null != owner_Connection_15)
+         {
+            uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_15.AddComponent<uScript_PersistentDataListenerInt>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.ModificationEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+               scriptComponent.EqualToTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+               scriptComponent.LessThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+               scriptComponent.GreaterThanTargetEvent += new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+            }
+         }
+      }
+      if (null == owner_Connection_19 || !m_RegisteredForEvents)
+      {
+         owner_Connection_19 = parentGameObject;
+         if (null != owner_Connection_19)
+         {
+            uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_19.AddComponent<uScript_ReceiveSignal>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+            }
+         }
+      }
+      if (null == owner_Connection_76 || !m_RegisteredForEvents)
+      {
+         owner_Connection_76 = parentGameObject;
+      }
+      if (null == owner_Connection_183 || !m_RegisteredForEvents)
+      {
+         owner_Connection_183 = parentGameObject;
+         if (null != owner_Connection_183)
+         {
+            uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_183.GetComponent<uScript_MonoBehaviourLateUpdate>();
+            if (null == scriptComponent)
+            {
+               scriptComponent = owner_Connection_183.AddComponent<uScript_MonoBehaviourLateUpdate>();
+            }
+            if (null != scriptComponent)
+            {
+               scriptComponent.OnLateUpdate += new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_202);
+            }
+         }
+      }
+   }
+
+   private void SyncEventListeners()
+   {
+   }
+
+   private void UnregisterEventListeners()
+   {
+      if (null != owner_Connection_19)
+      {
+         uScript_ReceiveSignal scriptComponent = owner_Connection_19.GetComponent<uScript_ReceiveSignal>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_8);
+         }
+      }
+      if (null != owner_Connection_15)
+      {
+         uScript_PersistentDataListenerInt scriptComponent = owner_Connection_15.GetComponent<uScript_PersistentDataListenerInt>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.ModificationEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_ModificationEvent_11);
+            scriptComponent.EqualToTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_EqualToTargetEvent_11);
+            scriptComponent.LessThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_LessThanTargetEvent_11);
+            scriptComponent.GreaterThanTargetEvent -= new uScript_PersistentDataListenerInt.uScriptEventHandler(Instance_GreaterThanTargetEvent_11);
+         }
+      }
+      if (null != owner_Connection_183)
+      {
+         uScript_MonoBehaviourLateUpdate scriptComponent = owner_Connection_183.GetComponent<uScript_MonoBehaviourLateUpdate>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.OnLateUpdate -= new uScript_MonoBehaviourLateUpdate.uScriptEventHandler(Instance_OnLateUpdate_202);
+         }
+      }
+      if (null != Penny)
+      {
+         uScript_NGUI_UITweener scriptComponent = Penny.GetComponent<uScript_NGUI_UITweener>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_24);
+         }
+      }
+      if (null != TutDisplay)
+      {
+         uScript_NGUI_UITweener scriptComponent = TutDisplay.GetComponent<uScript_NGUI_UITweener>();
+         if (null != scriptComponent)
+         {
+            scriptComponent.TweenerFinishedEvent -= new uScript_NGUI_UITweener.uScriptEventHandler(Instance_TweenerFinishedEvent_80);
+         }
+      }
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_7.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_10.SetParent(g);
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_25.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_27.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_31.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_35.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_37.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_39.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_53.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_57.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_60.SetParent(g);
+      logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_61.SetParent(g);
+      logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_62.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_66.SetParent(g);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_74.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_78.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_79.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_84.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_85.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_87.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_88.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_90.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_92.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_96.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_98.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_105.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_107.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_111.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_113.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_114.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.SetParent(g);
+      logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_120.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_123.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_126.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_127.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_128.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_129.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_132.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_139.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_141.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_148.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_149.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_155.SetParent(g);
+      logic_uScriptAct_GetColorSettingsMainColor_uScriptAct_GetColorSettingsMainColor_157.SetParent(g);
+      logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_159.SetParent(g);
+      logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_164.SetParent(g);
+      logic_uScriptAct_SetColorSettingsMainColors_uScriptAct_SetColorSettingsMainColors_166.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_176.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_178.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_185.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_188.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_191.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_192.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_194.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_198.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_201.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_204.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_209.SetParent(g);
+      logic_uScriptAct_GetGameObjectActive_uScriptAct_GetGameObjectActive_213.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_217.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_222.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_223.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_224.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_225.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_231.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_234.SetParent(g);
+   }
+
+   public void Awake()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_221);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_27.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_79.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_149.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_27)
+      {
+         Relay_DrivenDelay_27();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_79)
+      {
+         Relay_DrivenDelay_79();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_149)
+      {
+         Relay_DrivenDelay_149();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_107)
+      {
+         Relay_Driven_107();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_128)
+      {
+         Relay_Driven_128();
+      }
+      if (true == logic_uScriptAct_InterpolateColorLinearSmooth_Driven_164)
+      {
+         Relay_Driven_164();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_217)
+      {
+         Relay_Driven_217();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_119.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_119);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_221);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_221.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_221);
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output1_119(object o, System.EventArgs e)
+   {
+      Relay_Output1_119();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output2_119(object o, System.EventArgs e)
+   {
+      Relay_Output2_119();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output3_119(object o, System.EventArgs e)
+   {
+      Relay_Output3_119();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output1_221(object o, System.EventArgs e)
+   {
+      Relay_Output1_221();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output2_221(object o, System.EventArgs e)
+   {
+      Relay_Output2_221();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output3_221(object o, System.EventArgs e)
+   {
+      Relay_Output3_221();
+   }
+
+   /// <summary>
+   /// The stage starts when the tutorial sends it StageStart; other signals are ignored.
+   /// </summary>
+   private void Relay_OnReceiveSignal_8()
+   {
+      local_SignalName_System_String = event_UnityEngine_GameObject_Signal_8;
+      Relay_In_7();
+   }
+
+   private void Relay_In_7()
+   {
+      logic_uScriptCon_CompareString_A_7 = local_SignalName_System_String;
+      logic_uScriptCon_CompareString_B_7 = local_StageStart_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_7.In(logic_uScriptCon_CompareString_A_7, logic_uScriptCon_CompareString_B_7);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_7.Same == true)
+      {
+         Relay_False_22();
+      }
+   }
+
+   private void Relay_True_22()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.True(out logic_uScriptAct_SetBool_Target_22);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_22;
+   }
+
+   private void Relay_False_22()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_22.False(out logic_uScriptAct_SetBool_Target_22);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_22;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_22.Out == true)
+      {
+         Relay_In_25();
+      }
+   }
+
+   private void Relay_In_25()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_25 = new System.String[] { local_40_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_25.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_25, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_25, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_25);
+      local_S3Text_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_25;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_25.Out == true)
+      {
+         Relay_In_39();
+      }
+   }
+
+   /// <summary>
+   /// The guide text of the stage goes on TutDisplay before the HUD is shown.
+   /// </summary>
+   private void Relay_In_39()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_39 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_39 = local_S3Text_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_39.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_39, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_39, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_39, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_39);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_39.Out == true)
+      {
+         Relay_TurnOn_26();
+      }
+   }
+
+   private void Relay_OnOut_26()
+   {
+   }
+
+   private void Relay_OffOut_26()
+   {
+   }
+
+   private void Relay_ToggleOut_26()
+   {
+   }
+
+   private void Relay_TurnOn_26()
+   {
+      logic_uScriptAct_Toggle_Target_26 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOn(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
+      Relay_In_35();
+   }
+
+   private void Relay_TurnOff_26()
+   {
+      logic_uScriptAct_Toggle_Target_26 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.TurnOff(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
+   }
+
+   private void Relay_Toggle_26()
+   {
+      logic_uScriptAct_Toggle_Target_26 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_26.Toggle(logic_uScriptAct_Toggle_Target_26, logic_uScriptAct_Toggle_IgnoreChildren_26);
+   }
+
+   private void Relay_In_35()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_35 = new UnityEngine.GameObject[] { HUDTutorial };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_35.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_35, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_35, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_35, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_35, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_35);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_35.Out == true)
+      {
+         Relay_In_66();
+      }
+   }
+
+   /// <summary>
+   /// Places the stage's pieces: the spawn manager lays out the special pattern ahead of the cart.
+   /// </summary>
+   private void Relay_In_14()
+   {
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_14 = PatternConfigName;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_14 = PatternIndexInConfig;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.In(logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistance_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistanceIsOffset_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_clearQueueObjects_14, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_applyRestriction_14);
+      if (logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_14.Out == true)
+      {
+         Relay_In_27();
+      }
+   }
+
+   /// <summary>
+   /// Once the pieces have arrived, the stage is open for its move and the bomb is placed.
+   /// </summary>
+   private void Relay_In_27()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_27.In(logic_uScriptAct_Delay_Duration_27, out logic_uScriptAct_Delay_TimeRemaining_27, logic_uScriptAct_Delay_SingleFrame_27);
+      logic_uScriptAct_Delay_DrivenDelay_27 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay == true)
+      {
+         Relay_False_98();
+      }
+   }
+
+   private void Relay_Stop_27()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_27.Stop(logic_uScriptAct_Delay_Duration_27, out logic_uScriptAct_Delay_TimeRemaining_27, logic_uScriptAct_Delay_SingleFrame_27);
+      logic_uScriptAct_Delay_DrivenDelay_27 = true;
+   }
+
+   private void Relay_DrivenDelay_27()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_27 = logic_uScriptAct_Delay_uScriptAct_Delay_27.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_27);
+      if (logic_uScriptAct_Delay_DrivenDelay_27 == true && logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay == true)
+      {
+         Relay_False_98();
+      }
+   }
+
+   /// <summary>
+   /// The first play-field row's sequence holds the lane of the bomb.
+   /// </summary>
+   private void Relay_In_57()
+   {
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_sequencePlayFieldRow_57 = PlayFieldRow1;
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_57.In(logic_uScriptAct_GetPlayFieldRowCurrentSequence_sequencePlayFieldRow_57, out logic_uScriptAct_GetPlayFieldRowCurrentSequence_currentSequence_57);
+      local_CurrentSequence_UnityEngine_GameObject = logic_uScriptAct_GetPlayFieldRowCurrentSequence_currentSequence_57;
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_57.Out == true)
+      {
+         Relay_In_53();
+      }
+   }
+
+   private void Relay_In_53()
+   {
+      logic_uScriptAct_GetSequenceLaneAtIndex_sequence_53 = local_CurrentSequence_UnityEngine_GameObject;
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_53.In(logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLaneIndex_53, logic_uScriptAct_GetSequenceLaneAtIndex_sequence_53, out logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLanePattern_53, logic_uScriptAct_GetSequenceLaneAtIndex_logWarningForOutOfBounds_53);
+      local_Lane2_UnityEngine_GameObject = logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLanePattern_53;
+      if (local_Lane2_UnityEngine_GameObject_previous != local_Lane2_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Lane2_UnityEngine_GameObject_previous = local_Lane2_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_53.Success == true)
+      {
+         Relay_In_60();
+      }
+   }
+
+   /// <summary>
+   /// How far along the lane the first row stands.
+   /// </summary>
+   private void Relay_In_60()
+   {
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_sequencePlayFieldRow_60 = PlayFieldRow1;
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_lanePattern_60 = local_Lane2_UnityEngine_GameObject;
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_60.In(logic_uScriptAct_GetPlayFieldRowLaneDistance_sequencePlayFieldRow_60, logic_uScriptAct_GetPlayFieldRowLaneDistance_lanePattern_60, out logic_uScriptAct_GetPlayFieldRowLaneDistance_localDistance_60, out logic_uScriptAct_GetPlayFieldRowLaneDistance_globalDistance_60);
+      local_Row1Distance_System_Single = logic_uScriptAct_GetPlayFieldRowLaneDistance_localDistance_60;
+      if (logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_60.Success == true)
+      {
+         Relay_In_62();
+      }
+   }
+
+   private void Relay_First_55()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_55 = local_List_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.First(logic_uScriptAct_AccessListGameObject_GameObjectList_55, logic_uScriptAct_AccessListGameObject_Index_55, out logic_uScriptAct_AccessListGameObject_GameObj_55);
+      local_Replace_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_55;
+   }
+
+   private void Relay_Last_55()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_55 = local_List_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.Last(logic_uScriptAct_AccessListGameObject_GameObjectList_55, logic_uScriptAct_AccessListGameObject_Index_55, out logic_uScriptAct_AccessListGameObject_GameObj_55);
+      local_Replace_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_55;
+   }
+
+   private void Relay_Random_55()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_55 = local_List_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.Random(logic_uScriptAct_AccessListGameObject_GameObjectList_55, logic_uScriptAct_AccessListGameObject_Index_55, out logic_uScriptAct_AccessListGameObject_GameObj_55);
+      local_Replace_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_55;
+   }
+
+   /// <summary>
+   /// The piece of the first row in the second lane is the one the bomb replaces.
+   /// </summary>
+   private void Relay_AtIndex_55()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_55 = local_List_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_55, logic_uScriptAct_AccessListGameObject_Index_55, out logic_uScriptAct_AccessListGameObject_GameObj_55);
+      local_Replace_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_55;
+      if (local_Replace_UnityEngine_GameObject_previous != local_Replace_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Replace_UnityEngine_GameObject_previous = local_Replace_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_55.Out == true)
+      {
+         Relay_In_61();
+      }
+   }
+
+   /// <summary>
+   /// The bomb (a special object) takes that piece's place; then the pointers are laid out.
+   /// </summary>
+   private void Relay_In_61()
+   {
+      logic_uScriptAct_ReplaceLaneObjects_sequenceManagerObj_61 = SequenceManager;
+      logic_uScriptAct_ReplaceLaneObjects_targetLaneForSpawn_61 = local_Lane2_UnityEngine_GameObject;
+      logic_uScriptAct_ReplaceLaneObjects_objectsToReplace_61 = new UnityEngine.GameObject[] { local_Replace_UnityEngine_GameObject };
+      logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_61.In(logic_uScriptAct_ReplaceLaneObjects_objectCategory_61, logic_uScriptAct_ReplaceLaneObjects_objectCategoryIndex_61, logic_uScriptAct_ReplaceLaneObjects_spawnCount_61, logic_uScriptAct_ReplaceLaneObjects_spawnDistance_61, logic_uScriptAct_ReplaceLaneObjects_spawnDistanceIsOffset_61, logic_uScriptAct_ReplaceLaneObjects_spawnDistanceExtent_61, logic_uScriptAct_ReplaceLaneObjects_sequenceManagerObj_61, logic_uScriptAct_ReplaceLaneObjects_targetLaneForSpawn_61, logic_uScriptAct_ReplaceLaneObjects_replaceOnLayer_61, logic_uScriptAct_ReplaceLaneObjects_objectsToReplace_61);
+      if (logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_61.Out == true)
+      {
+         Relay_In_120();
+      }
+   }
+
+   /// <summary>
+   /// A finished fade out (group 2) of the guide hides it and the HUD.
+   /// </summary>
+   private void Relay_TweenerFinishedEvent_24()
+   {
+      local_Group_System_Int32 = event_UnityEngine_GameObject_TweenGroup_24;
+      Relay_In_37();
+   }
+
+   private void Relay_In_37()
+   {
+      logic_uScriptCon_CompareInt_A_37 = local_Group_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_37.In(logic_uScriptCon_CompareInt_A_37, logic_uScriptCon_CompareInt_B_37);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_37.EqualTo == true)
+      {
+         Relay_TurnOff_31();
+      }
+   }
+
+   private void Relay_OnOut_31()
+   {
+   }
+
+   private void Relay_OffOut_31()
+   {
+   }
+
+   private void Relay_ToggleOut_31()
+   {
+   }
+
+   private void Relay_TurnOn_31()
+   {
+      logic_uScriptAct_Toggle_Target_31 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_31.TurnOn(logic_uScriptAct_Toggle_Target_31, logic_uScriptAct_Toggle_IgnoreChildren_31);
+   }
+
+   private void Relay_TurnOff_31()
+   {
+      logic_uScriptAct_Toggle_Target_31 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_31.TurnOff(logic_uScriptAct_Toggle_Target_31, logic_uScriptAct_Toggle_IgnoreChildren_31);
+      Relay_TurnOff_44();
+   }
+
+   private void Relay_Toggle_31()
+   {
+      logic_uScriptAct_Toggle_Target_31 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_31.Toggle(logic_uScriptAct_Toggle_Target_31, logic_uScriptAct_Toggle_IgnoreChildren_31);
+   }
+
+   private void Relay_OnOut_44()
+   {
+   }
+
+   private void Relay_OffOut_44()
+   {
+   }
+
+   private void Relay_ToggleOut_44()
+   {
+   }
+
+   private void Relay_TurnOn_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOn(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_TurnOff_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOff(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_Toggle_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.Toggle(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_ModificationEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+      Relay_In_221();
+   }
+
+   private void Relay_EqualToTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   private void Relay_LessThanTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   private void Relay_GreaterThanTargetEvent_11()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_11;
+      local_4_System_Int32 = event_UnityEngine_GameObject_CurrentValue_11;
+   }
+
+   /// <summary>
+   /// Only a change of the move's key can complete the stage; other keys are ignored.
+   /// </summary>
+   private void Relay_In_10()
+   {
+      logic_uScriptCon_CompareString_A_10 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_10 = local_16_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_10.In(logic_uScriptCon_CompareString_A_10, logic_uScriptCon_CompareString_B_10);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_10.Same == true)
+      {
+         Relay_TurnOn_234();
+      }
+   }
+
+   /// <summary>
+   /// The latch: only a stage that has not sent its completion yet goes on.
+   /// </summary>
+   private void Relay_In_5()
+   {
+      logic_uScriptCon_CompareBool_Bool_5 = local_SentComplete_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.In(logic_uScriptCon_CompareBool_Bool_5);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_5.False == true)
+      {
+         Relay_True_2();
+      }
+   }
+
+   private void Relay_True_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.True(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_2.Out == true)
+      {
+         Relay_In_78();
+         Relay_In_88();
+      }
+   }
+
+   private void Relay_False_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.False(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+   }
+}

@@ -26,11 +26,17 @@ public class TutorialTests : IDisposable
         return screen.ToString();
     }
 
-    // a value the run writes as a move is made, as the match test writes it
+    // a value the run writes as a move is made, as the match test writes it (a count that goes up)
     void Move(string key)
     {
-        PersistentData.Instance.SetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Temporary, 1);
+        int count = PersistentData.Instance.GetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Temporary, 0);
+        PersistentData.Instance.SetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Temporary, count + 1);
         player.Run(0.5f);
+    }
+
+    static bool Active()
+    {
+        return PersistentData.Instance.GetBool("TutorialActive", PersistentData.Collection.Global, PersistentData.DataType.Persistent, false);
     }
 
     static string Text(string name)
@@ -40,14 +46,15 @@ public class TutorialTests : IDisposable
     }
 
     [Fact]
-    public void AMatchOfThreeCompletesTheStageAndTheLastStageEndsTheTutorial()
+    public void AMatchOfThreeCompletesTheStageAndTheNextStageStarts()
     {
-        string seen = Play("show", "drag g12 0 -60", "show", "wait 3", "show", "data TutorialActive");
+        string seen = Play("show", "drag g12 0 -60", "show", "wait 3", "show", "data TutorialStage", "data TutorialActive");
         string[] parts = seen.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
         Assert.Contains("label TutDisplay: stage 2", parts[1]);
         Assert.Contains("label TutDisplay: flavor 2", parts[2]);
-        Assert.DoesNotContain("panel HUDTutorial", parts[3]);
-        Assert.Contains("TutorialActive = False", seen);
+        Assert.Contains("label TutDisplay: stage 3", parts[3]);
+        Assert.Contains("TutorialStage = 1", seen);
+        Assert.Contains("TutorialActive = True", seen);
     }
 
     [Fact]
@@ -62,13 +69,28 @@ public class TutorialTests : IDisposable
         Move("data_match_3");
         Assert.Equal("flavor 2", Text("TutDisplay"));
         player.Run(3f);
-        Assert.False(PersistentData.Instance.GetBool("TutorialActive", PersistentData.Collection.Global, PersistentData.DataType.Persistent, true));
+        Assert.Equal("stage 3", Text("TutDisplay"));
+
+        Move("data_match_current");
+        player.Run(3f);
+        Assert.Equal("stage 3", Text("TutDisplay"));
+        Assert.True(Active());
+
+        // the last stage's move ends the tutorial
+        Move("data_match_3");
+        Assert.Equal("flavor 3", Text("TutDisplay"));
+        player.Run(5f);
+        Assert.False(Active());
+        Assert.Null(Text("TutDisplay"));
     }
 
     [Fact]
     public void AFinishedTutorialStaysHiddenInTheNextRun()
     {
         Play("drag g12 0 -60", "wait 3");
+        Move("data_match_3");
+        player.Run(5f);
+        Assert.False(Active());
         Jobs.Stop();
         string seen = Play("show");
         Assert.DoesNotContain("panel HUDTutorial", seen);

@@ -3,6 +3,16 @@ using UnityEngine;
 // Job 6: the track, the cart and health.
 public static partial class Jobs
 {
+    // The run's starting field: the middle lane full, the others with room for one more piece.
+    static readonly string[] RunLayout =
+    {
+        "..3..",
+        "34145",
+        "12212",
+        "43534",
+        "15352",
+    };
+
     [Job("run")]
     static void Run(Player player)
     {
@@ -18,7 +28,7 @@ public static partial class Jobs
         });
         EngineHost.LoadScene("Game");
         player.Run(0.5f);
-        FillPlayField(player, field, PlayLayout);
+        FillPlayField(player, field, RunLayout);
         // the run starts as the menu's Play starts it: the game's event, and the characters' signal
         uScriptCustomEvent.BroadcastCustomEvent("EnterGameplay", null);
         GameObject characters = GameObject.Find("Characters");
@@ -36,6 +46,15 @@ public static partial class Jobs
         LanePattern[] lanes = manager.sequences[0].lanes;
         SequenceManagement_Component track = manager.sequences[0].gameObject.AddComponent<SequenceManagement_Component>();
         track.ToggleList = new GameObject[0];
+
+        // the play field hears the run's health, that a full lane's hit lowers by one point
+        GameObject fieldObj = field.gameObject;
+        fieldObj.SetActive(false);
+        PlayField_Component fieldGraph = fieldObj.GetComponent<PlayField_Component>();
+        fieldGraph.KnockbackDmg = 1f;
+        fieldGraph.ObjectLayers = 1 << PieceLayer;      // what the handbrake clears
+        fieldObj.AddComponent<PersistentDataListenerFloat>().persistentDataTargets = new[] { HealthTarget() };
+        fieldObj.SetActive(true);
 
         // pieces come from the pool by the spawn manager's patterns: a row of five, one colour a lane
         GameObject pool = Make("LaneObjectPool");
@@ -84,13 +103,7 @@ public static partial class Jobs
         }
         GameObject healthObj = Make("Health", null, false);
         PersistentDataListenerFloat listener = healthObj.AddComponent<PersistentDataListenerFloat>();
-        PersistentDataListenerFloat.TargetDataFloat target = new PersistentDataListenerFloat.TargetDataFloat();
-        target.stringKey = "data_health_current";
-        target.collection = PersistentData.Collection.SESSION;
-        target.type = PersistentData.DataType.Temporary;
-        target.targetValue = 0f;
-        target.targetKeyValue = new PersistentDataListener.TargetValueKeyData();
-        listener.persistentDataTargets = new[] { target };
+        listener.persistentDataTargets = new[] { HealthTarget() };
         healthObj.AddComponent<uScript_ReceiveSignal>();
         HealthBar_Component health = healthObj.AddComponent<HealthBar_Component>();
         health.HealthX1 = marks[0];
@@ -148,6 +161,17 @@ public static partial class Jobs
         graph.AnimObject = model;
         graph.MatchLayerMask = 1 << PieceLayer;
         return piece;
+    }
+
+    static PersistentDataListenerFloat.TargetDataFloat HealthTarget()
+    {
+        PersistentDataListenerFloat.TargetDataFloat target = new PersistentDataListenerFloat.TargetDataFloat();
+        target.stringKey = "data_health_current";
+        target.collection = PersistentData.Collection.SESSION;
+        target.type = PersistentData.DataType.Temporary;
+        target.targetValue = 0f;
+        target.targetKeyValue = new PersistentDataListener.TargetValueKeyData();
+        return target;
     }
 
     static GameObject Spot(string name, float x, float z)

@@ -1013,5 +1013,12 @@ public partial class PlayField : uScriptLogic
 		// The hit objects may be replaced again once they are cleared.
 		logic_uScriptAct_SetLaneObjectsCanBeReplaced_laneObjects_633 = local_HitList_UnityEngine_GameObjectArray;
 		logic_uScriptAct_SetLaneObjectsCanBeReplaced_uScriptAct_SetLaneObjectsCanBeReplaced_633.In( logic_uScriptAct_SetLaneObjectsCanBeReplaced_laneObjects_633, logic_uScriptAct_SetLaneObjectsCanBeReplaced_canBeReplaced_633 );
+		// The full lane hits the cart: its objects join the hit total (549 sets the count that
+		// node 503 clears up to), then the hit starts or, while one runs, only lowers health.
+		if ( logic_uScriptAct_SetLaneObjectsCanBeReplaced_uScriptAct_SetLaneObjectsCanBeReplaced_633.Out == true )
+		{
+			Relay_AddToList_549();
+			Relay_In_543();
+		}
 	}
 }

@@ -49,6 +49,7 @@ public class SequencePlayFieldRow : MonoBehaviour
 	protected bool updateCurrentLanes = true;		// false while a camera lays out the row
 	protected readonly List<SequencePlayFieldLaneObject> added = new List<SequencePlayFieldLaneObject>();
 	protected readonly List<SequencePlayFieldLaneObject> pending = new List<SequencePlayFieldLaneObject>();
+	private bool arriving;		// a pending object is joining as the row reaches it
 	private readonly List<LaneObject> inRange = new List<LaneObject>();
 	private readonly List<LaneObject> seen = new List<LaneObject>();
 	private readonly List<Transform> markers = new List<Transform>();
@@ -149,8 +150,17 @@ public class SequencePlayFieldRow : MonoBehaviour
 			float objDistance = GetGlobalDistance(obj.LaneObject);
 			if (manager.GetDistanceDelta(objDistance, manager.CurrentDistance + element.distanceOffset) <= 0f)
 			{
-				if (AddObjectToRow(obj, false, true))
+				// the play field adds it and reports the add; a full lane refuses it
+				arriving = true;
+				bool joined = Owner != null ? Owner.AddObjectToPlayFieldRow(obj, this, true, false) : AddObjectToRow(obj, false, true);
+				arriving = false;
+				if (joined)
 					i = -1;		// the pending list changed
+				else if (pending.Remove(obj))
+				{
+					obj.SetPendingAddToPlayFieldRow(this, false);
+					i = -1;
+				}
 			}
 		}
 
@@ -423,6 +433,9 @@ public class SequencePlayFieldRow : MonoBehaviour
 		if (element == null)
 			return false;
 		if (testLaneOccupation && TestLaneOccupation(obj, AddState.Added, false, false))
+			return false;
+		// an arriving object finds its lane position taken: the lane is full
+		if (arriving && TestLaneOccupation(obj, AddState.Added, false, false))
 			return false;
 
 		RemoveFromPendingAdd(obj);

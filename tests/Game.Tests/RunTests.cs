@@ -30,71 +30,71 @@ public class RunTests : IDisposable
         return screen.ToString();
     }
 
-    // what a full lane's hit does to the run's health: the play field lowers the value by one
-    static void Hit()
-    {
-        PersistentData.Instance.AddFloat("data_health_current", PersistentData.Collection.SESSION, PersistentData.DataType.Temporary, -1f, 0f);
-    }
-
     static float Health()
     {
         return PersistentData.Instance.GetFloat("data_health_current", PersistentData.Collection.SESSION, PersistentData.DataType.Temporary, -1f);
     }
 
     [Fact]
-    public void TheTrackBringsPiecesAndEachHitShowsAMarkUntilNoHealthIsLeft()
+    public void TheTrackBringsPiecesAndAFullLaneHitsTheCart()
     {
         Start();
         SequenceManager manager = UnityEngine.Object.FindObjectOfType<SequenceManager>();
         float before = manager.CurrentDistance;
         Assert.Equal(3f, Health());
-        string start = Play("wait 5", "show");
-        Assert.DoesNotContain("texture HealthX", start);
-        Assert.Contains("Touch", start);      // a spawned piece has joined a row
+        string wave = Play("wait 3", "show");
         Assert.True(manager.CurrentDistance > before);
-
-        Hit();
-        string once = Play("wait 1", "show");
-        Assert.Contains("texture HealthX1: HealthIcon", once);
-        Assert.DoesNotContain("texture HealthX2", once);
-
-        Hit();
-        Hit();
-        string none = Play("wait 4", "show");
-        Assert.Contains("texture HealthX2: HealthIcon", none);
-        Assert.Contains("texture HealthX3: HealthIcon", none);
-        Assert.Equal(0f, Health());
+        Assert.Contains("row 0: Touch1:Color1 Touch3:Color3 . Touch2:Color2 Touch4:Color4", wave);   // lanes with room take the pieces
+        Assert.Contains("row 1: g10:Color3 g11:Color4 . g13:Color4 g14:Color5", wave);               // the full middle lane is cleared
+        Assert.Contains("texture HealthX1: HealthIcon", wave);
+        Assert.DoesNotContain("texture HealthX2", wave);
+        Assert.Equal(2f, Health());
     }
 
     [Fact]
-    public void OnlyTheLastHitSignalsTheRetryOffer()
+    public void FullLanesTakeAPointEachAndTheLastOneOffersTheRetry()
     {
         Start();
         GameObject healthObj = GameObject.Find("Health");
         string signal = null;
         healthObj.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signal = e.Signal;
 
-        Hit();
-        player.Run(5f);
+        player.Run(3f);
+        Assert.Equal(2f, Health());
         Assert.Null(signal);
 
-        Hit();
-        Hit();
-        player.Run(5f);         // past the stop period
+        // the next row of pieces finds the other lanes full
+        string none = Play("wait 18", "show");
+        Assert.Equal(0f, Health());
+        Assert.Contains("texture HealthX3: HealthIcon", none);
         Assert.Equal("Retry", signal);
     }
 
     [Fact]
-    public void ADoubleTapSpendsAHandbrakeAndWithNoneLeftDoesNothing()
+    public void ADoubleTapSpendsAHandbrakeThatSlowsAndClearsAndWithNoneLeftDoesNothing()
     {
         Start();
+        SequenceManager manager = UnityEngine.Object.FindObjectOfType<SequenceManager>();
         Assert.Contains("data_own_handbrake = 3", Play("data data_own_handbrake"));
-        UICamera.HostDoubleClick(GameObject.Find("g22"));
-        Assert.Contains("data_own_handbrake = 2", Play("wait 1", "data data_own_handbrake"));
+        UICamera.HostDoubleClick(GameObject.Find("g11"));
+        string braked = Play("wait 0.5", "data data_own_handbrake", "show");
+        Assert.Contains("data_own_handbrake = 2", braked);
+        Assert.Contains("row 1: . . . . .", braked);
+        Assert.True(manager.CurrentBaseSpeed < 12f);
+        Assert.Equal(3f, Health());         // the full lane was cleared before it hit
+    }
 
+    [Fact]
+    public void ADoubleTapWithNoHandbrakeLeftDoesNothing()
+    {
+        Start();
+        SequenceManager manager = UnityEngine.Object.FindObjectOfType<SequenceManager>();
         PersistentData.Instance.SetInt("data_own_handbrake", PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0);
-        UICamera.HostDoubleClick(GameObject.Find("g22"));
-        Assert.Contains("data_own_handbrake = 0", Play("wait 1", "data data_own_handbrake"));
+        UICamera.HostDoubleClick(GameObject.Find("g11"));
+        string tapped = Play("wait 0.5", "data data_own_handbrake", "show");
+        Assert.Contains("data_own_handbrake = 0", tapped);
+        Assert.Contains("g11:Color4", tapped);
+        Assert.Equal(12f, manager.CurrentBaseSpeed);
     }
 
     [Fact]

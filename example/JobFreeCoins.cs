@@ -21,6 +21,7 @@ public static partial class Jobs
         EngineHost.RegisterScene("FreeCoins", () =>
         {
             Make<PersistentData>("PersistentData");
+            new uScriptAct_LoadPersistentData().In(false);   // as the first scene's Init graph does
             Make<LocalizationLanguageSelector>("Localization");
             Make<StartingValues_Component>("StartingValues");
             // the offers that are on and the sign-in reward come with the game's settings for this run

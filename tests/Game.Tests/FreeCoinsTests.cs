@@ -46,6 +46,15 @@ public class FreeCoinsTests : IDisposable
     }
 
     [Fact]
+    public void TheNextStartSeesTheSavedDataAndDoesNotSeedAgain()
+    {
+        Play("click FacebookConnect", "wait 1");
+        string next = Play("data BankedCoins", "data FBLogin");
+        Assert.Contains("BankedCoins = 2600", next);
+        Assert.Contains("FBLogin = True", next);
+    }
+
+    [Fact]
     public void EachOfferPaysOnceAndStaysClaimedOnTheNextStart()
     {
         string first = Play("show", "click Twitter", "wait 1", "click YouTube", "wait 1", "data BankedCoins");

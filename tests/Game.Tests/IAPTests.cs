@@ -12,6 +12,7 @@ public class IAPTests : IDisposable
 
     public void Dispose()
     {
+        StoreKitBinding.HostCanMakePayments = true;
         EngineHost.Reset();
         EngineHost.DataPath = null;
         if (Directory.Exists(folder)) Directory.Delete(folder, true);
@@ -43,12 +44,38 @@ public class IAPTests : IDisposable
     }
 
     [Fact]
-    public void TooFewCoinsShowsTheShortfallAndTheUnpaidStoreAddsNothing()
+    public void TooFewCoinsOffersThePackAndTheUnpaidStoreAddsNothing()
     {
-        string seen = Play("click BuyCartButton", "wait 1", "show", "data BankedCoins");
-        Assert.Contains("label PromptTitle: Not enough", seen);
-        Assert.Contains("label PromptMessage: You need 400 more coins.", seen);
+        string seen = Play("show", "click BuyCartButton", "wait 1", "show");
+        Assert.Contains("label Price_coins_pack_small: $0.99", seen);
+        Assert.Contains("label ConfirmMessage: You need 400 more coins. Buy 1,000 coins?", seen);
+        seen = Play("click ConfirmYes", "show", "wait 1", "show", "data BankedCoins");
+        Assert.Contains("label BlockerMessage: Talking to the store...", seen);
+        Assert.Contains("label PromptMessage: The store did not take the payment.", seen);
         Assert.Contains("BankedCoins = 100", seen);
+    }
+
+    [Fact]
+    public void AConfirmedOfferThatThePlayerPaysAddsThePackOnce()
+    {
+        Play("click BuyBoostButton", "wait 1");
+        StoreKitBinding.HostCompleteNextPurchase("gems_pack_small");
+        Assert.Contains("label PromptMessage: Your purchase is complete.", Play("click ConfirmYes", "wait 1", "show"));
+        Assert.Equal(150, Banked("BankedGems"));
+        Play("click PromptOK", "wait 1", "click BuyBoostButton", "wait 1", "click ConfirmYes", "wait 1");
+        Assert.Equal(150, Banked("BankedGems"));
+    }
+
+    [Fact]
+    public void WithPaymentsOffTheShopShowsThePromptAndAsksNothing()
+    {
+        Play();
+        StoreKitBinding.HostCanMakePayments = false;
+        string seen = Play("click BuyCartButton", "wait 1", "show", "click PromptOK", "wait 1", "click Buy_coins_pack_small", "wait 1", "show");
+        Assert.DoesNotContain("ConfirmPanel", seen);
+        Assert.DoesNotContain("BlockerPanel", seen);
+        Assert.Contains("label PromptMessage: This device does not allow purchases.", seen);
+        Assert.Equal(100, Banked("BankedCoins"));
     }
 
     [Fact]

@@ -33,7 +33,17 @@ public class Player
         string arg = words.Length > 1 ? words[1] : null;
         switch (verb)
         {
-            case "click": WithObject(arg, go => UICamera.HostClick(go)); break;
+            case "click":
+                WithObject(arg, go =>
+                {
+                    // `click NAME 2` taps twice within the double-click time: a double tap
+                    for (int n = words.Length > 2 ? (int)Number(words, 2) : 1; n > 0; n--)
+                    {
+                        UICamera.HostClick(go);
+                        if (n > 1) Run(0.1f);
+                    }
+                });
+                break;
             case "press": WithObject(arg, go => { pressed = go; UICamera.HostPress(go); }); break;
             case "release":
                 WithObject(arg, go =>

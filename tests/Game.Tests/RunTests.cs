@@ -76,8 +76,7 @@ public class RunTests : IDisposable
         Start();
         SequenceManager manager = UnityEngine.Object.FindObjectOfType<SequenceManager>();
         Assert.Contains("data_own_handbrake = 3", Play("data data_own_handbrake"));
-        UICamera.HostDoubleClick(GameObject.Find("g11"));
-        string braked = Play("wait 0.5", "data data_own_handbrake", "show");
+        string braked = Play("click g11 2", "data data_own_handbrake", "show");
         Assert.Contains("data_own_handbrake = 2", braked);
         Assert.Contains("row 1: . . . . .", braked);
         Assert.True(manager.CurrentBaseSpeed < 12f);
@@ -90,8 +89,7 @@ public class RunTests : IDisposable
         Start();
         SequenceManager manager = UnityEngine.Object.FindObjectOfType<SequenceManager>();
         PersistentData.Instance.SetInt("data_own_handbrake", PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0);
-        UICamera.HostDoubleClick(GameObject.Find("g11"));
-        string tapped = Play("wait 0.5", "data data_own_handbrake", "show");
+        string tapped = Play("click g11 2", "data data_own_handbrake", "show");
         Assert.Contains("data_own_handbrake = 0", tapped);
         Assert.Contains("g11:Color4", tapped);
         Assert.Equal(12f, manager.CurrentBaseSpeed);

@@ -48,8 +48,7 @@ public static partial class Jobs
         foreach (string[] pack in Packs) StoreKitBinding.HostSetProduct(pack[0], pack[1], pack[2], pack[3], pack[4], pack[0] != "starter_pack");
         string[] ids = new string[Packs.Length];
         for (int i = 0; i < Packs.Length; i++) ids[i] = Packs[i][0];
-        // the game starts as in the start job; its loading scene asks the store for the two packs
-        // that it names, so the other two stay unknown to the store
+        // the game starts as in the start job; its loading scene asks the store for the packs
         StartUp(player);
         EngineHost.RegisterScene("Main", () =>
         {

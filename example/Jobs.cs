@@ -109,7 +109,7 @@ public static partial class Jobs
             graph.TitleScreen0480 = "Title0480";
             graph.TitleScreen1280 = "Title1280";
             graph.TitleScreenMax = "TitleMax";
-            graph.IAPProducts = new[] { "coins_pack_small", "gems_pack_small" };
+            graph.IAPProducts = new[] { "coins_pack_small", "coins_pack_large", "gems_pack_small", "starter_pack" };
             graph.AppLovinSDKKey = "applovin-sdk-key";
             graph.AdColony_iOS_AppId = "adcolony-app";
             graph.AdColony_iOS_ZoneIds = new[] { "zone-video" };

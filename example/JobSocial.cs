@@ -22,6 +22,26 @@ public static partial class Jobs
         {
             Make<PersistentData>("PersistentData");
             Make<StartingValues_Component>("StartingValues");
+            // the scene's constants: the sign-in rewards (amount and currency key) and the beat rewards
+            GameObject constantData = Make("SocialConstants", null, false);
+            PersistentDataConstantData constants = constantData.AddComponent<PersistentDataConstantData>();
+            constants.dataInt = new[]
+            {
+                Constant<PersistentDataConstantData.ConstantDataInt, int>("facebook_login_reward", 2500),
+                Constant<PersistentDataConstantData.ConstantDataInt, int>("gamecenter_login_reward", 1000),
+                Constant<PersistentDataConstantData.ConstantDataInt, int>("social_score_beat_reward", 100),
+                Constant<PersistentDataConstantData.ConstantDataInt, int>("social_challenge_beat_reward", 250),
+            };
+            constants.dataString = new[]
+            {
+                Constant<PersistentDataConstantData.ConstantDataString, string>("facebook_login_reward", "BankedCoins"),
+                Constant<PersistentDataConstantData.ConstantDataString, string>("gamecenter_login_reward", "BankedCoins"),
+            };
+            // the ads settings' switch for the sign-in coins, which the ads manager writes in the game
+            constants.dataBool = new[] { Constant<PersistentDataConstantData.ConstantDataBool, bool>("FCFBCOn", true) };
+            constants.dataBool[0].type = PersistentData.DataType.Persistent;
+            constants.dataBool[0].isConstant = false;
+            constantData.SetActive(true);
             Make<SocialSharingInterface>("SocialSharingInterface");
             // the screen wakes with its fields set, as a scene's objects do
             GameObject menu = Make("SocialMenu", null, false);
@@ -35,16 +55,14 @@ public static partial class Jobs
             item.ScoreLabel = Label("Score", "", friend).gameObject;
             item.PositionLabel = Label("Position", "", friend).gameObject;
             item.BackgroundWidget = Make<UISprite>("Background", friend).gameObject;
-            item.ChallengeButton = Make<UISprite>("Challenge", friend).gameObject;
+            item.ChallengeButton = RowButton("Challenge", friend);
             item.RequestIcon = Make<UISprite>("RequestIcon", friend).gameObject;
             item.InfoWidgets = new[] { item.NameLabel, item.ScoreLabel, item.PositionLabel };
             GameObject invite = Make("InviteRow", prefabs);
             SocialItem_Component inviteItem = invite.AddComponent<SocialItem_Component>();
             inviteItem.NameLabel = Label("Name", "", invite).gameObject;
-            inviteItem.ScoreLabel = Label("Score", "", invite).gameObject;
-            inviteItem.PositionLabel = Label("Position", "", invite).gameObject;
             inviteItem.BackgroundWidget = Make<UISprite>("Background", invite).gameObject;
-            inviteItem.ChallengeButton = Make<UISprite>("Invite", invite).gameObject;
+            inviteItem.ChallengeButton = RowButton("Invite", invite);
             inviteItem.RequestIcon = Make<UISprite>("RequestIcon", invite).gameObject;
             inviteItem.InfoWidgets = new[] { inviteItem.NameLabel };
             GameObject header = Make("HeaderRow", prefabs);
@@ -59,7 +77,7 @@ public static partial class Jobs
             chal.BackgroundWidget = Make<UISprite>("Background", challenge).gameObject;
             chal.InfoWidgets = new[] { chal.NameLabel, chal.ScoreLabel };
 
-            GameObject lists = Make("SocialLists", menu);
+            GameObject lists = Make("SocialLists");
             SocialLists_Component social = lists.AddComponent<SocialLists_Component>();
             social.SocialMenuPanel = menu;
             social.FriendPrefab = friend;
@@ -87,6 +105,7 @@ public static partial class Jobs
             social.FBFriendList = Make("FBFriendList", fbView);
             GameObject fbLogin = Make("FBLoginPanel", menu, false);
             fbLogin.AddComponent<UIPanel>();
+            LoginTweens(fbLogin);
             social.FBLoginPanel = fbLogin;
             social.FBLoginButton = Make<UISprite>("FBLoginButton", fbLogin).gameObject;
             GameObject gcView = Make("GCScrollView", menu, false);
@@ -95,6 +114,7 @@ public static partial class Jobs
             social.GCFriendList = Make("GCFriendList", gcView);
             GameObject gcLogin = Make("GCLoginPanel", menu, false);
             gcLogin.AddComponent<UIPanel>();
+            LoginTweens(gcLogin);
             social.GCLoginPanel = gcLogin;
             social.GCLoginButton = Make<UISprite>("GCLoginButton", gcLogin).gameObject;
 
@@ -109,9 +129,40 @@ public static partial class Jobs
             share.FBCoinsIcon = Make<UISprite>("FBCoinsIcon", sharing).gameObject;
             share.TWCoinsIcon = Make<UISprite>("TWCoinsIcon", sharing).gameObject;
             share.Label = Label("ShareTotal", "", sharing).gameObject;
-            menu.SetActive(true);
         });
         EngineHost.LoadScene("Social");
+        player.Run(0.1f);
+        // the menu opens the social screen, as the main menu does
+        GameObject.Find("SocialLists").GetComponent<SocialLists_Component>().SocialMenuPanel.SetActive(true);
         player.Run(0.5f);
+    }
+
+    // A row's button: the graph turns it off (its collider) where it may not be pressed.
+    static GameObject RowButton(string name, GameObject row)
+    {
+        GameObject button = Make<UIButton>(name, row).gameObject;
+        button.AddComponent<UISprite>();
+        button.AddComponent<BoxCollider>();
+        return button;
+    }
+
+    // A sign-in panel fades in (group 1) while signed out and fades out (group 2) once signed in.
+    static void LoginTweens(GameObject panel)
+    {
+        TweenAlpha show = panel.AddComponent<TweenAlpha>();
+        show.from = 0f;
+        show.tweenGroup = 1;
+        show.duration = 0.25f;
+        show.enabled = false;
+        TweenAlpha hide = panel.AddComponent<TweenAlpha>();
+        hide.to = 0f;
+        hide.tweenGroup = 2;
+        hide.duration = 0.25f;
+        hide.enabled = false;
+    }
+
+    static T Constant<T, V>(string key, V value) where T : PersistentDataConstantData.ConstantData<V>, new()
+    {
+        return new T { key = key, collection = PersistentData.Collection.Settings, type = PersistentData.DataType.Temporary, data = value };
     }
 }

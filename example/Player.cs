@@ -92,7 +92,7 @@ public class Player
     public void Show()
     {
         foreach (UIPanel panel in UnityEngine.Object.FindObjectsOfType<UIPanel>())
-            if (panel.gameObject.activeInHierarchy) output.WriteLine("panel " + panel.name);
+            if (panel.gameObject.activeInHierarchy && panel.alpha > 0f) output.WriteLine("panel " + panel.name);
         foreach (UILabel label in UnityEngine.Object.FindObjectsOfType<UILabel>())
             if (label.gameObject.activeInHierarchy) output.WriteLine("label " + label.name + ": " + label.text);
         foreach (UISlider slider in UnityEngine.Object.FindObjectsOfType<UISlider>())

@@ -127,16 +127,12 @@ public partial class SocialItem : uScriptLogic
     System.Boolean logic_uScriptCon_CompareBool_Bool_50 = (bool)false;
     System.Boolean logic_uScriptCon_CompareBool_Bool_52 = (bool)false;
     System.Int32 logic_uScriptAct_FB_GetUserIdFromIndex_index_54 = default(System.Int32);
-    /// <summary>
-    /// The FB lookup reads from the alphabetical list while the GC lookup below reads from the
-    /// global high-score list, so the same Index can name different users on each service.
-    /// </summary>
-    SocialDataManager.UserListType logic_uScriptAct_FB_GetUserIdFromIndex_listType_54 = SocialDataManager.UserListType.AtoZ;
+    SocialDataManager.UserListType logic_uScriptAct_FB_GetUserIdFromIndex_listType_54 = SocialDataManager.UserListType.GlobalHighScore;
     System.String logic_uScriptAct_FB_GetUserIdFromIndex_id_54 = default(System.String);
     System.Boolean logic_uScriptAct_SetBool_Target_55 = (bool)false;
     System.Int32 logic_uScriptAct_GC_GetUserIdFromIndex_index_72 = default(System.Int32);
     /// <summary>
-    /// GC rows are ordered by global high score, not by name like the FB rows.
+    /// GC rows are ordered by global high score, as the FB rows are.
     /// </summary>
     SocialDataManager.UserListType logic_uScriptAct_GC_GetUserIdFromIndex_listType_72 = SocialDataManager.UserListType.GlobalHighScore;
     System.String logic_uScriptAct_GC_GetUserIdFromIndex_id_72 = default(System.String);

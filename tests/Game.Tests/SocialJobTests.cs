@@ -61,4 +61,52 @@ public class SocialJobTests : IDisposable
         Assert.Single(System.Text.RegularExpressions.Regex.Matches(again, "label Name: Ann"));
         Assert.Contains("label Score: 1500", again);
     }
+
+    // the sign-in reward is paid once, into the currency the scene names, and the sign-in panel fades out
+    [Fact]
+    public void SigningInPaysTheRewardOnceAndHidesTheSignInPanel()
+    {
+        string first = Play("click FBButton", "click FBLoginButton", "wait 2", "data BankedCoins");
+        Assert.Contains("BankedCoins = 2600", first);
+        Assert.Equal(0f, GameObject.Find("FBLoginPanel").GetComponent<UIPanel>().alpha);
+        Play("click GCButton", "click FBButton", "wait 1");
+        Assert.Equal(0f, GameObject.Find("FBLoginPanel").GetComponent<UIPanel>().alpha);
+        Jobs.Stop();
+        player = null;
+        string again = Play("click FBButton", "click FBLoginButton", "wait 2", "data BankedCoins");
+        Assert.Contains("BankedCoins = 2600", again);
+    }
+
+    // players of the game by score with the local player among them; a friend without it only among the invites
+    [Fact]
+    public void TheLeaderboardRanksPlayersAndTheInvitesHoldTheOthers()
+    {
+        string shown = Play("click FBButton", "click FBLoginButton", "wait 2", "show");
+        string board = shown.Substring(shown.IndexOf("label Header: leader header"));
+        int invites = board.IndexOf("label Header: invite header");
+        Assert.True(invites > 0);
+        string players = board.Substring(0, invites);
+        Assert.True(players.IndexOf("Name: Ann") < players.IndexOf("Name: Bob") && players.IndexOf("Name: Bob") < players.IndexOf("Name: Me"));
+        Assert.DoesNotContain("Name: Cy", players);
+        Assert.Contains("Name: Cy", board.Substring(invites));
+    }
+
+    // a friend can be challenged once; the local player not at all
+    [Fact]
+    public void ChallengingAFriendSendsOneRequest()
+    {
+        string sent = Play("click FBButton", "click FBLoginButton", "wait 2", "click FBFriendList/0/Challenge", "wait 1", "click FBFriendList/0/Challenge", "wait 1", "data data_social_requests");
+        Assert.Contains("data_social_requests = 1", sent);
+        string self = Play("click FBFriendList/2/Challenge", "wait 1", "data data_social_requests");
+        Assert.Contains("data_social_requests = 1", self);
+    }
+
+    // Game Center pays its own reward and its challenge rows show the beat reward
+    [Fact]
+    public void GameCenterSignInPaysItsRewardAndShowsTheChallengeReward()
+    {
+        string shown = Play("click GCButton", "click GCLoginButton", "wait 2", "show", "data BankedCoins");
+        Assert.Contains("label Reward: 250", shown);
+        Assert.Contains("BankedCoins = 1100", shown);
+    }
 }

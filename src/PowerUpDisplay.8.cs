@@ -54,7 +54,7 @@ public partial class PowerUpDisplay : uScriptLogic
 		}
 		// A null anchor skips the event wiring above but is still passed to SetParent here.
 		logic_uScriptAct_SetParent_Parent_188 = local_Anchor_UnityEngine_GameObject;
-		logic_uScriptAct_SetParent_uScriptAct_SetParent_188.In(logic_uScriptAct_SetParent_Target_188, logic_uScriptAct_SetParent_Parent_188);
+		logic_uScriptAct_SetParent_uScriptAct_SetParent_188.In(this.logic_uScriptAct_SetParent_Target_188, logic_uScriptAct_SetParent_Parent_188);
 		if (logic_uScriptAct_SetParent_uScriptAct_SetParent_188.Out)
 		{
 			Relay_TurnOn_110();
@@ -66,7 +66,7 @@ public partial class PowerUpDisplay : uScriptLogic
 		List<object> logic_uScriptAct_Log_Target_192 = new List<object>();
 		logic_uScriptAct_Log_Target_192.Add( this.owner_Connection_191 );
 		this.logic_uScriptAct_Log_Target_192 = logic_uScriptAct_Log_Target_192.ToArray();
-		logic_uScriptAct_Log_uScriptAct_Log_192.In(logic_uScriptAct_Log_Prefix_192, logic_uScriptAct_Log_Target_192, logic_uScriptAct_Log_Postfix_192);
+		logic_uScriptAct_Log_uScriptAct_Log_192.In(logic_uScriptAct_Log_Prefix_192, this.logic_uScriptAct_Log_Target_192, logic_uScriptAct_Log_Postfix_192);
 		if (logic_uScriptAct_Log_uScriptAct_Log_192.Out)
 		{
 			Relay_In_193();
@@ -91,7 +91,7 @@ public partial class PowerUpDisplay : uScriptLogic
 		}
 		logic_uScriptAct_SetGameObjectPosition_Target_197.Add( IconSprite );
 		this.logic_uScriptAct_SetGameObjectPosition_Target_197 = logic_uScriptAct_SetGameObjectPosition_Target_197.ToArray();
-		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_197.In(logic_uScriptAct_SetGameObjectPosition_Target_197, logic_uScriptAct_SetGameObjectPosition_Position_197, logic_uScriptAct_SetGameObjectPosition_AsOffset_197, logic_uScriptAct_SetGameObjectPosition_AsLocal_197);
+		logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_197.In(this.logic_uScriptAct_SetGameObjectPosition_Target_197, logic_uScriptAct_SetGameObjectPosition_Position_197, logic_uScriptAct_SetGameObjectPosition_AsOffset_197, logic_uScriptAct_SetGameObjectPosition_AsLocal_197);
 		if (logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_197.Out)
 		{
 			Relay_In_296();
@@ -422,7 +422,7 @@ public partial class PowerUpDisplay : uScriptLogic
 		}
 		logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_241.Add( IconSprite );
 		this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_241 = logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_241.ToArray();
-		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_241.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_241, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_241, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_241, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_241, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_241);
+		logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_241.In(this.logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_241, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_241, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_241, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_241, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_241);
 		if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_241.Out)
 		{
 			Relay_In_109();
@@ -434,7 +434,7 @@ public partial class PowerUpDisplay : uScriptLogic
 		List<System.Int32> logic_uScriptAct_AddInt_A_242 = new List<System.Int32>();
 		logic_uScriptAct_AddInt_A_242.Add( this.local_ActiveCount_System_Int32 );
 		this.logic_uScriptAct_AddInt_A_242 = logic_uScriptAct_AddInt_A_242.ToArray();
-		logic_uScriptAct_AddInt_uScriptAct_AddInt_242.In(logic_uScriptAct_AddInt_A_242, logic_uScriptAct_AddInt_B_242, out logic_uScriptAct_AddInt_IntResult_242, out logic_uScriptAct_AddInt_FloatResult_242);
+		logic_uScriptAct_AddInt_uScriptAct_AddInt_242.In(this.logic_uScriptAct_AddInt_A_242, logic_uScriptAct_AddInt_B_242, out logic_uScriptAct_AddInt_IntResult_242, out logic_uScriptAct_AddInt_FloatResult_242);
 		this.local_ActiveCount_System_Int32 = logic_uScriptAct_AddInt_IntResult_242;
 		if (logic_uScriptAct_AddInt_uScriptAct_AddInt_242.Out)
 		{

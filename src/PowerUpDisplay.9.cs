@@ -1073,7 +1073,7 @@ public partial class PowerUpDisplay : uScriptLogic {
       {
          IconFlashPrefab_previous = IconFlashPrefab;
       }
-      logic_uScriptAct_PlayParticlePooled_effectObject_376 = (UnityEngine.Object)IconFlashPrefab;
+      logic_uScriptAct_PlayParticlePooled_effectObject_376 = IconFlashPrefab;
 
       logic_uScriptAct_PlayParticlePooled_parent_376 = (UnityEngine.Transform)local_AnchorTransform_UnityEngine_Transform;
 
@@ -1103,7 +1103,7 @@ public partial class PowerUpDisplay : uScriptLogic {
       {
          IconFlashPrefab_previous = IconFlashPrefab;
       }
-      logic_uScriptAct_PlayParticlePooled_effectObject_376 = (UnityEngine.Object)IconFlashPrefab;
+      logic_uScriptAct_PlayParticlePooled_effectObject_376 = IconFlashPrefab;
 
       logic_uScriptAct_PlayParticlePooled_parent_376 = (UnityEngine.Transform)local_AnchorTransform_UnityEngine_Transform;
 
@@ -1132,7 +1132,7 @@ public partial class PowerUpDisplay : uScriptLogic {
       {
          IconFlashPrefab_previous = IconFlashPrefab;
       }
-      logic_uScriptAct_PlayParticlePooled_effectObject_376 = (UnityEngine.Object)IconFlashPrefab;
+      logic_uScriptAct_PlayParticlePooled_effectObject_376 = IconFlashPrefab;
 
       logic_uScriptAct_PlayParticlePooled_parent_376 = (UnityEngine.Transform)local_AnchorTransform_UnityEngine_Transform;
 

@@ -1,0 +1,51 @@
+using UnityEngine;
+
+public static partial class Jobs
+{
+    // Job 10, last part: the power-up display of a run counts down once the pre-game offer signals it.
+    [Job("powerups")]
+    static void PowerUps(Player player)
+    {
+        EngineHost.SetScreen(640, 960);
+        EngineHost.RegisterScene("PowerUps", () =>
+        {
+            Make<PersistentData>("PersistentData");
+            Make<StartingValues_Component>("StartingValues");
+            // the run's slots where power-up icons sit while they count down
+            foreach (string nodes in new[] { "PowerUpsNodes", "PowerUpsNodesTimed", "PowerUpsHUDNodes", "PowerUpsHUDNodesTimed" })
+                Make(nodes + "1").tag = nodes;
+            GameObject display = Make("HeadStartOffer");
+            GameObject fill = Make("HeadStartFill", display);
+            fill.AddComponent<UISprite>().fillAmount = 1f;
+            GameObject icon = Make("HeadStartIcon", display);
+            FillReadout readout = Label("HeadStartLeft", "", display).gameObject.AddComponent<FillReadout>();
+            readout.sprite = fill.GetComponent<UISprite>();
+            readout.icon = icon;
+            Graph<PowerUpDisplay_Component>(display, graph =>
+            {
+                graph.PowerUpFlag = "data_headstart_active";
+                graph.IconSpriteFill = fill;
+                graph.IconSprite = icon;
+                graph.PowerUpFlagListener = display;
+                graph.IconFlashPrefab = Make<ParticleSystem>("HeadStartFlash", display).gameObject;
+            });
+        });
+        EngineHost.LoadScene("PowerUps");
+        player.Run(0.5f);
+        // the pre-game offer starts the display when the head start is used
+        new uScriptAct_SendSignal().SendSignal(GameObject.Find("HeadStartOffer"), "StartPowerUpDisplay");
+        player.Run(0.5f);
+    }
+}
+
+// Shows what is left of a power-up (the fill of its sprite, in percent) and where its icon sits.
+public class FillReadout : MonoBehaviour
+{
+    public UISprite sprite;
+    public GameObject icon;
+
+    void Update()
+    {
+        GetComponent<UILabel>().text = Mathf.RoundToInt(sprite.fillAmount * 100f) + "% at " + icon.transform.parent.name;
+    }
+}

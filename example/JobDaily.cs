@@ -1,21 +1,31 @@
 using UnityEngine;
 
-// Job 9: the daily challenge. The goal (CountPerDay diamonds) and its progress, one mark per diamond;
-// reaching it pays the day's coins and shows the day complete. The play field is not in this scene:
-// its button writes what a match of diamonds writes.
+// Job 9: the daily challenge. The goal (CountPerDay diamonds) and its progress, one mark per run of
+// three diamonds matched on the play field; reaching it pays the day's coins and shows the day complete.
 public static partial class Jobs
 {
+    // The play field's layout; 7 is the diamond (category bit 7, counted as colour 7). Swapping g01, g13,
+    // g32 and g43 to the right makes four runs of three diamonds.
+    static readonly string[] DailyLayout =
+    {
+        "37177",
+        "37727",
+        "41253",
+        "77375",
+        "37757",
+    };
+
     [Job("daily")]
     static void Daily(Player player)
     {
         // the game starts as in the start job (which loads the saved data), into a scene that holds
         // the daily challenge
         StartUp(player);
+        SequencePlayField field = null;
         EngineHost.RegisterScene("Main", () =>
         {
-            Make<StartingValues_Component>("StartingValues");
-            GameObject root = Make("UIRoot");
-            root.AddComponent<UIRoot>();
+            field = BuildPlayField();
+            GameObject root = GameObject.Find("UIRoot");
 
             // the goal and its marks, shown as diamonds are matched
             GameObject progress = Make("DailyProgress", root, false);
@@ -33,15 +43,16 @@ public static partial class Jobs
             Label("DailyCompleteLabel", "Daily challenge complete!", complete);
             UILabel reward = Label("RewardCoinsDisplay", "", complete);
 
-            // the graph hears the diamond counter through the data listener beside it
+            // the graph hears the count of diamond runs through the data listener beside it
             GameObject daily = Make("DailyChallenge", null, false);
             PersistentDataListenerInt listener = daily.AddComponent<PersistentDataListenerInt>();
             PersistentDataListenerInt.TargetDataInt target = new PersistentDataListenerInt.TargetDataInt();
-            target.stringKey = "data_match_color7";
+            target.stringKey = "data_match_3_color7";
             target.type = PersistentData.DataType.Persistent;
             target.targetKeyValue = new PersistentDataListener.TargetValueKeyData();
             listener.persistentDataTargets = new[] { target };
             DailyChallenge_Component graph = daily.AddComponent<DailyChallenge_Component>();
+            graph.DiamondMatchKey = "data_match_3_color7";
             graph.DailyProgress = progress;
             graph.DailyComplete = complete;
             graph.ItemOn1 = marks[0];
@@ -51,20 +62,10 @@ public static partial class Jobs
             graph.ItemOn5 = marks[4];
             graph.RewardCoinsDisplay = reward.gameObject;
             daily.SetActive(true);
-
-            GameObject match = Make("MatchDiamonds", root);
-            match.AddComponent<BoxCollider>();
-            match.AddComponent<DailyMatchButton>();
         });
         player.Run(2f);
+        FillPlayField(player, field, DailyLayout);
+        player.Run(1f);
     }
 }
 
-// The play field's side: each match of diamonds adds one to the diamond counter.
-public class DailyMatchButton : MonoBehaviour
-{
-    void OnClick()
-    {
-        PersistentData.Instance.AddInt("data_match_color7", PersistentData.Collection.Global, PersistentData.DataType.All, 1, 0);
-    }
-}

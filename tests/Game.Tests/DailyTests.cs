@@ -32,7 +32,15 @@ public class DailyTests : IDisposable
         return screen.ToString();
     }
 
-    static readonly string[] FiveMatches = { "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5" };
+    // The play field's count of diamond runs of three grows by one per run, as MatchTestForObject writes it.
+    const string DiamondRuns = "data_match_3_color7";
+
+    string Matches(int count)
+    {
+        for (int i = 0; i < count; i++)
+            PersistentData.Instance.AddInt(DiamondRuns, PersistentData.Collection.Global, PersistentData.DataType.All, 1, 0);
+        return Do("wait 0.5");
+    }
 
     static int Int(string key)
     {
@@ -54,18 +62,24 @@ public class DailyTests : IDisposable
     [Fact]
     public void ReachingTheGoalPaysTheDaysCoinsOnceAndShowsTheDayComplete()
     {
-        string seen = Play("click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show");
+        // four swaps on the play field, each a run of three diamonds
+        string seen = Play("drag g01 80 0", "wait 1", "drag g13 80 0", "wait 1", "drag g32 80 0", "wait 1", "drag g43 80 0", "wait 1", "show");
         Assert.Contains("label DailyGoal: Daily challenge: match 5 diamonds", seen);
-        Assert.Contains("label ItemOn2: diamond 2", seen);
-        Assert.DoesNotContain("ItemOn3", seen);
+        Assert.Contains("label ItemOn4: diamond 4", seen);
+        Assert.DoesNotContain("ItemOn5", seen);
+        Assert.DoesNotContain("DailyComplete", seen);
 
-        seen = Do("click MatchDiamonds", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show", "data BankedCoins");
+        // the fifth run
+        Matches(1);
+        seen = Do("show", "data BankedCoins");
         Assert.Contains("label DailyCompleteLabel: Daily challenge complete!", seen);
         Assert.Contains("label RewardCoinsDisplay: 100", seen);
         Assert.Contains("BankedCoins = 200", seen);
 
         // more diamonds on the same day pay nothing more
-        seen = Do("wait 5", "click MatchDiamonds", "click MatchDiamonds", "wait 0.5", "show", "data BankedCoins");
+        Do("wait 5");
+        Matches(2);
+        seen = Do("show", "data BankedCoins");
         Assert.Contains("BankedCoins = 200", seen);
         Assert.DoesNotContain("DailyComplete", seen);
     }
@@ -73,18 +87,19 @@ public class DailyTests : IDisposable
     [Fact]
     public void TheRewardRisesOverAStreakAndStaysAtTheFifthDay()
     {
-        Play(FiveMatches);
+        Play();
+        Matches(5);
         Assert.Equal(200, Int("BankedCoins"));
 
         // the next day: a new challenge, day 2 of the streak
         DaysLater(1, -1);
-        Do(FiveMatches);
+        Matches(5);
         Assert.Equal(2, Int("data_daily_day"));
         Assert.Equal(400, Int("BankedCoins"));
 
         // from the fifth day on the reward stays at five days' coins
         DaysLater(1, 6);
-        string seen = Do(FiveMatches);
+        string seen = Matches(5);
         seen += Do("show");
         Assert.Contains("label RewardCoinsDisplay: 500", seen);
         Assert.Equal(900, Int("BankedCoins"));
@@ -93,15 +108,16 @@ public class DailyTests : IDisposable
     [Fact]
     public void AMissedDayStartsTheStreakAgainAndTheSameDayStaysClosed()
     {
-        Play(FiveMatches);
+        Play();
+        Matches(5);
         // still the same day: the challenge stays closed
         DaysLater(0, -1);
-        Do(FiveMatches);
+        Matches(5);
         Assert.Equal(200, Int("BankedCoins"));
 
         // two days later, on day 3 of a streak: the streak starts again at day 1
         DaysLater(2, 3);
-        Do(FiveMatches);
+        Matches(5);
         Assert.Equal(1, Int("data_daily_day"));
         Assert.Equal(300, Int("BankedCoins"));
     }

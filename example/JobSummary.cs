@@ -87,7 +87,7 @@ public static partial class Jobs
             Label("LevelUpLabel", "Level up!", levelUp);
             GameObject levelMax = Make("LevelMax", summary, false);
             Graph<MenuHandler_Component>(summaryMenu, m => { m.MenuPanel = summary; m.SignalOnOpen = summaryMenu; m.SignalOnClose = summaryMenu; });
-            Graph<GameSummary_Component>(summaryMenu, g =>
+            Graph<GameSummary_Component>(summary, g =>
             {
                 g.GameSummaryWindow = summary;
                 g.RunningScoreDisplay = score.gameObject;
@@ -105,7 +105,7 @@ public static partial class Jobs
                 g.MainMenuPanel = mainMenu;
                 g.SequenceManager = track;
             });
-            Graph<LevelSummary_Component>(summaryMenu, l =>
+            Graph<LevelSummary_Component>(summary, l =>
             {
                 l.GameSummaryWindow = summary;
                 l.GeneralListener = summaryMenu;
@@ -156,8 +156,30 @@ public static partial class Jobs
         // the run began (NewSession) and has just ended: the health bar opens the retry offer
         GameObject menu = GameObject.Find("RetryMenu");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
+        EndOfRun(1250, 340, 56, 38, 120);
         menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
         player.Run(0.5f);
+    }
+}
+
+public static partial class Jobs
+{
+    // What a run leaves in the per-run store as the Score graph writes it (Temporary): the points,
+    // distance, coins, time, XP and whether the high score was beaten; no mystery box was picked up.
+    public static void EndOfRun(int score, int distance, int coins, int seconds, int xp)
+    {
+        PersistentData data = PersistentData.Instance;
+        const PersistentData.Collection c = PersistentData.Collection.Unprotected;
+        const PersistentData.DataType t = PersistentData.DataType.Temporary;
+        int high = data.GetInt("data_highscore", c, PersistentData.DataType.Persistent, 0);
+        data.SetInt("data_score_total", c, t, score);
+        data.SetInt("data_score_distance", c, t, distance);
+        data.SetInt("data_score_skill", c, t, score - distance);
+        data.SetInt("data_got_SC", c, t, coins);
+        data.SetInt("data_time", c, t, seconds);
+        data.SetInt("data_xp_total", c, t, xp);
+        data.SetBool("data_highscore_bool", c, t, score > high);
+        data.SetInt("data_got_mysterybox", c, t, 0);
     }
 }
 

@@ -285,6 +285,7 @@ bool test = logic_uScriptAct_GetPersistentDataInt_uScriptAct_GetPersistentDataIn
 if ( test == true )
 {
 Relay_In_82();
+Relay_In_6();
 }
 }
 

@@ -130,4 +130,20 @@ public class SummaryTests : IDisposable
         Assert.Contains("data_sessions = 1", declined);
         Assert.Equal(100, Gems());
     }
+
+    [Fact]
+    public void DecliningShowsTheRunsScoreDistanceCoinsAndTheHighScoreHeader()
+    {
+        Start();
+        string summary = Do("wait 2", "click RetryPanel", "wait 2", "show");
+        Assert.Contains("panel GameSummaryWindow", summary);
+        Assert.DoesNotContain("panel MysteryBoxPanel", summary);
+        Assert.Contains("label TotalDisplay: 1250", summary);
+        Assert.Contains("label ScoreDisplay: 910", summary);
+        Assert.Contains("label DistanceDisplay: 340", summary);
+        Assert.Contains("label CoinsDisplay: 56", summary);
+        Assert.Contains("label TimeDisplay: 0:38", summary);
+        Assert.Contains("label HeaderHighScoreLabel", summary);
+        Assert.DoesNotContain("label HeaderStandardLabel", summary);
+    }
 }

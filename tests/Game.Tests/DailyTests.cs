@@ -10,8 +10,22 @@ public class DailyTests : IDisposable
     readonly StringWriter screen = new StringWriter();
     Player player;
 
+    // The challenge of a day opens at its reset time (1:00 on the device's clock). The tests run on a
+    // device whose clock reads about noon, so that "a day later" lies past that day's reset whatever
+    // the hour of the machine.
+    readonly string zone = Environment.GetEnvironmentVariable("TZ");
+
+    public DailyTests()
+    {
+        int offset = 12 - DateTime.UtcNow.Hour;
+        Environment.SetEnvironmentVariable("TZ", offset == 0 ? "Etc/GMT" : offset > 0 ? "Etc/GMT-" + offset : "Etc/GMT+" + (-offset));
+        TimeZoneInfo.ClearCachedData();
+    }
+
     public void Dispose()
     {
+        Environment.SetEnvironmentVariable("TZ", zone);
+        TimeZoneInfo.ClearCachedData();
         EngineHost.Reset();
         EngineHost.DataPath = null;
         if (Directory.Exists(folder)) Directory.Delete(folder, true);

@@ -60,29 +60,8 @@ public static partial class Jobs
     // A power-up piece as its pool holds it: a piece of no colour, with its touch area.
     static MatchInfo PowerUp(GameObject parent, string name)
     {
-        GameObject piece = Make(name, parent);
-        piece.layer = PieceLayer;
-        piece.AddComponent<DynamicLaneObject>();
-        SequencePlayFieldLaneObject pfObj = piece.AddComponent<SequencePlayFieldLaneObject>();
-        MatchInfo info = piece.AddComponent<MatchInfo>();
-        info.categories = new MatchCategory.Category[0];
-        info.pointValue = 50;
-        info.currencyValue = 5;
-        info.experienceValue = 10;
-        GameObject model = Make("Model", piece);
-        model.AddComponent<Animation>();
-        GameObject touch = Make(name.ToLowerInvariant(), piece);
-        touch.layer = PieceLayer;
-        BoxCollider box = touch.AddComponent<BoxCollider>();
-        box.size = new Vector3(0.9f, 0.9f, 0.9f);
-        touch.AddComponent<Collider2D>();
-        SequencePlayFieldInput input = touch.AddComponent<SequencePlayFieldInput>();
-        input.inputBoxCollider = box;
-        input.playFieldObject = pfObj;
-        RowObject_Component graph = piece.AddComponent<RowObject_Component>();
-        graph.InputObject = touch;
-        graph.AnimObject = model;
-        graph.MatchLayerMask = 1 << PieceLayer;
-        return info;
+        GameObject piece = Piece(parent, name, name.ToLowerInvariant(), new MatchCategory.Category[0], 50, 5, 10);
+        piece.SetActive(true);
+        return piece.GetComponent<MatchInfo>();
     }
 }

@@ -102,7 +102,7 @@ public static partial class Jobs
                 layout.ShopItemHeight = 120f;
                 layout.ShopItemStartingOffset = 0f;
             });
-            IAPPopUps();
+            PopUps();
             GameObject senders = Make("ShopSenders");
             Graph<ShortfallSender>(Button("BuyCartButton", senders), sender => { sender.EventName = "Insufficient Funds SC"; sender.Price = 500; });
             Graph<ShortfallSender>(Button("BuyBoostButton", senders), sender => { sender.EventName = "Insufficient Funds HC"; sender.Price = 130; });
@@ -111,36 +111,6 @@ public static partial class Jobs
         // the menu opens the shop once the store has answered
         shop.SetActive(true);
         player.Run(0.5f);
-    }
-
-    // The pop-ups: prompt (closed by its OK button), blocker, confirm with its two answers.
-    static void IAPPopUps()
-    {
-        GameObject popUps = Make("PopUps");
-        GameObject[] panels = new GameObject[3];
-        GameObject[] titles = new GameObject[3];
-        GameObject[] messages = new GameObject[3];
-        string[] names = { "Prompt", "Blocker", "Confirm" };
-        for (int i = 0; i < 3; i++)
-        {
-            panels[i] = Make(names[i] + "Panel", popUps, false);
-            panels[i].AddComponent<UIPanel>();
-            Tweens(panels[i]);
-            titles[i] = Label(names[i] + "Title", "", panels[i]).gameObject;
-            messages[i] = Label(names[i] + "Message", "", panels[i]).gameObject;
-        }
-        Graph<CloseButton_Component>(Button("PromptOK", panels[0]), close => { close.PanelOff = panels[0]; close.TweenersToActive = 2; close.EnableDelay = 0.3f; });
-        GameObject yes = Button("ConfirmYes", panels[2]);
-        GameObject no = Button("ConfirmNo", panels[2]);
-        Graph<PopUpDisplayManager_Component>(Make("PopUpManager", popUps), manager =>
-        {
-            manager.PopUpPanels = panels;
-            manager.PopUpTitles = titles;
-            manager.PopUpMessages = messages;
-            manager.PopUpTweens = panels;
-            manager.PopUpConfirmPositive = yes;
-            manager.PopUpConfirmNegative = no;
-        });
     }
 }
 

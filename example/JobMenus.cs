@@ -76,32 +76,7 @@ public static partial class Jobs
             Graph<MenuHandler_Component>(coinsMenu, menu => menu.MenuPanel = coinsPanel);
             Graph<FreeCoins_Component>(coinsMenu, coins => coins.FBC = facebook);
 
-            // the pop-ups: prompt (closed by its OK button), blocker, confirm with its two answers
-            GameObject popUps = Make("PopUps");
-            GameObject[] panels = new GameObject[3];
-            GameObject[] titles = new GameObject[3];
-            GameObject[] messages = new GameObject[3];
-            string[] names = { "Prompt", "Blocker", "Confirm" };
-            for (int i = 0; i < 3; i++)
-            {
-                panels[i] = Make(names[i] + "Panel", popUps, false);
-                panels[i].AddComponent<UIPanel>();
-                Tweens(panels[i]);
-                titles[i] = Label(names[i] + "Title", "", panels[i]).gameObject;
-                messages[i] = Label(names[i] + "Message", "", panels[i]).gameObject;
-            }
-            Graph<CloseButton_Component>(Button("PromptOK", panels[0]), close => { close.PanelOff = panels[0]; close.TweenersToActive = 2; close.EnableDelay = 0.3f; });
-            GameObject yes = Button("ConfirmYes", panels[2]);
-            GameObject no = Button("ConfirmNo", panels[2]);
-            Graph<PopUpDisplayManager_Component>(Make("PopUpManager", popUps), manager =>
-            {
-                manager.PopUpPanels = panels;
-                manager.PopUpTitles = titles;
-                manager.PopUpMessages = messages;
-                manager.PopUpTweens = panels;
-                manager.PopUpConfirmPositive = yes;
-                manager.PopUpConfirmNegative = no;
-            });
+            PopUps();
 
             // the unlock panel, opened as the scene starts
             GameObject unlock = Make("UnlockPanel", null, false);
@@ -163,6 +138,36 @@ public static partial class Jobs
         close.tweenGroup = 2;
         close.duration = 0.25f;
         close.enabled = false;
+    }
+
+    // The pop-ups: prompt (closed by its OK button), blocker, confirm with its two answers.
+    internal static void PopUps()
+    {
+        GameObject popUps = Make("PopUps");
+        GameObject[] panels = new GameObject[3];
+        GameObject[] titles = new GameObject[3];
+        GameObject[] messages = new GameObject[3];
+        string[] names = { "Prompt", "Blocker", "Confirm" };
+        for (int i = 0; i < 3; i++)
+        {
+            panels[i] = Make(names[i] + "Panel", popUps, false);
+            panels[i].AddComponent<UIPanel>();
+            Tweens(panels[i]);
+            titles[i] = Label(names[i] + "Title", "", panels[i]).gameObject;
+            messages[i] = Label(names[i] + "Message", "", panels[i]).gameObject;
+        }
+        Graph<CloseButton_Component>(Button("PromptOK", panels[0]), close => { close.PanelOff = panels[0]; close.TweenersToActive = 2; close.EnableDelay = 0.3f; });
+        GameObject yes = Button("ConfirmYes", panels[2]);
+        GameObject no = Button("ConfirmNo", panels[2]);
+        Graph<PopUpDisplayManager_Component>(Make("PopUpManager", popUps), manager =>
+        {
+            manager.PopUpPanels = panels;
+            manager.PopUpTitles = titles;
+            manager.PopUpMessages = messages;
+            manager.PopUpTweens = panels;
+            manager.PopUpConfirmPositive = yes;
+            manager.PopUpConfirmNegative = no;
+        });
     }
 
     static void Sender(string name, GameObject parent, string eventName, string[] keys, UILabel answer)

@@ -140,27 +140,25 @@ public static partial class Jobs
             field.AddObjectToPlayFieldRow(join.Key, join.Value, true, false);
     }
 
-    // A piece as the pool holds it: lane object, play field object, match info and the RowObject graph,
-    // with the touch area that the player drags as its child.
-    static GameObject PlacePiece(GameObject parent, string name, int colour, LanePattern lane, SequencePlayFieldRow row)
+    // A piece: lane object, play field object, match info, the RowObject graph and, as its child, the
+    // touch area that the player drags. It is made inactive, for its caller to finish.
+    static GameObject Piece(GameObject parent, string name, string touchName, MatchCategory.Category[] categories, int points, int coins, int experience)
     {
-        GameObject piece = Make("Gem" + name.Substring(1), parent, false);
+        GameObject piece = Make(name, parent, false);
         piece.layer = PieceLayer;
-        DynamicLaneObject laneObj = piece.AddComponent<DynamicLaneObject>();
+        piece.AddComponent<DynamicLaneObject>();
         SequencePlayFieldLaneObject pfObj = piece.AddComponent<SequencePlayFieldLaneObject>();
         MatchInfo info = piece.AddComponent<MatchInfo>();
-        info.categories = new[] { (MatchCategory.Category)(1 << colour) };
-        info.pointValue = 10;
-        info.currencyValue = 1;
-        info.experienceValue = 2;
+        info.categories = categories;
+        info.pointValue = points;
+        info.currencyValue = coins;
+        info.experienceValue = experience;
 
         // the model that the piece's graph animates (raised when touched, bumped when dropped)
         GameObject model = Make("Model", piece);
-        model.transform.localPosition = Vector3.zero;
         model.AddComponent<Animation>();
 
-        GameObject touch = Make(name, piece);
-        touch.transform.localPosition = Vector3.zero;
+        GameObject touch = Make(touchName, piece);
         touch.layer = PieceLayer;
         BoxCollider box = touch.AddComponent<BoxCollider>();
         box.size = new Vector3(0.9f, 0.9f, 0.9f);
@@ -173,6 +171,14 @@ public static partial class Jobs
         graph.InputObject = touch;
         graph.AnimObject = model;
         graph.MatchLayerMask = 1 << PieceLayer;
+        return piece;
+    }
+
+    // A piece of a colour placed on its lane at a row of the play field.
+    static GameObject PlacePiece(GameObject parent, string name, int colour, LanePattern lane, SequencePlayFieldRow row)
+    {
+        GameObject piece = Piece(parent, "Gem" + name.Substring(1), name, new[] { (MatchCategory.Category)(1 << colour) }, 10, 1, 2);
+        DynamicLaneObject laneObj = piece.GetComponent<DynamicLaneObject>();
         piece.SetActive(true);
 
         laneObj.Distance = row.Owner.sequenceManager.CurrentDistance + row.distanceOffset;

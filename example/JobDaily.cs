@@ -4,15 +4,17 @@ using UnityEngine;
 // three diamonds matched on the play field; reaching it pays the day's coins and shows the day complete.
 public static partial class Jobs
 {
-    // The play field's layout; 7 is the diamond (category bit 7, counted as colour 7). Swapping g01, g13,
-    // g32 and g43 to the right makes four runs of three diamonds.
+    // The play field's layout; 7 is the diamond (category bit 7, counted as colour 7). Three drags make
+    // five runs of three diamonds: g33 down makes one in row 4, and as lanes 2 to 4 collapse, g12 and g13
+    // drop beside g21 and g22 beside g30 and g31, two more; then g03 right and g20 down make one each in
+    // lanes 4 and 0.
     static readonly string[] DailyLayout =
     {
-        "37177",
-        "37727",
-        "41253",
-        "77375",
-        "37757",
+        "74277",
+        "71775",
+        "37767",
+        "77371",
+        "71767",
     };
 
     [Job("daily")]
@@ -43,7 +45,8 @@ public static partial class Jobs
             Label("DailyCompleteLabel", "Daily challenge complete!", complete);
             UILabel reward = Label("RewardCoinsDisplay", "", complete);
 
-            // the graph hears the count of diamond runs through the data listener beside it
+            // the graph hears the count of diamond runs through the data listener beside it; the play
+            // field counts runs by size and colour (data_match_SIZE_colorN) and the graph follows one key
             GameObject daily = Make("DailyChallenge", null, false);
             PersistentDataListenerInt listener = daily.AddComponent<PersistentDataListenerInt>();
             PersistentDataListenerInt.TargetDataInt target = new PersistentDataListenerInt.TargetDataInt();

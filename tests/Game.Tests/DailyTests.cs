@@ -46,7 +46,8 @@ public class DailyTests : IDisposable
         return screen.ToString();
     }
 
-    // The play field's count of diamond runs of three grows by one per run, as MatchTestForObject writes it.
+    // The play field's count of diamond runs of three grows by one per run, as MatchTestForObject writes it;
+    // the rules' tests add to it directly.
     const string DiamondRuns = "data_match_3_color7";
 
     string Matches(int count)
@@ -73,29 +74,32 @@ public class DailyTests : IDisposable
         player.Run(0.1f);
     }
 
+    // The example's three drags, which make five runs of three diamonds.
+    static readonly string[] Drags = { "drag g33 0 -80", "wait 2", "drag g03 80 0", "wait 1", "drag g20 0 -80", "wait 1" };
+
     [Fact]
     public void ReachingTheGoalPaysTheDaysCoinsOnceAndShowsTheDayComplete()
     {
-        // four swaps on the play field, each a run of three diamonds
-        string seen = Play("drag g01 80 0", "wait 1", "drag g13 80 0", "wait 1", "drag g32 80 0", "wait 1", "drag g43 80 0", "wait 1", "show");
+        // the first drag makes a run of diamonds, and the collapse after it two more
+        string seen = Play(Drags[0], Drags[1], "show");
         Assert.Contains("label DailyGoal: Daily challenge: match 5 diamonds", seen);
-        Assert.Contains("label ItemOn4: diamond 4", seen);
-        Assert.DoesNotContain("ItemOn5", seen);
+        Assert.Contains("label ItemOn3: diamond 3", seen);
+        Assert.DoesNotContain("ItemOn4", seen);
         Assert.DoesNotContain("DailyComplete", seen);
 
-        // the fifth run
-        Matches(1);
-        seen = Do("show", "data BankedCoins");
+        // two more drags, a run each
+        seen = Do(Drags[2], Drags[3], Drags[4], Drags[5], "show", "data BankedCoins");
         Assert.Contains("label DailyCompleteLabel: Daily challenge complete!", seen);
         Assert.Contains("label RewardCoinsDisplay: 100", seen);
         Assert.Contains("BankedCoins = 200", seen);
 
-        // more diamonds on the same day pay nothing more
-        Do("wait 5");
-        Matches(2);
-        seen = Do("show", "data BankedCoins");
+        // the game opened again on the same day: the same five runs pay nothing, the challenge stays closed
+        Jobs.Stop();
+        Play(Drags);
+        seen = Do("show", "data data_match_3_color7", "data BankedCoins");
+        Assert.Contains("data_match_3_color7 = 10", seen);
         Assert.Contains("BankedCoins = 200", seen);
-        Assert.DoesNotContain("DailyComplete", seen);
+        Assert.DoesNotContain("Daily", seen);
     }
 
     [Fact]
@@ -120,15 +124,10 @@ public class DailyTests : IDisposable
     }
 
     [Fact]
-    public void AMissedDayStartsTheStreakAgainAndTheSameDayStaysClosed()
+    public void AMissedDayStartsTheStreakAgain()
     {
         Play();
         Matches(5);
-        // still the same day: the challenge stays closed
-        DaysLater(0, -1);
-        Matches(5);
-        Assert.Equal(200, Int("BankedCoins"));
-
         // two days later, on day 3 of a streak: the streak starts again at day 1
         DaysLater(2, 3);
         Matches(5);

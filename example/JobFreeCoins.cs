@@ -7,7 +7,10 @@ public static partial class Jobs
     // each paying its reward once; the video buttons (AdsManager) and their reward labels
     // (AdsRewardDisplay). The player has a Facebook account on the device; with NETWORK=off the
     // device is offline. With VIDEOS=on the ad network has a coins video (50) and a gems video (5);
-    // a video that starts plays for two seconds and is then watched to the end.
+    // a video that starts plays for two seconds and is then watched to the end. With ADS=on the
+    // interstitial networks have ads; an interstitial stays two seconds, then the player closes
+    // it. SESSIONS=N is the session count that the runs before this start left; NewRun stands for
+    // the play scene starting a run over, which sends NewSession.
     [Job("freecoins")]
     static void FreeCoinsPanel(Player player)
     {
@@ -18,6 +21,9 @@ public static partial class Jobs
         bool videos = Environment.GetEnvironmentVariable("VIDEOS") == "on";
         AdColony.HostSetZone("zone-coins", videos, "Coins", 50);
         AdColony.HostSetZone("zone-gems", videos, "Gems", 5);
+        Chartboost.HostReset();
+        Chartboost.HostAdsAvailable = Environment.GetEnvironmentVariable("ADS") == "on";
+        string sessions = Environment.GetEnvironmentVariable("SESSIONS");
         EngineHost.RegisterScene("FreeCoins", () =>
         {
             Make<PersistentData>("PersistentData");
@@ -25,10 +31,12 @@ public static partial class Jobs
             Make<LocalizationLanguageSelector>("Localization");
             Make<StartingValues_Component>("StartingValues");
             // the offers that are on and the sign-in reward come with the game's settings for this run
-            PersistentData.Instance.SetBool("FCSocialOn", PersistentData.Collection.User, PersistentData.DataType.Normal, true);
-            PersistentData.Instance.SetBool("FCFBCOn", PersistentData.Collection.User, PersistentData.DataType.Normal, true);
+            PersistentData.Instance.SetBool("FCSocial", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, true);
+            PersistentData.Instance.SetBool("FCFBC", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, true);
             PersistentData.Instance.SetString("facebook_login_reward", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, "BankedCoins");
             PersistentData.Instance.SetInt("facebook_login_reward", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, 2500);
+            PersistentData.Instance.SetBool("MainMenuAdsOn", PersistentData.Collection.Settings, PersistentData.DataType.Temporary, true);
+            if (sessions != null) PersistentData.Instance.SetInt("data_sessions", PersistentData.Collection.Global, PersistentData.DataType.Persistent, int.Parse(sessions));
             GameObject menu = Make("FreeCoinsMenu");
             GameObject panel = Make("FreeCoinsPanel", menu);
             panel.AddComponent<UIPanel>();
@@ -89,6 +97,7 @@ public static partial class Jobs
                 ads.FC_iOS_ZoneID = ads.FC_Android_ZoneID = "zone-coins";
                 ads.HC_iOS_ZoneID = ads.HC_Android_ZoneID = "zone-gems";
             });
+            Button("NewRun", menu).AddComponent<NewSessionSender>();
             Make<FreeCoinsDevice>("Device");
         });
         EngineHost.LoadScene("FreeCoins");
@@ -104,16 +113,18 @@ public static partial class Jobs
     }
 }
 
-// What the device shows outside the game: the page the last offer opened and the Facebook session.
+// What the device shows outside the game: the page the last offer opened, the Facebook session
+// and the interstitial on screen.
 public class FreeCoinsDevice : MonoBehaviour
 {
-    UILabel browser, facebook;
-    float playing;
+    UILabel browser, facebook, interstitial;
+    float playing, shown;
 
     void Awake()
     {
         browser = Jobs.Label("Browser", "", gameObject);
         facebook = Jobs.Label("Facebook", "", gameObject);
+        interstitial = Jobs.Label("Interstitial", "", gameObject);
     }
 
     void Update()
@@ -122,5 +133,17 @@ public class FreeCoinsDevice : MonoBehaviour
         if (AdColony.PlayingZone != null) { playing += Time.deltaTime; if (playing >= 2f) { playing = 0f; AdColony.HostFinishVideo(true); } }
         browser.text = EngineHost.OpenedUrls.Count > 0 ? EngineHost.OpenedUrls[EngineHost.OpenedUrls.Count - 1] : "";
         facebook.text = FB.IsLoggedIn ? "signed in" : "signed out";
+        // an interstitial stays two seconds, then the player closes it
+        if (Chartboost.ShowingLocation != null) { shown += Time.deltaTime; if (shown >= 2f) { shown = 0f; Chartboost.HostCloseInterstitial(false); } }
+        interstitial.text = Chartboost.ShowingLocation ?? "";
+    }
+}
+
+// The play scene's part here: starting a run over sends NewSession.
+public class NewSessionSender : MonoBehaviour
+{
+    void OnClick()
+    {
+        new uScriptAct_SendCustomEvent().SendCustomEvent("NewSession", uScriptCustomEvent.SendGroup.All, gameObject);
     }
 }

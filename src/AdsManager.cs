@@ -739,6 +739,12 @@ public partial class AdsManager : uScriptLogic
 
    public void Awake()
    {
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptEnable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptDisable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptDestroy += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptEnable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_254);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptDisable += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_254);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptDestroy += new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_254);
    }
 
    public void Start()
@@ -792,5 +798,11 @@ public partial class AdsManager : uScriptLogic
    {
       logic_uScript_GraphEvents_uScript_GraphEvents_232.OnDestroy();
       logic_uScript_GraphEvents_uScript_GraphEvents_254.OnDestroy();
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptEnable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptDisable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_232.uScriptDestroy -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_232);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptEnable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptEnable_254);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptDisable -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDisable_254);
+      logic_uScript_GraphEvents_uScript_GraphEvents_254.uScriptDestroy -= new uScript_GraphEvents.uScriptEventHandler(uScript_GraphEvents_uScriptDestroy_254);
    }
 }

@@ -26,6 +26,33 @@ public class FreeCoinsTests : IDisposable
         return screen.ToString();
     }
 
+    // A run with the interstitial networks having ads, after SESSIONS counted sessions (null: none stored).
+    string PlayWithAds(string sessions, params string[] actions)
+    {
+        Environment.SetEnvironmentVariable("ADS", "on");
+        Environment.SetEnvironmentVariable("SESSIONS", sessions);
+        try { return Play(actions); }
+        finally { Environment.SetEnvironmentVariable("ADS", null); Environment.SetEnvironmentVariable("SESSIONS", null); }
+    }
+
+    [Fact]
+    public void EverySecondNewSessionAsksForTheMainMenuInterstitial()
+    {
+        // the start's interstitial has closed by then; the first new session asks for none
+        string[] shown = PlayWithAds(null, "wait 3", "click NewRun", "show", "click NewRun", "show").Split("label Interstitial: ");
+        Assert.Equal(3, shown.Length);
+        Assert.StartsWith("\n", shown[1]);
+        Assert.StartsWith("cb_main\n", shown[2]);
+    }
+
+    [Fact]
+    public void TheStoredSessionCountChoosesTheStartInterstitial()
+    {
+        Assert.Contains("label Interstitial: cb_load", PlayWithAds("0", "wait 1", "show"));
+        EngineHost.Reset();
+        Assert.Contains("label Interstitial: cb_main", PlayWithAds("3", "wait 1", "show"));
+    }
+
     [Fact]
     public void TheLikeOfferOpensItsPageAndPaysOnce()
     {

@@ -34,6 +34,13 @@ public static class Chartboost
         if (didDismissInterstitialEvent != null) didDismissInterstitialEvent(location);
     }
 
+    // Host: a new start of the app; nothing is cached or on screen.
+    public static void HostReset()
+    {
+        cached.Clear();
+        showing = null;
+    }
+
     // The location of the interstitial on screen, or null.
     public static string ShowingLocation { get { return showing; } }
 

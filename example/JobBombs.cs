@@ -3,14 +3,16 @@ using UnityEngine;
 // Job 5: large matches leave power-ups (bombs, the rainbow piece) in place of the matched pieces.
 public static partial class Jobs
 {
-    // Row 2 holds 2 2 1 2: g12 (a 2) dropping into it makes a run of four.
+    // g12 dropping into row 2 makes a run of five, g23 moving left into it an L (2 2 2 with 2 2
+    // above its end); g12 moving right a run of four down lane 3; g03 dropping into lane 3 a run of
+    // three.
     static readonly string[] BombsLayout =
     {
-        "21323",
-        "34245",
-        "22123",
-        "43534",
-        "15352",
+        "55223",
+        "15215",
+        "22122",
+        "51425",
+        "12334",
     };
 
     [Job("bombs")]
@@ -29,7 +31,9 @@ public static partial class Jobs
             fuse.FuseTimer = 3f;
             fuse.FlashInterval = 0.2f;
             GameObject rowBomb = PowerUp(prefabs, "RowBomb").gameObject;
-            rowBomb.AddComponent<RowObjectRowBomb_Component>().MatchLayerMask = 1 << PieceLayer;
+            RowObjectRowBomb_Component rowFuse = rowBomb.AddComponent<RowObjectRowBomb_Component>();
+            rowFuse.MatchLayerMask = 1 << PieceLayer;
+            rowFuse.FuseTimer = 3f;
             GameObject rainbow = PowerUp(prefabs, "Rainbow").gameObject;
             RainbowBall_Component cycle = rainbow.AddComponent<RainbowBall_Component>();
             cycle.Colors = new[] { Color.red, Color.green, Color.blue };
@@ -42,11 +46,11 @@ public static partial class Jobs
                     category = LaneObjectCategory.MatchPowerUp,
                     pools = new[]
                     {
-                        new LaneObjectPoolManager.Pool { name = "rowbomb", prefab = rowBomb, initialCount = 2 },
-                        new LaneObjectPoolManager.Pool { name = "lanebomb", prefab = laneBomb, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "rainbow", prefab = rainbow, initialCount = 1 },
+                        new LaneObjectPoolManager.Pool { name = "lanebomb", prefab = laneBomb, initialCount = 1 },
                         new LaneObjectPoolManager.Pool { name = "areabomb", prefab = laneBomb, initialCount = 2 },
-                        new LaneObjectPoolManager.Pool { name = "rowbomb2", prefab = rowBomb, initialCount = 2 },
-                        new LaneObjectPoolManager.Pool { name = "rainbow", prefab = rainbow, initialCount = 2 },
+                        new LaneObjectPoolManager.Pool { name = "rowbomb", prefab = rowBomb, initialCount = 1 },
+                        new LaneObjectPoolManager.Pool { name = "allbomb", prefab = rowBomb, initialCount = 2 },
                     }
                 }
             };
@@ -57,10 +61,11 @@ public static partial class Jobs
         player.Run(1f);
     }
 
-    // A power-up piece as its pool holds it: a piece of no colour, with its touch area.
+    // A power-up piece as its pool holds it: a piece of every colour (the match test's wildcard),
+    // with its touch area.
     static MatchInfo PowerUp(GameObject parent, string name)
     {
-        GameObject piece = Piece(parent, name, name.ToLowerInvariant(), new MatchCategory.Category[0], 50, 5, 10);
+        GameObject piece = Piece(parent, name, name.ToLowerInvariant(), new[] { MatchCategory.Category.Color_All }, 50, 5, 10);
         piece.SetActive(true);
         return piece.GetComponent<MatchInfo>();
     }

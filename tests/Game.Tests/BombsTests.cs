@@ -3,7 +3,8 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Job 5: runs longer than three leave a power-up in place of the matched pieces.
+// Job 5: runs longer than three leave a power-up in place of the matched pieces; the power-up clears
+// its lane or row after its fuse or when it is matched, and pays for what it clears.
 public class BombsTests : IDisposable
 {
     readonly string folder = Path.Combine(Path.GetTempPath(), "bombs-" + Guid.NewGuid().ToString("N"));
@@ -30,25 +31,40 @@ public class BombsTests : IDisposable
     }
 
     [Fact]
-    public void ARunOfFourLeavesALaneBombWhereThePieceDropped()
+    public void ARunOfFiveLeavesARowBombThatClearsItsRowAfterItsFuse()
     {
-        // g12 drops into row 2 between 2 2 and 2: four of Color2 in lanes 0 to 3
-        string output = Play("drag g12 0 -80", "wait 1", "show", "data data_match_points");
-        string field = LastField(output);
-        Assert.Contains("row 2: g10:Color3 g11:Color4 lanebomb:? g13:Color4 g24:Color3", field);
-        foreach (string gone in new[] { "g20:", "g21:", "g23:", "g12:" }) Assert.DoesNotContain(gone, field);
-        Assert.Contains("data_match_points = 40", output);
+        // g12 drops into row 2: 2 2 2 2 2
+        string output = Play("drag g12 0 -80", "wait 0.5", "show", "wait 3", "show", "data data_match_points_pu", "data data_match_coins", "data data_match_xp");
+        string first = output.Substring(output.IndexOf("row 0:", StringComparison.Ordinal));
+        Assert.Contains("row 2: g10:Color1 g11:Color5 rowbomb:Color_All g13:Color1 g14:Color5", first);
+        // the row's four pieces (10 points, 1 coin, 2 XP each) and the bomb (50, 5, 10) are paid
+        Assert.Contains("row 2: g00:Color5 g01:Color5 g22:Color1 g03:Color2 g04:Color3", LastField(output));
+        Assert.Contains("data_match_points_pu = 90", output);
+        Assert.Contains("data_match_coins = 14", output);
+        Assert.Contains("data_match_xp = 28", output);
+    }
+
+    [Theory]
+    // g12 moves right: four of Color2 down lane 3, a lane bomb where g12 lands
+    [InlineData("drag g12 80 0", "row 3: g30:Color5 g31:Color1 g32:Color4 lanebomb:Color_All g34:Color5")]
+    // g23 moves left: 2 2 2 in row 2 and up lane 2, an L of five that leaves a row bomb
+    [InlineData("drag g23 -80 0", "row 2: g10:Color1 g11:Color5 rowbomb:Color_All g22:Color1 g24:Color2")]
+    // g03 drops: three of Color2 down lane 3 leave, g13 falls in their place, and no power-up
+    [InlineData("drag g03 0 -80", "row 3: g30:Color5 g31:Color1 g32:Color4 g13:Color1 g34:Color5")]
+    public void TheShapeOfAMatchDecidesItsPowerUp(string drag, string row)
+    {
+        string field = LastField(Play(drag, "wait 2.5", "show"));
+        Assert.Contains(row, field);
+        if (drag == "drag g03 0 -80") Assert.DoesNotContain("Color_All", field);
     }
 
     [Fact]
-    public void RunsOfThreeLeaveNoPowerUp()
+    public void ABombMatchedBeforeItsFuseClearsItsRowAtOnce()
     {
-        // g32 and g42 change places: two runs of three, in rows 3 and 4
-        string output = Play("drag g32 0 -80", "wait 1", "show", "data data_match_points");
-        string field = LastField(output);
-        Assert.Contains("row 3: g30:Color4 g11:Color4 g12:Color2 g13:Color4 g34:Color4", field);
-        Assert.Contains("row 4: g40:Color1 g21:Color2 g22:Color1 g23:Color2 g44:Color2", field);
-        Assert.DoesNotContain(":?", field);
-        Assert.Contains("data_match_points = 60", output);
+        // g13 and g14 change places beside the row bomb: 5 bomb 5 is a run of three through it
+        string output = Play("drag g12 0 -80", "wait 0.5", "drag g13 80 0", "wait 1", "show", "data data_match_points", "data data_match_points_pu");
+        Assert.Contains("row 2: g00:Color5 g01:Color5 g22:Color1 g03:Color2 g04:Color3", LastField(output));
+        Assert.Contains("data_match_points = 120", output);
+        Assert.Contains("data_match_points_pu = 90", output);
     }
 }

@@ -57,7 +57,13 @@ public static partial class Jobs
         });
         EngineHost.LoadScene("Game");
         player.Run(0.5f);
-        FillPlayField(player, field, BombsLayout);
+        // g04 is a piece of no colour that leaves when a piece beside it is matched
+        FillPlayField(player, field, BombsLayout, piece =>
+        {
+            if (piece.name != "Gem04") return;
+            piece.GetComponent<MatchInfo>().categories = new MatchCategory.Category[0];
+            piece.AddComponent<RowObjectAdjacentMatch_Component>().MatchLayerMask = 1 << PieceLayer;
+        });
         player.Run(1f);
     }
 

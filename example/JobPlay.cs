@@ -122,8 +122,9 @@ public static partial class Jobs
         return field;
     }
 
-    // The pieces of a layout are put on their lanes, started, then join the rows of the play field.
-    internal static void FillPlayField(Player player, SequencePlayField field, string[] layout)
+    // The pieces of a layout are put on their lanes, started, then join the rows of the play field;
+    // a job may finish a piece (placed) before it starts.
+    internal static void FillPlayField(Player player, SequencePlayField field, string[] layout, System.Action<GameObject> placed = null)
     {
         GameObject pieces = Make("Pieces");
         LanePattern[] lanes = field.sequenceManager.sequences[0].lanes;
@@ -133,6 +134,7 @@ public static partial class Jobs
                 if (layout[r][l] != '.')
                 {
                     GameObject piece = PlacePiece(pieces, "g" + r + l, layout[r][l] - '0', lanes[l], field[r]);
+                    if (placed != null) placed(piece);
                     joins.Add(new KeyValuePair<SequencePlayFieldLaneObject, SequencePlayFieldRow>(piece.GetComponent<SequencePlayFieldLaneObject>(), field[r]));
                 }
         player.Run(Player.FrameTime);

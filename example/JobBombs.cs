@@ -5,7 +5,8 @@ public static partial class Jobs
 {
     // g12 dropping into row 2 makes a run of five, g23 moving left into it an L (2 2 2 with 2 2
     // above its end); g12 moving right a run of four down lane 3; g03 dropping into lane 3 a run of
-    // three. The rainbow piece sits at row 0, lane 0; a cart's trailer rides lane 3 at row 2.
+    // three. The rainbow piece sits at row 0, lane 0; a cart's trailer rides lane 3 at row 2 (it has
+    // no match info, so a row shows it as "."); g04 has no colour.
     static readonly string[] BombsLayout =
     {
         ".5223",
@@ -23,7 +24,8 @@ public static partial class Jobs
         EngineHost.RegisterScene("Game", () =>
         {
             field = BuildPlayField();
-            // the pools that matches draw their power-ups from, by the index that the match test picks
+            // the pools that matches draw their power-ups from, by the index that the match test picks:
+            // 2 for a run of four, 4 for a run of five or an L or T (its AreaB and AllB)
             GameObject prefabs = Make("PowerUpPrefabs", null, false);
             // the fuse's spark, pooled by the particle manager from the scene's pool list
             GameObject spark = Make<ParticleSystem>("FuseSpark", prefabs).gameObject;

@@ -6,7 +6,13 @@ public static partial class Jobs
     const string ShopText =
         "you have = You have\n" +
         "price = Price\n" +
-        "max = MAX\n";
+        "max = MAX\n" +
+        "cart_standard = Standard cart\n" +
+        "cart_standard_desc = The cart you start with\n" +
+        "cart_speed = Speed cart\n" +
+        "cart_speed_desc = Runs further for its distance\n" +
+        "cart_deluxe = Deluxe cart\n" +
+        "cart_deluxe_desc = The finest cart, for gems\n";
 
     // Job 10: the shop menu (its tabs, power-ups and an upgrade bought with coins) and the offer of
     // head start and score booster at the start of a run (RUN=on starts one).
@@ -32,6 +38,10 @@ public static partial class Jobs
             PowerUp("Handbrake", "handbrake", 250, shopPanel);
             GameObject coinsPanel = Tab("FreeCoins", out GameObject coinsButton, out GameObject coinsToggle, "Free coins", menuPanel);
             GameObject cartsPanel = Tab("Minecarts", out GameObject cartsButton, out GameObject cartsToggle, "Carts", menuPanel);
+            cartsPanel.AddComponent<CartsList>();
+            Cart("StandardCart", "cart_standard", 0, false, cartsPanel);
+            Cart("SpeedCart", "cart_speed", 80, false, cartsPanel);
+            Cart("DeluxeCart", "cart_deluxe", 50, true, cartsPanel);
             GameObject utilPanel = Tab("Utilities", out GameObject utilButton, out GameObject utilToggle, "Utilities", menuPanel);
             Upgrade("Magnet", "magnet", new[] { 30, 50 }, utilPanel);
             Graph<Shop_Component>(shop, graph =>
@@ -121,6 +131,33 @@ public static partial class Jobs
         });
     }
 
+    // A cart of the shop: its name, description and price, the coin or gem sign, its buy, select and
+    // selected buttons, and the panel that shows the distance bonus a new cart brings.
+    static void Cart(string name, string key, int price, bool gems, GameObject parent)
+    {
+        GameObject item = Make(name, parent);
+        Graph<ShopMinecartsItems_Component>(item, cart =>
+        {
+            cart.MineCartPrefab = name;
+            cart.Price = price;
+            cart.CostsHC = gems;
+            cart.LocNameKey = key;
+            cart.LocDescriptionKey = key + "_desc";
+            cart.NameDisplay = Label(name + "Name", "", item).gameObject;
+            cart.DescriptionDisplay = Label(name + "Description", "", item).gameObject;
+            cart.CoinsDisplay = Label(name + "Price", "", item).gameObject;
+            cart.CoinsIcon = Label(name + "Coin", "$", item).gameObject;
+            cart.GemsIcon = Label(name + "Gem", "<>", item).gameObject;
+            cart.BuyButton = Button(name + "Buy", item);
+            Label(name + "BuyLabel", "Buy", cart.BuyButton);
+            cart.SelectButton = Button(name + "Select", item);
+            Label(name + "SelectLabel", "Select", cart.SelectButton);
+            cart.SelectedButton = Label(name + "Selected", "Selected", item).gameObject;
+            cart.LevelUpPanel = Make(name + "LevelUp", item, false);
+            Label(name + "LevelUpLabel", "Distance bonus up", cart.LevelUpPanel);
+        });
+    }
+
     // A power-up of the shop: its buy button, price and what is owned.
     static void PowerUp(string name, string key, int price, GameObject parent)
     {
@@ -138,6 +175,23 @@ public static partial class Jobs
             product.PriceDisplay = Label(name + "Price", "", item).gameObject;
             product.DetailsDisplay = Label(name + "Owned", "", item).gameObject;
         });
+    }
+}
+
+// The carts' list of the shop scene: when it shows, it tells each of its carts that it is on (the
+// signal that a cart's graph waits for to show its name, price and buttons).
+public class CartsList : MonoBehaviour
+{
+    void OnEnable()
+    {
+        StartCoroutine(SignalCarts());
+    }
+
+    System.Collections.IEnumerator SignalCarts()
+    {
+        yield return null;
+        foreach (ShopMinecartsItems_Component cart in GetComponentsInChildren<ShopMinecartsItems_Component>())
+            new uScriptAct_SendSignal().SendSignal(cart.gameObject, "On");
     }
 }
 

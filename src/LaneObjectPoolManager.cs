@@ -11,6 +11,10 @@ public class LaneObjectPoolManager : SingletonMonoBehavior<LaneObjectPoolManager
 {
 	public delegate void OnLaneObjectOverrideLoaded(bool success);
 
+	// Type index of the power-ups pool within its category: the first index that graphs name before
+	// they look a pool up (GameSummary's pool index starts there too).
+	public const int CATEGORY_POWERUPS = 2;
+
 	[System.Serializable]
 	public class Pool
 	{

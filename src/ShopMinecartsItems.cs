@@ -60,7 +60,7 @@ public partial class ShopMinecartsItems : uScriptLogic
    /// Starts at the power-ups category rather than 0, so a lookup before any cart is chosen still
    /// points at a valid pool category.
    /// </summary>
-   private int local_PoolCategoryIndex_System_Int32 = (int)LaneObjectPool.CATEGORY_POWERUPS;
+   private int local_PoolCategoryIndex_System_Int32 = (int)LaneObjectPoolManager.CATEGORY_POWERUPS;
    private int local_Qty_System_Int32 = (int)0;
    private GameObject local_SelectedObject_UnityEngine_GameObject = (GameObject)null;
    private GameObject local_SelectedObject_UnityEngine_GameObject_previous = null;

@@ -138,4 +138,42 @@ public class ShopTests : IDisposable
         Assert.Contains("data_use_scorebooster = 1", shown);
         Assert.Equal(0, Coins());
     }
+
+    static string SelectedCart()
+    {
+        return PersistentData.Instance.GetString("data_cart_selected", PersistentData.Collection.SETTINGS, PersistentData.DataType.SINGLE, "");
+    }
+
+    [Fact]
+    public void ACartBoughtWithCoinsOrGemsIsPaidForAndThenSelectable()
+    {
+        string bought = Play("click MinecartsButton", "show", "click SpeedCartBuy", "show");
+        Assert.Contains("label StandardCartSelected: Selected", bought);
+        Assert.Contains("label SpeedCartBuyLabel: Buy", bought);
+        Assert.Contains("label SpeedCartSelected: Selected", bought);
+        Assert.Equal(20, Coins());
+        Assert.Equal("SpeedCart", SelectedCart());
+
+        Play("click DeluxeCartBuy");
+        Assert.Equal(50, PersistentData.Instance.GetInt("BankedGems", PersistentData.Collection.Currency, PersistentData.DataType.Persistent, -1));
+        Assert.Equal(20, Coins());
+        Assert.Equal("DeluxeCart", SelectedCart());
+
+        string reopened = Play("click UtilitiesButton", "click MinecartsButton", "wait 0.1", "click SpeedCartSelect", "show");
+        Assert.Equal("SpeedCart", SelectedCart());
+        Assert.Contains("label SpeedCartSelected: Selected", reopened);
+        Assert.Contains("label StandardCartSelectLabel: Select", reopened);
+        Assert.DoesNotContain("label SpeedCartSelectLabel", reopened);
+    }
+
+    [Fact]
+    public void ACartShortOfCoinsTakesNothingAndSendsInsufficientFunds()
+    {
+        string shown = Play("click HeadStartBuy", "click HeadStartBuy", "click MinecartsButton", "wait 0.1", "click SpeedCartBuy", "show");
+        Assert.Contains("label Message: Insufficient Funds SC (80)", shown);
+        Assert.Contains("label SpeedCartBuyLabel: Buy", shown);
+        Assert.Equal(20, Coins());
+        Assert.Equal("StandardCart", SelectedCart());
+        Assert.Equal(0, PersistentData.Instance.GetInt("data_cart_SpeedCart", PersistentData.Collection.SETTINGS, PersistentData.DataType.SINGLE, 0));
+    }
 }

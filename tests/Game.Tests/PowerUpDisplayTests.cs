@@ -23,11 +23,20 @@ public class PowerUpDisplayTests : IDisposable
         if (Directory.Exists(folder)) Directory.Delete(folder, true);
     }
 
-    [Fact]
-    public void TheStartedDisplayShowsTheFullPowerUpAtItsOffer()
+    string Show(float seconds)
     {
-        player.Do("wait 1");
+        screen.GetStringBuilder().Clear();
+        player.Do("wait " + seconds);
         player.Do("show");
-        Assert.Contains("label HeadStartLeft: 100% at HeadStartOffer", screen.ToString());
+        return screen.ToString();
+    }
+
+    [Fact]
+    public void TheHeadStartCountsDownInItsRunSlotOverItsDistance()
+    {
+        // the head start's 100 m at the track's 10 m/s: it moves to its slot and empties in ten seconds
+        Assert.Contains("label HeadStartLeft: 85% at PowerUpsHUDNodesTimed1", Show(1));
+        Assert.Contains("label HeadStartLeft: 55% at PowerUpsHUDNodesTimed1", Show(3));
+        Assert.Contains("label HeadStartLeft: 0% at HeadStartOffer", Show(7));
     }
 }

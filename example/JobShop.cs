@@ -74,6 +74,9 @@ public static partial class Jobs
                 pre.PauseObject = Make("PauseObject", run);
                 pre.PowerUpAnchor = Make("PowerUpAnchor", run);
                 pre.HSDisplayObject = Make("HeadStartOffer", run);
+                // in a run, the offer shows the head start counting down once it is used
+                if (System.Environment.GetEnvironmentVariable("RUN") == "on")
+                    HeadStartDisplay(pre.HSDisplayObject);
                 pre.HSBuyButton = Button("HeadStartUse", pre.HSDisplayObject);
                 pre.HSQtyDisplay = Label("HeadStartStock", "", pre.HSDisplayObject).gameObject;
                 pre.HSCoinsDisplay = Label("HeadStartCost", "", pre.HSDisplayObject).gameObject;
@@ -91,7 +94,10 @@ public static partial class Jobs
         player.Run(0.5f);
         // a run starts: the game's field announces the new session (the pre-game offer shows)
         if (System.Environment.GetEnvironmentVariable("RUN") == "on")
+        {
+            HeadStartValue();
             new uScriptAct_SendCustomEvent().SendCustomEvent("NewSession", uScriptCustomEvent.SendGroup.All, GameObject.Find("PreGame"));
+        }
         // the main menu opens the shop
         GameObject.Find("ShopMenu").transform.Find("ShopMenuPanel").gameObject.SetActive(true);
         player.Run(0.5f);

@@ -4,7 +4,8 @@ using UnityEngine;
 public static partial class Jobs
 {
     // The run has just lost its last health: the game scene with the pause menu, the retry offer
-    // (opened as the health bar opens it) and the game summary with the XP bar.
+    // (opened as the health bar opens it), the game summary with the XP bar, the unlock pop-ups and
+    // the missions whose reward collection starts the bar.
     [Job("summary")]
     static void Summary(Player player)
     {
@@ -14,6 +15,9 @@ public static partial class Jobs
             Make<PersistentData>("PersistentData");
             Make<StartingValues_Component>("StartingValues");
             GameObject track = Make("SequenceManager");
+            // the run's spawn and pool managers, started with the scene (Play waits for them)
+            Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
+            Make<LaneObjectPoolManager>("LaneObjectPool");
             GameObject playfield = Make("Playfield");
 
             // the game's time, as the player sees it run or stand still
@@ -69,8 +73,16 @@ public static partial class Jobs
             Label("HeaderHighScoreLabel", "New high score!", headerHigh);
             GameObject headerStandard = Make("HeaderStandard", summary);
             Label("HeaderStandardLabel", "Game over", headerStandard);
+            // the run's details and, after Next, the friends' panel with the share panel
+            GameObject stats = Make("StatsDetailsPanel", summary);
+            stats.AddComponent<UIPanel>();
+            GameObject next = Button("NextButton", summary);
+            Label("NextLabel", "Next", next);
             GameObject social = Make("SocialPanel", summary);
             social.AddComponent<UIPanel>();
+            Label("FriendsLabel", "Friends", social);
+            GameObject share = Make("ShareDetailsPanel", summary);
+            share.AddComponent<UIPanel>();
             GameObject play = Button("PlayButton", summary);
             Label("PlayAgainLabel", "Play", play);
             GameObject bar = Make("XPBar", summary);
@@ -86,7 +98,24 @@ public static partial class Jobs
             levelUp.AddComponent<UIPanel>();
             Label("LevelUpLabel", "Level up!", levelUp);
             GameObject levelMax = Make("LevelMax", summary, false);
-            Graph<MenuHandler_Component>(summaryMenu, m => { m.MenuPanel = summary; m.SignalOnOpen = summaryMenu; m.SignalOnClose = summaryMenu; });
+            // the window's frame plays the open tween; MenuOpened then reaches the summary's graph
+            GameObject frame = Make("SummaryFrame", summary);
+            Tweens(frame);
+            Graph<MenuHandler_Component>(summaryMenu, m => { m.MenuPanel = summary; m.MenuTweeners = frame; m.MenuOpenTweenGroup = 1; m.SignalOnOpen = summary; m.SignalOnClose = summaryMenu; });
+            // the window closes itself when its graph signals MenuClose (Play)
+            Graph<MenuHandler_Component>(summary, m => m.MenuPanel = summary);
+            // the experience total that the XP bar listens to, and the flag that starts the bar
+            Graph<PersistentDataListenerInt>(summaryMenu, i => i.persistentDataTargets = new[]
+            {
+                new PersistentDataListenerInt.TargetDataInt { stringKey = "data_xp_total", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() }
+            });
+            Graph<PersistentDataListenerBool>(summary, b => b.persistentDataTargets = new[]
+            {
+                new PersistentDataListenerBool.TargetDataBool { stringKey = "StartLevelBar", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() }
+            });
+            // what the first and second summaries unlock, each closed by its button
+            GameObject diamonds = Unlock("UnlockDiamonds", "Diamonds unlocked!");
+            GameObject powerUps = Unlock("UnlockPowerUps", "Power-ups unlocked!");
             Graph<GameSummary_Component>(summary, g =>
             {
                 g.GameSummaryWindow = summary;
@@ -101,9 +130,14 @@ public static partial class Jobs
                 g.HeaderHighScore = headerHigh;
                 g.HeaderStandard = headerStandard;
                 g.SocialPanel = social;
+                g.StatsDetailsPanel = stats;
+                g.NextButton = next;
+                g.ShareDetailsPanel = share;
                 g.PlayButton = play;
                 g.MainMenuPanel = mainMenu;
                 g.SequenceManager = track;
+                g.UnlockDiamonds = diamonds;
+                g.UnlockPowerUps = powerUps;
             });
             Graph<LevelSummary_Component>(summary, l =>
             {
@@ -117,6 +151,10 @@ public static partial class Jobs
                 l.LvlUpPanel = levelUp;
                 l.LevelMax = levelMax;
             });
+
+            // the missions, whose rewards the summary collects (SummaryActive) before the XP bar starts
+            GameObject missions = Make("MissionManager");
+            Graph<MissionManager_Component>(missions, m => { m.MissionsList = new GameObject[0]; m.GameSummaryWindow = summary; });
 
             // the mystery box offer that a run ends with while a box is to be had
             GameObject boxMenu = Make("MysteryBoxMenu");
@@ -153,10 +191,11 @@ public static partial class Jobs
         });
         EngineHost.LoadScene("Game");
         player.Run(0.5f);
-        // the run began (NewSession) and has just ended: the health bar opens the retry offer
+        // the run began (NewSession) and has just ended, its XP taking a new player to level 1: the
+        // health bar opens the retry offer
         GameObject menu = GameObject.Find("RetryMenu");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
-        EndOfRun(1250, 340, 56, 38, 120);
+        EndOfRun(1250, 340, 56, 38, 1620);
         menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
         player.Run(0.5f);
     }
@@ -180,6 +219,21 @@ public static partial class Jobs
         data.SetInt("data_xp_total", c, t, xp);
         data.SetBool("data_highscore_bool", c, t, score > high);
         data.SetInt("data_got_mysterybox", c, t, 0);
+    }
+}
+
+public static partial class Jobs
+{
+    // A pop-up that the summary turns on; its close button hides it through its menu.
+    static GameObject Unlock(string name, string text)
+    {
+        GameObject menu = Make(name + "Menu");
+        GameObject panel = Make(name, menu, false);
+        panel.AddComponent<UIPanel>();
+        Label(name + "Label", text, panel);
+        Graph<CloseButton_Component>(Button(name + "Close", panel), c => c.PanelOff = menu);
+        Graph<MenuHandler_Component>(menu, m => m.MenuPanel = panel);
+        return panel;
     }
 }
 

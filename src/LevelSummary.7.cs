@@ -132,6 +132,7 @@ public partial class LevelSummary : uScriptLogic {
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_175.In(logic_uScriptCon_CompareBool_Bool_175);
       bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_175.True;
       if (true == test_0) {
+         Relay_True_100();
          Relay_In_39();
       }
    }

@@ -474,12 +474,22 @@ public partial class LevelSummary : uScriptLogic {
       local_XPModified__System_Boolean = logic_uScriptAct_SetBool_Target_267;
    }
 
-   // XP gained in the run is worked out against the levels; none leaves the bar as it is.
+   // XP gained in the run is taken once and worked out against the levels; none leaves the bar as it is.
    private void Relay_In_328()
    {
       logic_uScriptCon_CompareBool_Bool_328 = local_XPModified__System_Boolean;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_328.In(logic_uScriptCon_CompareBool_Bool_328);
       if (true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_328.True)
+      {
+         Relay_False_272();
+      }
+   }
+
+   private void Relay_False_272()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_272.False(out logic_uScriptAct_SetBool_Target_272);
+      local_XPModified__System_Boolean = logic_uScriptAct_SetBool_Target_272;
+      if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_272.Out)
       {
          Relay_Initiate_148();
       }
@@ -532,6 +542,11 @@ public partial class LevelSummary : uScriptLogic {
       logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285_F.Add(ProgressBar);
       logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285 = logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285_F.ToArray();
       logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_285.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_285, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_285, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_285, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_285, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_285);
+      // The reset bar joins the display set-up that the top level also takes (level, last level index, multiplier).
+      if (true == logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_285.Out)
+      {
+         Relay_In_324();
+      }
    }
 
    private void Relay_In_294()

@@ -146,4 +146,73 @@ public class SummaryTests : IDisposable
         Assert.Contains("label HeaderHighScoreLabel", summary);
         Assert.DoesNotContain("label HeaderStandardLabel", summary);
     }
+
+    // The run's XP joins the saved total when the summary opens (the missions' StartLevelBar); the
+    // bar fills and, when the total reaches the next level, the level-up panel shows the new multiplier.
+    [Fact]
+    public void TheSummaryFillsTheXPBarAndLevelsUpWithItsNewMultiplier()
+    {
+        Start();
+        string summary = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_xp_total", "data data_xp_level");
+        Assert.Contains("panel LevelUpPanel", summary);
+        Assert.Contains("label Multiplier: $2x", summary);
+        Assert.Contains("bar XPBar: 0.04", summary);
+        Assert.Contains("data_xp_total = 1620", summary);
+        Assert.Contains("data_xp_level = 1", summary);
+    }
+
+    // XP's level table: 1500 XP is level 1, one point less is still level 0.
+    [Fact]
+    public void TheLevelRisesExactlyWhenTheTotalReachesTheNextLevel()
+    {
+        Start();
+        XP xp = new XP();
+        xp.SetParent(new GameObject("XP"));
+        int oldLevel, newLevel, maxLevel;
+        float progress;
+        xp.Initiate(1499, out oldLevel, out newLevel, out progress, out maxLevel);
+        Assert.Equal(0, newLevel);
+        xp.Initiate(1500, out oldLevel, out newLevel, out progress, out maxLevel);
+        Assert.Equal(1, newLevel);
+        Assert.Equal(0f, progress);
+    }
+
+    // The new multiplier is the level plus the saved add and boost.
+    [Fact]
+    public void TheNewMultiplierAddsTheBoost()
+    {
+        Start();
+        PersistentData data = PersistentData.Instance;
+        data.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 1000);
+        data.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 500);
+        data.SetInt("data_distance_multi_boost", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 2);
+        data.SetInt("data_distance_multi", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 3);
+        string summary = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_distance_multi");
+        Assert.Contains("label Multiplier: $4x", summary);
+        Assert.Contains("data_distance_multi = 4", summary);
+    }
+
+    // Play closes the summary and starts the next run; that run's summary fills the bar again and,
+    // after Next, shows the friends' panel.
+    [Fact]
+    public void PlayStartsANewRunWhoseSummaryFillsTheBarAgainAndShowsTheFriends()
+    {
+        Start();
+        Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3");
+        string played = Do("click PlayButton", "wait 1", "show");
+        Assert.DoesNotContain("panel GameSummaryWindow", played);
+
+        GameObject menu = GameObject.Find("RetryMenu");
+        uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
+        Jobs.EndOfRun(400, 100, 10, 20, 1380);
+        EndOfRun();
+        string second = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
+        Assert.Contains("data_xp_total = 3000", second);
+        Assert.Contains("bar XPBar: 0.50", second);
+        Assert.DoesNotContain("panel SocialPanel", second);
+
+        string friends = Do("click NextButton", "show");
+        Assert.Contains("panel SocialPanel", friends);
+        Assert.Contains("label PlayAgainLabel: Play", friends);
+    }
 }

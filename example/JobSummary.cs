@@ -12,7 +12,8 @@ public static partial class Jobs
         EngineHost.SetScreen(640, 960);
         EngineHost.RegisterScene("Game", () =>
         {
-            Make<PersistentData>("PersistentData");
+            // what the first scene loaded is in memory when a run starts
+            Make<PersistentData>("PersistentData").Load();
             Make<StartingValues_Component>("StartingValues");
             GameObject track = Make("SequenceManager");
             // the run's spawn and pool managers, started with the scene (Play waits for them)
@@ -109,7 +110,7 @@ public static partial class Jobs
             {
                 new PersistentDataListenerInt.TargetDataInt { stringKey = "data_xp_total", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() }
             });
-            Graph<PersistentDataListenerBool>(summary, b => b.persistentDataTargets = new[]
+            Graph<PersistentDataListenerBool>(summaryMenu, b => b.persistentDataTargets = new[]
             {
                 new PersistentDataListenerBool.TargetDataBool { stringKey = "StartLevelBar", type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() }
             });
@@ -139,7 +140,7 @@ public static partial class Jobs
                 g.UnlockDiamonds = diamonds;
                 g.UnlockPowerUps = powerUps;
             });
-            Graph<LevelSummary_Component>(summary, l =>
+            Graph<LevelSummary_Component>(summaryMenu, l =>
             {
                 l.GameSummaryWindow = summary;
                 l.GeneralListener = summaryMenu;
@@ -191,9 +192,10 @@ public static partial class Jobs
         });
         EngineHost.LoadScene("Game");
         player.Run(0.5f);
-        // the run began (NewSession) and has just ended, its XP taking a new player to level 1: the
+        // the run began (EnterGameplay, NewSession) and has just ended, its XP taking a new player to level 1: the
         // health bar opens the retry offer
         GameObject menu = GameObject.Find("RetryMenu");
+        uScriptCustomEvent.BroadcastCustomEvent("EnterGameplay", menu);
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
         EndOfRun(1250, 340, 56, 38, 1620);
         menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");

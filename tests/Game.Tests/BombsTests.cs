@@ -1,30 +1,13 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 5: runs longer than three leave a power-up in place of the matched pieces; the power-up
 // flashes what it targets while its fuse burns, then clears its lane or row, after its fuse or when
 // it is matched, and pays for what it clears. (The trailer in lane 3 of row 2 shows as ".".)
-public class BombsTests : IDisposable
+public class BombsTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "bombs-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("bombs", player, folder));
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public BombsTests() : base("bombs") { }
 
     static string LastField(string output)
     {

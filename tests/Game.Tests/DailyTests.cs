@@ -1,49 +1,27 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 9: the daily challenge's goal, its progress, the day's coins over a streak, paid once a day.
-public class DailyTests : IDisposable
+public class DailyTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "daily-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
-
     // The challenge of a day opens at its reset time (1:00 on the device's clock). The tests run on a
     // device whose clock reads about noon, so that "a day later" lies past that day's reset whatever
     // the hour of the machine.
     readonly string zone = Environment.GetEnvironmentVariable("TZ");
 
-    public DailyTests()
+    public DailyTests() : base("daily")
     {
         int offset = 12 - DateTime.UtcNow.Hour;
         Environment.SetEnvironmentVariable("TZ", offset == 0 ? "Etc/GMT" : offset > 0 ? "Etc/GMT-" + offset : "Etc/GMT+" + (-offset));
         TimeZoneInfo.ClearCachedData();
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         Environment.SetEnvironmentVariable("TZ", zone);
         TimeZoneInfo.ClearCachedData();
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        player = new Player(screen);
-        Assert.True(Jobs.Start("daily", player, folder));
-        return Do(actions);
-    }
-
-    string Do(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
+        base.Dispose();
     }
 
     // The play field's count of diamond runs of three grows by one per run, as MatchTestForObject writes it;
@@ -54,7 +32,7 @@ public class DailyTests : IDisposable
     {
         for (int i = 0; i < count; i++)
             PersistentData.Instance.AddInt(DiamondRuns, PersistentData.Collection.Global, PersistentData.DataType.All, 1, 0);
-        return Do("wait 0.5");
+        return Play("wait 0.5");
     }
 
     static int Int(string key)
@@ -88,15 +66,16 @@ public class DailyTests : IDisposable
         Assert.DoesNotContain("DailyComplete", seen);
 
         // two more drags, a run each
-        seen = Do(Drags[2], Drags[3], Drags[4], Drags[5], "show", "data BankedCoins");
+        seen = Play(Drags[2], Drags[3], Drags[4], Drags[5], "show", "data BankedCoins");
         Assert.Contains("label DailyCompleteLabel: Daily challenge complete!", seen);
         Assert.Contains("label RewardCoinsDisplay: 100", seen);
         Assert.Contains("BankedCoins = 200", seen);
 
         // the game opened again on the same day: the same five runs pay nothing, the challenge stays closed
         Jobs.Stop();
+        Start();
         Play(Drags);
-        seen = Do("show", "data data_match_3_color7", "data BankedCoins");
+        seen = Play("show", "data data_match_3_color7", "data BankedCoins");
         Assert.Contains("data_match_3_color7 = 10", seen);
         Assert.Contains("BankedCoins = 200", seen);
         Assert.DoesNotContain("Daily", seen);
@@ -118,7 +97,7 @@ public class DailyTests : IDisposable
         // from the fifth day on the reward stays at five days' coins
         DaysLater(1, 6);
         string seen = Matches(5);
-        seen += Do("show");
+        seen += Play("show");
         Assert.Contains("label RewardCoinsDisplay: 500", seen);
         Assert.Equal(900, Int("BankedCoins"));
     }

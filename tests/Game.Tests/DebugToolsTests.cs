@@ -1,33 +1,11 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 15: the debug overlay over a running track and the cheat panel.
-public class DebugToolsTests : IDisposable
+public class DebugToolsTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "debug-tools-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        if (player == null)
-        {
-            player = new Player(screen);
-            Assert.True(Jobs.Start("debug", player, folder));
-        }
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public DebugToolsTests() : base("debug") { }
 
     static float Health
     {

@@ -1,30 +1,11 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 12: the free coins offers pay once and open their address.
-public class FreeCoinsTests : IDisposable
+public class FreeCoinsTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "free-coins-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("freecoins", player, folder));
-        foreach (string action in actions) player.Do(action);
-        Jobs.Stop();
-        return screen.ToString();
-    }
+    public FreeCoinsTests() : base("freecoins", anew: true) { }
 
     // A run with the interstitial networks having ads, after SESSIONS counted sessions (null: none stored).
     string PlayWithAds(string sessions, params string[] actions)

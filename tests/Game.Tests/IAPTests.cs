@@ -1,33 +1,15 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 11: the packs of the shop, the store's handler and the unpaid store.
-public class IAPTests : IDisposable
+public class IAPTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "iap-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
+    public IAPTests() : base("iap") { }
 
-    public void Dispose()
+    public override void Dispose()
     {
         StoreKitBinding.HostCanMakePayments = true;
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        if (player == null)
-        {
-            player = new Player(screen);
-            Assert.True(Jobs.Start("iap", player, folder));
-        }
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
+        base.Dispose();
     }
 
     static int Banked(string key)

@@ -1,37 +1,16 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 2: menu buttons open their panels, close buttons and Escape go back, the pop-ups queue and
 // answer their sender, the unlock panel closes on a tap on its dimmer.
-public class MenusTests : IDisposable
+public class MenusTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "menus-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    readonly Player player;
-
-    public MenusTests()
+    public MenusTests() : base("menus")
     {
         // nobody signed in to Facebook, as on a fresh device
         FB.HostReset();
-        player = new Player(screen);
-        Assert.True(Jobs.Start("menus", player, folder));
-    }
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
+        Start();
     }
 
     static bool Shown(string name)

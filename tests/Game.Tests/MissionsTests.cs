@@ -1,30 +1,12 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 8: three missions met by play pay their coins and move on, a skip costs gems, and an
 // achievement posts its progress and pays once.
-public class MissionsTests : IDisposable
+public class MissionsTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "missions-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("missions", player, folder));
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public MissionsTests() : base("missions") { }
 
     [Fact]
     public void MissionsMetInARunPayAtItsEndAndMoveTheirSlotsOn()
@@ -47,6 +29,7 @@ public class MissionsTests : IDisposable
 
         // a second start keeps the missions and the coins
         Jobs.Stop();
+        Start();
         string again = Play("click MissionsButton", "show");
         Assert.Contains("label Mission1: Make 5 runs of three", again);
         Assert.Contains("label Wallet: coins 200", again);

@@ -1,25 +1,16 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 4: a drag moves a piece on the play field; runs of three pay points, coins and XP and leave.
-public class PlayTests : IDisposable
+public class PlayTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "play-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
+    public PlayTests() : base("play") { }
 
-    public void Dispose()
+    // Each Play is a new start of the job; the screen keeps what the earlier ones printed.
+    protected override string Play(params string[] actions)
     {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("play", player, folder));
+        Start();
         foreach (string action in actions) player.Do(action);
         return screen.ToString();
     }

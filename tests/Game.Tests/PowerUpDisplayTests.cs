@@ -1,34 +1,17 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 10, last part: the power-up display started by the pre-game offer.
-public class PowerUpDisplayTests : IDisposable
+public class PowerUpDisplayTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "powerups-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    readonly Player player;
-
-    public PowerUpDisplayTests()
+    public PowerUpDisplayTests() : base("powerups")
     {
-        player = new Player(screen);
-        Assert.True(Jobs.Start("powerups", player, folder));
-    }
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
+        Start();
     }
 
     string Show(float seconds)
     {
-        screen.GetStringBuilder().Clear();
-        player.Do("wait " + seconds);
-        player.Do("show");
-        return screen.ToString();
+        return Play("wait " + seconds, "show");
     }
 
     [Fact]

@@ -1,34 +1,10 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 6: the track moves, hits take health, the characters follow the game's signals.
-public class RunTests : IDisposable
+public class RunTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "run-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    void Start()
-    {
-        player = new Player(screen);
-        Assert.True(Jobs.Start("run", player, folder));
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public RunTests() : base("run") { }
 
     static float Health()
     {

@@ -1,37 +1,30 @@
 using System;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 // Job 3: the settings menu's check boxes and buttons, and the reminders of NotificationHandler.
-public class SettingsTests : IDisposable
+public class SettingsTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
+    public SettingsTests() : base("settings") { }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
+        base.Dispose();
         FB.HostReset();
         GooglePlayGames.PlayGamesPlatform.HostReset();
         Environment.SetEnvironmentVariable("PLATFORM", null);
         Environment.SetEnvironmentVariable("NETWORK", null);
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
     }
 
     // Starts the job and takes the actions; the run goes on until Stop.
     string Start(params string[] actions)
     {
-        screen.GetStringBuilder().Clear();
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("settings", player, folder));
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
+        base.Start();
+        return base.Play(actions);
     }
 
-    string Play(params string[] actions)
+    protected override string Play(params string[] actions)
     {
         string seen = Start(actions);
         Jobs.Stop();

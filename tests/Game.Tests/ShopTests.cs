@@ -1,33 +1,12 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 10: the shop's tabs and the power-ups bought with coins.
-public class ShopTests : IDisposable
+public class ShopTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "shop-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    readonly Player player;
-
-    public ShopTests()
+    public ShopTests() : base("shop")
     {
-        player = new Player(screen);
-        Assert.True(Jobs.Start("shop", player, folder));
-    }
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
+        Start();
     }
 
     static int Coins()

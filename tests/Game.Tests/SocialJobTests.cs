@@ -1,33 +1,10 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 13: the social lists fill from the sign-in stand-ins; the score sharing rows open the share prompt.
-public class SocialJobTests : IDisposable
+public class SocialJobTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "social-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        if (player == null)
-        {
-            player = new Player(screen);
-            Assert.True(Jobs.Start("social", player, folder));
-        }
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public SocialJobTests() : base("social") { }
 
     [Fact]
     public void SigningInFillsTheFacebookListAndSharingOpensThePrompt()

@@ -1,34 +1,27 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 3, sound: SoundManager's music and effects, silenced by the settings' check boxes.
-public class SoundTests : IDisposable
+public class SoundTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "sound-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
+    public SoundTests() : base("sound") { }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
+        base.Dispose();
         FB.HostReset();
         GooglePlayGames.PlayGamesPlatform.HostReset();
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
     }
 
     // Starts the job and takes the actions; the run goes on until Stop.
     Player Start(params string[] actions)
     {
-        screen.GetStringBuilder().Clear();
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("sound", player, folder));
-        foreach (string action in actions) player.Do(action);
+        base.Start();
+        base.Play(actions);
         return player;
     }
 
-    string Play(params string[] actions)
+    protected override string Play(params string[] actions)
     {
         Start(actions);
         Jobs.Stop();

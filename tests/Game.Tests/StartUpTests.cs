@@ -1,30 +1,10 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 1: the first scene starts the game, seeds a first install and goes on into the menu scene.
-public class StartUpTests : IDisposable
+public class StartUpTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "start-up-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        Player player = new Player(screen);
-        Assert.True(Jobs.Start("start", player, folder));
-        foreach (string action in actions) player.Do(action);
-        Jobs.Stop();
-        return screen.ToString();
-    }
+    public StartUpTests() : base("start", anew: true) { }
 
     [Fact]
     public void FirstStartSeedsTheStartingValuesAndReachesTheMenuAndASecondStartKeepsThem()

@@ -1,35 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
 // Job 7: pause, retry and the end of a run.
-public class SummaryTests : IDisposable
+public class SummaryTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "summary-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
-
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    void Start()
-    {
-        player = new Player(screen);
-        Assert.True(Jobs.Start("summary", player, folder));
-    }
-
-    string Do(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
+    public SummaryTests() : base("summary") { }
 
     // Health runs out again: the offer opens as the health bar opens it.
     void EndOfRun()
@@ -48,22 +25,22 @@ public class SummaryTests : IDisposable
     public void RetryForGemsThenPauseStopsTheGameTimeAndResumeStartsIt()
     {
         Start();
-        string offer = Do("show");
+        string offer = Play("show");
         Assert.Contains("panel RetryPanel", offer);
         Assert.Contains("label RetryPrice: 4", offer);
         Assert.Contains("label GemsDisplay: 100", offer);
 
-        string retried = Do("click BuyButton", "show", "data BankedGems");
+        string retried = Play("click BuyButton", "show", "data BankedGems");
         Assert.DoesNotContain("panel RetryPanel", retried);
         Assert.Contains("BankedGems = 96", retried);
 
-        string paused = Do("click PauseButton", "show", "wait 2", "show");
+        string paused = Play("click PauseButton", "show", "wait 2", "show");
         Assert.Contains("panel PauseWindow", paused);
         string[] clock = Array.FindAll(paused.Split('\n'), l => l.StartsWith("label GameClock"));
         Assert.Equal(2, clock.Length);
         Assert.Equal(clock[0], clock[1]);
 
-        string resumed = Do("click ResumeButton", "wait 1", "show");
+        string resumed = Play("click ResumeButton", "wait 1", "show");
         Assert.DoesNotContain("panel PauseWindow", resumed);
         Assert.DoesNotContain(clock[0], resumed);
     }
@@ -76,18 +53,18 @@ public class SummaryTests : IDisposable
         GameObject shop = new GameObject("Shop");
         shop.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (o, e) => sent.Add(e.EventName + " " + e.EventData);
 
-        Do("click BuyButton");
+        Play("click BuyButton");
         EndOfRun();
-        Assert.Contains("label RetryPrice: 8", Do("show"));
-        Do("click BuyButton");
+        Assert.Contains("label RetryPrice: 8", Play("show"));
+        Play("click BuyButton");
         Assert.Equal(88, Gems());
 
         PersistentData.Instance.SetInt("BankedGems", PersistentData.Collection.Unprotected, PersistentData.DataType.XP, 10);
         EndOfRun();
-        string offer = Do("show");
+        string offer = Play("show");
         Assert.Contains("label RetryPrice: 16", offer);
         Assert.Contains("label GemsDisplay: 10", offer);
-        string refused = Do("click BuyButton", "show");
+        string refused = Play("click BuyButton", "show");
         Assert.Equal(10, Gems());
         Assert.Contains("Insufficient Funds HC 16", sent);
         Assert.Contains("panel RetryPanel", refused);
@@ -97,21 +74,21 @@ public class SummaryTests : IDisposable
     public void ANewSessionStartsThePriceAgainFromTheBaseCost()
     {
         Start();
-        Do("click BuyButton");
+        Play("click BuyButton");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
         EndOfRun();
-        Assert.Contains("label RetryPrice: 4", Do("show"));
+        Assert.Contains("label RetryPrice: 4", Play("show"));
     }
 
     [Fact]
     public void PauseIsRefusedWhileTheRetryOfferIsUpAndExitEndsThePausedRun()
     {
         Start();
-        string refused = Do("click PauseButton", "show");
+        string refused = Play("click PauseButton", "show");
         Assert.DoesNotContain("panel PauseWindow", refused);
 
-        Do("click BuyButton");
-        string exited = Do("click PauseButton", "click ExitButton", "show", "data data_exit");
+        Play("click BuyButton");
+        string exited = Play("click PauseButton", "click ExitButton", "show", "data data_exit");
         Assert.DoesNotContain("panel PauseWindow", exited);
         Assert.Contains("panel MainMenuPanel", exited);
         Assert.Contains("data_exit = 1", exited);
@@ -122,10 +99,10 @@ public class SummaryTests : IDisposable
     public void DecliningAfterTheSkipDelayEndsTheRunAndTakesNoGems()
     {
         Start();
-        string early = Do("click RetryPanel", "show");
+        string early = Play("click RetryPanel", "show");
         Assert.Contains("panel RetryPanel", early);
 
-        string declined = Do("wait 2", "click RetryPanel", "show", "data data_sessions");
+        string declined = Play("wait 2", "click RetryPanel", "show", "data data_sessions");
         Assert.DoesNotContain("panel RetryPanel", declined);
         Assert.Contains("data_sessions = 1", declined);
         Assert.Equal(100, Gems());
@@ -135,7 +112,7 @@ public class SummaryTests : IDisposable
     public void DecliningShowsTheRunsScoreDistanceCoinsAndTheHighScoreHeader()
     {
         Start();
-        string summary = Do("wait 2", "click RetryPanel", "wait 2", "show");
+        string summary = Play("wait 2", "click RetryPanel", "wait 2", "show");
         Assert.Contains("panel GameSummaryWindow", summary);
         Assert.DoesNotContain("panel MysteryBoxPanel", summary);
         Assert.Contains("label TotalDisplay: 1250", summary);
@@ -153,7 +130,7 @@ public class SummaryTests : IDisposable
     public void TheSummaryFillsTheXPBarAndLevelsUpWithItsNewMultiplier()
     {
         Start();
-        string summary = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_xp_total", "data data_xp_level");
+        string summary = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_xp_total", "data data_xp_level");
         Assert.Contains("panel LevelUpPanel", summary);
         Assert.Contains("label Multiplier: $2x", summary);
         Assert.Contains("bar XPBar: 0.04", summary);
@@ -187,7 +164,7 @@ public class SummaryTests : IDisposable
         data.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 500);
         data.SetInt("data_distance_multi_boost", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 2);
         data.SetInt("data_distance_multi", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 3);
-        string summary = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_distance_multi");
+        string summary = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_distance_multi");
         Assert.Contains("label Multiplier: $4x", summary);
         Assert.Contains("data_distance_multi = 4", summary);
     }
@@ -198,20 +175,20 @@ public class SummaryTests : IDisposable
     public void PlayStartsANewRunWhoseSummaryFillsTheBarAgainAndShowsTheFriends()
     {
         Start();
-        Do("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3");
-        string played = Do("click PlayButton", "wait 1", "show");
+        Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3");
+        string played = Play("click PlayButton", "wait 1", "show");
         Assert.DoesNotContain("panel GameSummaryWindow", played);
 
         GameObject menu = GameObject.Find("RetryMenu");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
         Jobs.EndOfRun(400, 100, 10, 20, 1380);
         EndOfRun();
-        string second = Do("wait 2", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
+        string second = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
         Assert.Contains("data_xp_total = 3000", second);
         Assert.Contains("bar XPBar: 0.50", second);
         Assert.DoesNotContain("panel SocialPanel", second);
 
-        string friends = Do("click NextButton", "show");
+        string friends = Play("click NextButton", "show");
         Assert.Contains("panel SocialPanel", friends);
         Assert.Contains("label PlayAgainLabel: Play", friends);
     }

@@ -32,6 +32,10 @@ public static partial class Jobs
             // the field opens with three rows and grows to the track's five lanes
             field.startPlayableRows = 3;
             field.restrictRowCountToLaneCount = true;
+            // the rows lie close ahead of the cart, so that the pieces a stage lays out ahead of it
+            // (the special pattern's spawn distance) come towards the first row
+            for (int r = 0; r < field.playFieldRows.Length; r++)
+                field[r].distanceOffset = 16f - 3f * r;
             BuildTutorial(field.gameObject);
         });
         EngineHost.LoadScene("Game");
@@ -110,7 +114,25 @@ public static partial class Jobs
         s3.PlayFieldRow1 = field.GetComponent<SequencePlayField>()[4].gameObject;
         s3.SequenceManager = GameObject.Find("SequenceManager");
         s3.PatternConfigName = "stage3";
+        s3.PatternIndexInConfig = 0;
         stages.Add(stage3);
+
+        // stage 4 asks for a run of four (a bomb) between the two places that its bounds frame
+        GameObject bounds = Make("Bounds", hud, false);
+        bounds.AddComponent<ColorSettings>();
+        GameObject stage4 = Make("Stage4", tutorialObj);
+        Listen<PersistentDataListenerInt, PersistentDataListenerInt.TargetDataInt>(stage4, "data_match_4");
+        TutorialStage4_Component s4 = stage4.AddComponent<TutorialStage4_Component>();
+        s4.HUDTutorial = hud;
+        s4.Background = background;
+        s4.Penny = penny;
+        s4.TutDisplay = text.gameObject;
+        s4.TapToContinue = tap;
+        s4.Bounds = bounds;
+        s4.Playfield = field;
+        s4.SequenceManager = GameObject.Find("SequenceManager");
+        s4.PatternConfigName = "stage4";
+        stages.Add(stage4);
 
         Tutorial_Component tutorial = tutorialObj.AddComponent<Tutorial_Component>();
         tutorial.TutorialStages = stages.ToArray();
@@ -152,7 +174,11 @@ public static partial class Jobs
         spawner.laneObjectTypeRestriction = new AnimationCurve();
         // no patterns of its own: only the tutorial's special pattern is laid out
         spawner.patternConfigsPerLaneCount = new LaneObjectSpawnManager.CategoryPatternConfig[0];
-        spawner.specialCasePatternConfigs = new[] { new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { pattern } } };
+        spawner.specialCasePatternConfigs = new[]
+        {
+            new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { pattern } },
+            new LaneObjectSpawnManager.PatternConfig { name = "stage4", patterns = new[] { pattern } },
+        };
     }
 
     static void Fade(GameObject go, int group, float from, float to)

@@ -76,10 +76,24 @@ public class TutorialTests : IDisposable
         Assert.Equal("stage 3", Text("TutDisplay"));
         Assert.True(Active());
 
-        // the last stage's move ends the tutorial
         Move("data_match_3");
         Assert.Equal("flavor 3", Text("TutDisplay"));
         player.Run(5f);
+        Assert.Equal("stage 4", Text("TutDisplay"));
+
+        // stage 4 asks for a run of four: a run of three leaves it open, time slowed
+        player.Run(3f);
+        Move("data_match_3");
+        player.Run(3f);
+        Assert.Equal("stage 4", Text("TutDisplay"));
+        Assert.True(Time.timeScale < 0.5f);
+        Assert.True(Active());
+
+        // the last stage's move ends the tutorial and gives time back its speed
+        Move("data_match_4");
+        Assert.Equal("stage 4b", Text("TutDisplay"));
+        player.Run(5f);
+        Assert.Equal(1f, Time.timeScale);
         Assert.False(Active());
         Assert.Null(Text("TutDisplay"));
     }
@@ -89,6 +103,8 @@ public class TutorialTests : IDisposable
     {
         Play("drag g12 0 -60", "wait 3");
         Move("data_match_3");
+        player.Run(5f);
+        Move("data_match_4");
         player.Run(5f);
         Assert.False(Active());
         Jobs.Stop();

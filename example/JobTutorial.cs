@@ -132,6 +132,7 @@ public static partial class Jobs
         s4.Playfield = field;
         s4.SequenceManager = GameObject.Find("SequenceManager");
         s4.PatternConfigName = "stage4";
+        s4.PatternIndexInConfig = 0;
         stages.Add(stage4);
 
         Tutorial_Component tutorial = tutorialObj.AddComponent<Tutorial_Component>();
@@ -145,8 +146,8 @@ public static partial class Jobs
         return tutorialObj;
     }
 
-    // Stage 3's pieces as the spawn manager's special pattern lays them out: three rows, the last
-    // "11213" (swapping its lanes 2 and 3 makes a row of three 1s).
+    // The stages' pieces as the spawn manager's special patterns lay them out: three rows each, the
+    // piece to move the only 2, so that the player can name it.
     static void BuildTutorialSpawner(SequencePlayField field, LaneObjectSpawnManager spawner)
     {
         SequenceManager manager = field.sequenceManager;
@@ -156,14 +157,6 @@ public static partial class Jobs
         for (int c = 0; c < colours.Length; c++)
             colours[c] = new LaneObjectPoolManager.Pool { name = "colour" + (c + 1), prefab = PiecePrefab(pool, c + 1), initialCount = 5, allowGrowth = true };
         pools.categories = new[] { new LaneObjectPoolManager.CategoryPools { category = LaneObjectCategory.Standard, pools = colours } };
-        string[] layout = { "23415", "34152", "11213" };
-        LaneObjectPattern pattern = Make<LaneObjectPattern>("PatternStage3");
-        List<LaneObjectPattern.PatternData> data = new List<LaneObjectPattern.PatternData>();
-        for (int r = 0; r < layout.Length; r++)
-            for (int l = 0; l < layout[r].Length; l++)
-                data.Add(new LaneObjectPattern.PatternData { lane = l + 1, distance = 5f * r, type = layout[r][l] - '0' });
-        pattern.patternData = data.ToArray();
-        pattern.distance = 5f * layout.Length;
         spawner.manager = manager;
         spawner.minSupportedLanes = 5;
         spawner.distancePaddingBetweenPatterns = 60f;
@@ -176,9 +169,24 @@ public static partial class Jobs
         spawner.patternConfigsPerLaneCount = new LaneObjectSpawnManager.CategoryPatternConfig[0];
         spawner.specialCasePatternConfigs = new[]
         {
-            new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { pattern } },
-            new LaneObjectSpawnManager.PatternConfig { name = "stage4", patterns = new[] { pattern } },
+            // stage 3: swapping the 2 of the last row with its right neighbour makes a run of three 1s
+            new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { Pattern("PatternStage3", "34535", "45343", "11213") } },
+            // stage 4: swapping that 2 with the 1 in front of it makes a run of four 1s
+            new LaneObjectSpawnManager.PatternConfig { name = "stage4", patterns = new[] { Pattern("PatternStage4", "34535", "45153", "11213") } },
         };
+    }
+
+    // A special pattern of the spawn manager: its rows, the first laid out first, 5 apart.
+    static LaneObjectPattern Pattern(string name, params string[] layout)
+    {
+        LaneObjectPattern pattern = Make<LaneObjectPattern>(name);
+        List<LaneObjectPattern.PatternData> data = new List<LaneObjectPattern.PatternData>();
+        for (int r = 0; r < layout.Length; r++)
+            for (int l = 0; l < layout[r].Length; l++)
+                data.Add(new LaneObjectPattern.PatternData { lane = l + 1, distance = 5f * r, type = layout[r][l] - '0' });
+        pattern.patternData = data.ToArray();
+        pattern.distance = 5f * layout.Length;
+        return pattern;
     }
 
     static void Fade(GameObject go, int group, float from, float to)

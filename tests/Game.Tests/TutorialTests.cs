@@ -46,14 +46,22 @@ public class TutorialTests : IDisposable
     }
 
     [Fact]
-    public void AMatchOfThreeCompletesTheStageAndTheNextStageStarts()
+    public void TheStagesPlacePiecesAndTheirMovesMoveTheTutorialOn()
     {
-        string seen = Play("show", "drag g12 0 -60", "show", "wait 3", "show", "data TutorialStage", "data TutorialActive");
+        // stage 2: a run of three of the laid pieces; stage 3: its pattern arrives with the bomb,
+        // the only 2 swapped to the right makes a run of three; stage 4 lays its pieces out
+        string seen = Play("show", "drag g12 0 -60", "show", "wait 4", "show", "drag Touch2 60 0", "show",
+            "wait 17", "show", "data TutorialStage", "data TutorialActive");
         string[] parts = seen.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
         Assert.Contains("label TutDisplay: stage 2", parts[1]);
         Assert.Contains("label TutDisplay: flavor 2", parts[2]);
         Assert.Contains("label TutDisplay: stage 3", parts[3]);
-        Assert.Contains("TutorialStage = 1", seen);
+        Assert.Contains("row 2: Touch1:Color1 Touch1:Color1 Touch2:Color2 Touch1:Color1 Touch3:Color3", parts[3]);
+        Assert.Contains("tutorialbomb", parts[3]);
+        Assert.Contains("label TutDisplay: flavor 3", parts[4]);
+        Assert.Contains("label TutDisplay: stage 4", parts[5]);
+        Assert.Contains("Touch2:Color2", parts[5]);
+        Assert.Contains("TutorialStage = 2", seen);
         Assert.Contains("TutorialActive = True", seen);
     }
 
@@ -71,7 +79,9 @@ public class TutorialTests : IDisposable
         player.Run(3f);
         Assert.Equal("stage 3", Text("TutDisplay"));
 
-        Move("data_match_current");
+        // the 2 swapped to the left makes no run
+        player.Run(1f);
+        player.Do("drag Touch2 -60 0");
         player.Run(3f);
         Assert.Equal("stage 3", Text("TutDisplay"));
         Assert.True(Active());

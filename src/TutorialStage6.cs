@@ -572,3 +572,737 @@ public partial class TutorialStage6 : uScriptLogic
     private UnityEngine.GameObject event_UnityEngine_GameObject_OwnerObject_171;
     private System.Boolean event_UnityEngine_GameObject_Succeed_171;
 }
+
+public partial class TutorialStage6 : uScriptLogic
+{
+   private void Instance_OnReceiveSignal_9(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_9 = e.Signal;
+      Relay_OnReceiveSignal_9();
+   }
+
+   private void Instance_ModificationEvent_12(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_12 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_12 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_12 = e.PreviousValue;
+      Relay_ModificationEvent_12();
+   }
+
+   private void Instance_EqualToTargetEvent_12(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_12 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_12 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_12 = e.PreviousValue;
+      Relay_EqualToTargetEvent_12();
+   }
+
+   private void Instance_LessThanTargetEvent_12(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_12 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_12 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_12 = e.PreviousValue;
+      Relay_LessThanTargetEvent_12();
+   }
+
+   private void Instance_GreaterThanTargetEvent_12(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_12 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_12 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_12 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_12();
+   }
+
+   private void Instance_OnUpdate_143(object o, System.EventArgs e)
+   {
+      Relay_OnUpdate_143();
+   }
+
+   private void Instance_TweenerFinishedEvent_51(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_51 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_51();
+   }
+
+   private void Instance_TweenerFinishedEvent_93(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_93 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_93();
+   }
+
+   private void Instance_PreActivatedEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_PreActivatedEvent_171();
+   }
+
+   private void Instance_ActivationEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_ActivationEvent_171();
+   }
+
+   private void Instance_PreDeactivateEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_PreDeactivateEvent_171();
+   }
+
+   private void Instance_DeactivationEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_DeactivationEvent_171();
+   }
+
+   private void Instance_ReplacementEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_ReplacementEvent_171();
+   }
+
+   private void Instance_LaneChangeEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_LaneChangeEvent_171();
+   }
+
+   private void Instance_LaneTerminationEvent_171(object o, uScript_DynamicLaneObject.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_OwnerObject_171 = e.OwnerObject;
+      event_UnityEngine_GameObject_PositionalDelta_171 = e.PositionalDelta;
+      event_UnityEngine_GameObject_Succeed_171 = e.Succeed;
+      Relay_LaneTerminationEvent_171();
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.SetParent(g);
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_4.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_6.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_8.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_11.SetParent(g);
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_15.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_27.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_29.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_32.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.SetParent(g);
+      logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_45.SetParent(g);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_46.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_49.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_52.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_53.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_56.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_64.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_68.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_69.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_71.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_72.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_76.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_77.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_79.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_80.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_81.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_82.SetParent(g);
+      logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_84.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_87.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_89.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_94.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_97.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_98.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_100.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_101.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_104.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_106.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_109.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_111.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_113.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_114.SetParent(g);
+      logic_uScriptAct_SetInt_uScriptAct_SetInt_116.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_118.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_121.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_122.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_127.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_128.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_129.SetParent(g);
+      logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_134.SetParent(g);
+      logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_139.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_146.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_147.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_151.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_156.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_160.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_161.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_163.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_165.SetParent(g);
+      logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_166.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_170.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_178.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_179.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_182.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_183.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_184.SetParent(g);
+      logic_uScriptAct_SetColorSettingsMainColor_uScriptAct_SetColorSettingsMainColor_185.SetParent(g);
+   }
+
+   public void Awake()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_181);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_181);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_181);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_32.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_53.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_69.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_76.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_80.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_151.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_32)
+      {
+         Relay_DrivenDelay_32();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_53)
+      {
+         Relay_DrivenDelay_53();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_69)
+      {
+         Relay_DrivenDelay_69();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_76)
+      {
+         Relay_DrivenDelay_76();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_80)
+      {
+         Relay_DrivenDelay_80();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_151)
+      {
+         Relay_DrivenDelay_151();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_77)
+      {
+         Relay_Driven_77();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_81)
+      {
+         Relay_Driven_81();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_160)
+      {
+         Relay_Driven_160();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_181);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_181);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_181.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_181);
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output1_181(object o, System.EventArgs e)
+   {
+      Relay_Output1_181();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output2_181(object o, System.EventArgs e)
+   {
+      Relay_Output2_181();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output3_181(object o, System.EventArgs e)
+   {
+      Relay_Output3_181();
+   }
+
+   /// <summary>
+   /// The stage starts when the tutorial sends it StageStart; other signals are ignored.
+   /// </summary>
+   private void Relay_OnReceiveSignal_9()
+   {
+      local_SignalName_System_String = event_UnityEngine_GameObject_Signal_9;
+      Relay_In_8();
+   }
+
+   private void Relay_In_8()
+   {
+      logic_uScriptCon_CompareString_A_8 = local_SignalName_System_String;
+      logic_uScriptCon_CompareString_B_8 = local_StageStart_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_8.In(logic_uScriptCon_CompareString_A_8, logic_uScriptCon_CompareString_B_8);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_8.Same == true)
+      {
+         Relay_False_23();
+      }
+   }
+
+   private void Relay_True_23()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True(out logic_uScriptAct_SetBool_Target_23);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_23;
+   }
+
+   private void Relay_False_23()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_23.False(out logic_uScriptAct_SetBool_Target_23);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_23;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_23.Out == true)
+      {
+         Relay_In_109();
+      }
+   }
+
+   private void Relay_In_26()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_26 = new System.String[] { local_41_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_26, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_26, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_26);
+      local_S6Text_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_26;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_26.Out == true)
+      {
+         Relay_In_27();
+      }
+   }
+
+   /// <summary>
+   /// The guide text of the stage goes on TutDisplay before the HUD is shown.
+   /// </summary>
+   private void Relay_In_27()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_27 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_27 = local_S6Text_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_27.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_27, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_27, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_27, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_27);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_27.Out == true)
+      {
+         Relay_TurnOn_35();
+      }
+   }
+
+   private void Relay_OnOut_35()
+   {
+   }
+
+   private void Relay_OffOut_35()
+   {
+   }
+
+   private void Relay_ToggleOut_35()
+   {
+   }
+
+   private void Relay_TurnOn_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.TurnOn(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+      Relay_In_28();
+   }
+
+   private void Relay_TurnOff_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.TurnOff(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+   }
+
+   private void Relay_Toggle_35()
+   {
+      logic_uScriptAct_Toggle_Target_35 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_35.Toggle(logic_uScriptAct_Toggle_Target_35, logic_uScriptAct_Toggle_IgnoreChildren_35);
+   }
+
+   private void Relay_In_28()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_28 = new UnityEngine.GameObject[] { HUDTutorial };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_28, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_28, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_28, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_28, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_28);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_28.Out == true)
+      {
+         Relay_In_87();
+      }
+   }
+
+   /// <summary>
+   /// Places the stage's pieces: the spawn manager lays out the special pattern ahead of the cart;
+   /// then the piece that will fill its lane is looked for.
+   /// </summary>
+   private void Relay_In_15()
+   {
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_15 = PatternConfigName;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_15 = PatternIndexInConfig;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_15.In(logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_15, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_15, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistance_15, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistanceIsOffset_15, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_clearQueueObjects_15, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_applyRestriction_15);
+      if (logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_15.Out == true)
+      {
+         Relay_In_127();
+      }
+   }
+
+   /// <summary>
+   /// Once that piece is found, the bounds frame it, time slows down and the guide asks for the
+   /// handbrake (its third text, which frees the handbrake and points at the piece).
+   /// </summary>
+   private void Relay_In_32()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_32.In(logic_uScriptAct_Delay_Duration_32, out logic_uScriptAct_Delay_TimeRemaining_32, logic_uScriptAct_Delay_SingleFrame_32);
+      logic_uScriptAct_Delay_DrivenDelay_32 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_32.AfterDelay == true)
+      {
+         Relay_TurnOn_156();
+         Relay_In_163();
+         Relay_In_76();
+         Relay_In_71();
+      }
+   }
+
+   private void Relay_Stop_32()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_32.Stop(logic_uScriptAct_Delay_Duration_32, out logic_uScriptAct_Delay_TimeRemaining_32, logic_uScriptAct_Delay_SingleFrame_32);
+      logic_uScriptAct_Delay_DrivenDelay_32 = true;
+   }
+
+   private void Relay_DrivenDelay_32()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_32 = logic_uScriptAct_Delay_uScriptAct_Delay_32.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_32);
+      if (logic_uScriptAct_Delay_DrivenDelay_32 == true && logic_uScriptAct_Delay_uScriptAct_Delay_32.AfterDelay == true)
+      {
+         Relay_TurnOn_156();
+         Relay_In_163();
+         Relay_In_76();
+         Relay_In_71();
+      }
+   }
+
+   private void Relay_In_185()
+   {
+      logic_uScriptAct_SetColorSettingsMainColor_settingsObject_185 = Bounds;
+      logic_uScriptAct_SetColorSettingsMainColor_mainColor_185 = BoundsColor;
+      logic_uScriptAct_SetColorSettingsMainColor_uScriptAct_SetColorSettingsMainColor_185.In(logic_uScriptAct_SetColorSettingsMainColor_settingsObject_185, logic_uScriptAct_SetColorSettingsMainColor_mainColor_185, logic_uScriptAct_SetColorSettingsMainColor_applyToRenderers_185);
+   }
+
+   private void Relay_In_45()
+   {
+      logic_uScriptAct_SetGameTime_TimeScale_45 = local_78_System_Single;
+      logic_uScriptAct_SetGameTime_uScriptAct_SetGameTime_45.In(logic_uScriptAct_SetGameTime_TimeScale_45, logic_uScriptAct_SetGameTime_FixedTimestep_45, logic_uScriptAct_SetGameTime_MaxAllowedTimestep_45);
+   }
+
+   /// <summary>
+   /// The guide's second text, shown again after each fade out while the count stays at 1.
+   /// </summary>
+   private void Relay_In_64()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_64 = new System.String[] { local_67_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_64.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_64, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_64, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_64);
+      local_S6BText_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_64;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_64.Out == true)
+      {
+         Relay_In_68();
+      }
+   }
+
+   private void Relay_ModificationEvent_12()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_12;
+      local_5_System_Int32 = event_UnityEngine_GameObject_CurrentValue_12;
+      Relay_In_181();
+   }
+
+   private void Relay_EqualToTargetEvent_12()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_12;
+      local_5_System_Int32 = event_UnityEngine_GameObject_CurrentValue_12;
+   }
+
+   private void Relay_LessThanTargetEvent_12()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_12;
+      local_5_System_Int32 = event_UnityEngine_GameObject_CurrentValue_12;
+   }
+
+   private void Relay_GreaterThanTargetEvent_12()
+   {
+      local_EventName_System_String = event_UnityEngine_GameObject_Key_12;
+      local_5_System_Int32 = event_UnityEngine_GameObject_CurrentValue_12;
+   }
+
+   /// <summary>
+   /// The handbrake ends the reminders and the slowing; time comes back to its speed.
+   /// </summary>
+   private void Relay_In_184()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_184.In();
+      if (logic_uScriptAct_Passthrough_uScriptAct_Passthrough_184.Out == true)
+      {
+         Relay_Stop_76();
+         Relay_Stop_69();
+         Relay_In_80();
+      }
+   }
+
+   /// <summary>
+   /// Only a change of the move's key (the handbrake) can complete the stage; other keys are ignored.
+   /// </summary>
+   private void Relay_In_11()
+   {
+      logic_uScriptCon_CompareString_A_11 = local_EventName_System_String;
+      logic_uScriptCon_CompareString_B_11 = local_17_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_11.In(logic_uScriptCon_CompareString_A_11, logic_uScriptCon_CompareString_B_11);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_11.Same == true)
+      {
+         Relay_In_4();
+      }
+   }
+
+   /// <summary>
+   /// Only the running stage (its object active) answers the move.
+   /// </summary>
+   private void Relay_In_4()
+   {
+      logic_uScriptAct_IsActive_Target_4 = owner_Connection_10;
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_4.In(logic_uScriptAct_IsActive_Target_4);
+      if (logic_uScriptAct_IsActive_uScriptAct_IsActive_4.Active == true)
+      {
+         Relay_In_6();
+      }
+   }
+
+   /// <summary>
+   /// The latch: only a stage that has not sent its completion yet goes on.
+   /// </summary>
+   private void Relay_In_6()
+   {
+      logic_uScriptCon_CompareBool_Bool_6 = local_SentComplete_System_Boolean;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_6.In(logic_uScriptCon_CompareBool_Bool_6);
+      if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_6.False == true)
+      {
+         Relay_True_2();
+      }
+   }
+
+   /// <summary>
+   /// The stage is complete: the pointer goes; the guide's last text follows the fade out of the
+   /// current one.
+   /// </summary>
+   private void Relay_True_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.True(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_2.Out == true)
+      {
+         Relay_TurnOff_178();
+      }
+   }
+
+   private void Relay_False_2()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_2.False(out logic_uScriptAct_SetBool_Target_2);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_2;
+   }
+
+   private void Relay_In_39()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_39 = new System.String[] { local_36_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_39, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_39, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_39);
+      local_S6DText_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_39;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_39.Out == true)
+      {
+         Relay_In_29();
+      }
+   }
+
+   private void Relay_In_29()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_29 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_29 = local_S6DText_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_29.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_29, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_29, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_29, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_29);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_29.Out == true)
+      {
+         Relay_In_118();
+      }
+   }
+
+   /// <summary>
+   /// The last text stays a while, then the guide fades out.
+   /// </summary>
+   private void Relay_In_53()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_53.In(logic_uScriptAct_Delay_Duration_53, out logic_uScriptAct_Delay_TimeRemaining_53, logic_uScriptAct_Delay_SingleFrame_53);
+      logic_uScriptAct_Delay_DrivenDelay_53 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_53.AfterDelay == true)
+      {
+         Relay_In_116();
+      }
+   }
+
+   private void Relay_Stop_53()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_53.Stop(logic_uScriptAct_Delay_Duration_53, out logic_uScriptAct_Delay_TimeRemaining_53, logic_uScriptAct_Delay_SingleFrame_53);
+      logic_uScriptAct_Delay_DrivenDelay_53 = true;
+   }
+
+   private void Relay_DrivenDelay_53()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_53 = logic_uScriptAct_Delay_uScriptAct_Delay_53.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_53);
+      if (logic_uScriptAct_Delay_DrivenDelay_53 == true && logic_uScriptAct_Delay_uScriptAct_Delay_53.AfterDelay == true)
+      {
+         Relay_In_116();
+      }
+   }
+
+   /// <summary>
+   /// The guide fades out (group 2 of the HUD and its children) and the tutorial hears that the
+   /// stage is complete.
+   /// </summary>
+   private void Relay_In_50()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_50 = new UnityEngine.GameObject[] { HUDTutorial };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_50, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_50, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_50, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_50, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_50);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_50.Out == true)
+      {
+         Relay_In_46();
+      }
+   }
+
+   private void Relay_In_46()
+   {
+      logic_uScriptAct_GetParent_Target_46 = owner_Connection_57;
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_46.In(logic_uScriptAct_GetParent_Target_46, out logic_uScriptAct_GetParent_Parent_46);
+      local_47_UnityEngine_GameObject = logic_uScriptAct_GetParent_Parent_46;
+      if (local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetParent_uScriptAct_GetParent_46.Out == true)
+      {
+         Relay_SendSignal_56();
+      }
+   }
+
+   private void Relay_SendSignal_56()
+   {
+      logic_uScriptAct_SendSignal_objectToSignal_56 = local_47_UnityEngine_GameObject;
+      logic_uScriptAct_SendSignal_signalName_56 = local_StageComplete_System_String;
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_56.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_56, logic_uScriptAct_SendSignal_signalName_56);
+      if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_56.Out == true)
+      {
+         Relay_TurnOff_156();
+      }
+   }
+
+   /// <summary>
+   /// A finished fade out (group 2) of the guide hides it and the HUD.
+   /// </summary>
+   private void Relay_TweenerFinishedEvent_51()
+   {
+      local_Group_System_Int32 = event_UnityEngine_GameObject_TweenGroup_51;
+      Relay_In_49();
+   }
+
+   private void Relay_In_49()
+   {
+      logic_uScriptCon_CompareInt_A_49 = local_Group_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_49.In(logic_uScriptCon_CompareInt_A_49, logic_uScriptCon_CompareInt_B_49);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_49.EqualTo == true)
+      {
+         Relay_TurnOff_52();
+      }
+   }
+
+   private void Relay_OnOut_52()
+   {
+   }
+
+   private void Relay_OffOut_52()
+   {
+   }
+
+   private void Relay_ToggleOut_52()
+   {
+   }
+
+   private void Relay_TurnOn_52()
+   {
+      logic_uScriptAct_Toggle_Target_52 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_52.TurnOn(logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52);
+   }
+
+   private void Relay_TurnOff_52()
+   {
+      logic_uScriptAct_Toggle_Target_52 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_52.TurnOff(logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52);
+      Relay_TurnOff_44();
+   }
+
+   private void Relay_Toggle_52()
+   {
+      logic_uScriptAct_Toggle_Target_52 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_52.Toggle(logic_uScriptAct_Toggle_Target_52, logic_uScriptAct_Toggle_IgnoreChildren_52);
+   }
+
+   private void Relay_OnOut_44()
+   {
+   }
+
+   private void Relay_OffOut_44()
+   {
+   }
+
+   private void Relay_ToggleOut_44()
+   {
+   }
+
+   private void Relay_TurnOn_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOn(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_TurnOff_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOff(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+
+   private void Relay_Toggle_44()
+   {
+      logic_uScriptAct_Toggle_Target_44 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_44.Toggle(logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44);
+   }
+}

@@ -46,14 +46,22 @@ public class TutorialTests : IDisposable
     }
 
     [Fact]
-    public void AMatchOfThreeCompletesTheStageAndTheNextStageStarts()
+    public void TheStagesPlacePiecesAndTheirMovesMoveTheTutorialOn()
     {
-        string seen = Play("show", "drag g12 0 -60", "show", "wait 3", "show", "data TutorialStage", "data TutorialActive");
+        // stage 2: a run of three of the laid pieces; stage 3: its pattern arrives with the bomb,
+        // the only 2 swapped to the right makes a run of three; stage 4 lays its pieces out
+        string seen = Play("show", "drag g12 0 -60", "show", "wait 4", "show", "drag Touch2 60 0", "show",
+            "wait 17", "show", "data TutorialStage", "data TutorialActive");
         string[] parts = seen.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
         Assert.Contains("label TutDisplay: stage 2", parts[1]);
         Assert.Contains("label TutDisplay: flavor 2", parts[2]);
         Assert.Contains("label TutDisplay: stage 3", parts[3]);
-        Assert.Contains("TutorialStage = 1", seen);
+        Assert.Contains("row 2: Touch1:Color1 Touch1:Color1 Touch2:Color2 Touch1:Color1 Touch3:Color3", parts[3]);
+        Assert.Contains("tutorialbomb", parts[3]);
+        Assert.Contains("label TutDisplay: flavor 3", parts[4]);
+        Assert.Contains("label TutDisplay: stage 4", parts[5]);
+        Assert.Contains("Touch2:Color2", parts[5]);
+        Assert.Contains("TutorialStage = 2", seen);
         Assert.Contains("TutorialActive = True", seen);
     }
 
@@ -71,15 +79,31 @@ public class TutorialTests : IDisposable
         player.Run(3f);
         Assert.Equal("stage 3", Text("TutDisplay"));
 
-        Move("data_match_current");
+        // the 2 swapped to the left makes no run
+        player.Run(1f);
+        player.Do("drag Touch2 -60 0");
         player.Run(3f);
         Assert.Equal("stage 3", Text("TutDisplay"));
         Assert.True(Active());
 
-        // the last stage's move ends the tutorial
         Move("data_match_3");
         Assert.Equal("flavor 3", Text("TutDisplay"));
         player.Run(5f);
+        Assert.Equal("stage 4", Text("TutDisplay"));
+
+        // stage 4 asks for a run of four: a run of three leaves it open, time slowed
+        player.Run(3f);
+        Move("data_match_3");
+        player.Run(3f);
+        Assert.Equal("stage 4", Text("TutDisplay"));
+        Assert.True(Time.timeScale < 0.5f);
+        Assert.True(Active());
+
+        // the last stage's move ends the tutorial and gives time back its speed
+        Move("data_match_4");
+        Assert.Equal("stage 4b", Text("TutDisplay"));
+        player.Run(5f);
+        Assert.Equal(1f, Time.timeScale);
         Assert.False(Active());
         Assert.Null(Text("TutDisplay"));
     }
@@ -89,6 +113,8 @@ public class TutorialTests : IDisposable
     {
         Play("drag g12 0 -60", "wait 3");
         Move("data_match_3");
+        player.Run(5f);
+        Move("data_match_4");
         player.Run(5f);
         Assert.False(Active());
         Jobs.Stop();

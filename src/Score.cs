@@ -223,7 +223,7 @@ public partial class Score : uScriptLogic
    private int logic_uScriptCon_CompareInt_A_198 = (int)0;
    private int logic_uScriptCon_CompareInt_B_198 = (int)0;
    private int logic_uScriptCon_CompareInt_A_201 = (int)0;
-   private int logic_uScriptCon_CompareInt_B_201 = (int)50;
+   private int logic_uScriptCon_CompareInt_B_201 = (int)0;
    private int logic_uScriptCon_CompareInt_A_204 = (int)0;
    private int logic_uScriptCon_CompareInt_B_204 = (int)100;
    private GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_221 = default(GameObject);

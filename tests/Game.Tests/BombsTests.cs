@@ -14,6 +14,12 @@ public class BombsTests : JobTest
         return output.Substring(output.LastIndexOf("label RainbowColour:", StringComparison.Ordinal));
     }
 
+    // the score at each show
+    static int[] ScoresShown(string output)
+    {
+        return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Text.RegularExpressions.Regex.Matches(output, @"label ScoreLabel: (\d+)"), m => int.Parse(m.Groups[1].Value)));
+    }
+
     [Fact]
     public void ARunOfFiveLeavesARowBombThatClearsItsRowAfterItsFuse()
     {
@@ -31,6 +37,9 @@ public class BombsTests : JobTest
         Assert.Contains("label TrailerColour: 1.00 1.00 1.00", after);
         Assert.Contains("label Sparks: 0", after);
         Assert.Contains("data_match_points_pu = 90", output);
+        // and the score counts them beside the distance run in the meantime
+        int[] scores = ScoresShown(output);
+        Assert.True(scores[1] - scores[0] > 90);
         Assert.Contains("data_match_coins = 14", output);
         Assert.Contains("data_match_xp = 28", output);
     }

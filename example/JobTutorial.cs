@@ -42,6 +42,8 @@ public static partial class Jobs
         player.Run(0.5f);
         // the run is under way, as its start writes it
         PersistentData.Instance.SetBool("in_gameplay", PersistentData.Collection.Global, PersistentData.DataType.Temporary, true);
+        // and the cart is moving, as the health bar writes it when the run starts
+        PersistentData.Instance.SetBool("moving", PersistentData.Collection.SESSION, PersistentData.DataType.BOOL, true);
         field.gameObject.SetActive(true);
         player.Run(Player.FrameTime);
         FillPlayField(player, field, TutorialLayout);
@@ -57,7 +59,8 @@ public static partial class Jobs
         Listen<PersistentDataListenerInt, PersistentDataListenerInt.TargetDataInt>(tutorialObj, "data_match_current", "data_match_current_pu", "handbrake_got_gems");
         Listen<PersistentDataListenerFloat, PersistentDataListenerFloat.TargetDataFloat>(tutorialObj, "data_health_current");
 
-        GameObject hud = Make("HUDTutorial");
+        // the guide's HUD shows while a stage runs; the stages turn it on and off
+        GameObject hud = Make("HUDTutorial", null, false);
         hud.AddComponent<UIPanel>();
         GameObject background = Make("Background", hud);
         background.AddComponent<UISprite>();
@@ -99,7 +102,13 @@ public static partial class Jobs
             new LaneObjectPoolManager.CategoryPools
             {
                 category = LaneObjectCategory.Special,
-                pools = new[] { new LaneObjectPoolManager.Pool { name = "tutorialbomb", prefab = bomb, initialCount = 1 } }
+                pools = new[]
+                {
+                    new LaneObjectPoolManager.Pool { name = "tutorialbomb", prefab = bomb, initialCount = 1 },
+                    new LaneObjectPoolManager.Pool { name = "lanebomb", prefab = bomb, initialCount = 1 },
+                    new LaneObjectPoolManager.Pool { name = "rowbomb", prefab = bomb, initialCount = 1 },
+                    new LaneObjectPoolManager.Pool { name = "tutorialbonus", prefab = PowerUp(prefabs, "TutorialBonus").gameObject, initialCount = 1 },
+                }
             }
         };
         GameObject stage3 = Make("Stage3", tutorialObj);
@@ -135,9 +144,49 @@ public static partial class Jobs
         s4.PatternIndexInConfig = 0;
         stages.Add(stage4);
 
+        // stage 5 puts a special piece (index 3 of the special pool) in place of the second piece of
+        // the fourth lane from the first row on; collecting it completes the stage
+        GameObject pointer5 = Make("Pointer5", hud, false);
+        pointer5.AddComponent<UISprite>();
+        GameObject stage5 = Make("Stage5", tutorialObj);
+        Listen<PersistentDataListenerInt, PersistentDataListenerInt.TargetDataInt>(stage5, "data_got_all");
+        TutorialStage5_Component s5 = stage5.AddComponent<TutorialStage5_Component>();
+        s5.HUDTutorial = hud;
+        s5.Background = background;
+        s5.Penny = penny;
+        s5.TutDisplay = text.gameObject;
+        s5.TapToContinue = tap;
+        s5.Pointer5 = pointer5;
+        s5.Playfield = field;
+        s5.PlayFieldRow1 = field.GetComponent<SequencePlayField>()[4].gameObject;
+        s5.SequenceManager = GameObject.Find("SequenceManager");
+        s5.PatternConfigName = "stage5";
+        stages.Add(stage5);
+
+        // stage 6 asks for the handbrake (a double tap on the play field)
+        GameObject pointer = Make("Pointer", hud, false);
+        pointer.AddComponent<UISprite>();
+        GameObject stage6 = Make("Stage6", tutorialObj);
+        Listen<PersistentDataListenerInt, PersistentDataListenerInt.TargetDataInt>(stage6, "data_use_handbrake");
+        TutorialStage6_Component s6 = stage6.AddComponent<TutorialStage6_Component>();
+        s6.HUDTutorial = hud;
+        s6.Background = background;
+        s6.Penny = penny;
+        s6.TutDisplay = text.gameObject;
+        s6.TapToContinue = tap;
+        s6.Pointer = pointer;
+        s6.Bounds = bounds;
+        s6.PlayFieldRow1 = field.GetComponent<SequencePlayField>()[4].gameObject;
+        s6.PatternConfigName = "stage6";
+        s6.PatternIndexInConfig = 0;
+        stages.Add(stage6);
+
         Tutorial_Component tutorial = tutorialObj.AddComponent<Tutorial_Component>();
         tutorial.TutorialStages = stages.ToArray();
-        tutorial.TutorialVisuals = new[] { hud };
+        // what the scene shows while the tutorial's guided part runs; hidden as the handbrake stage starts
+        GameObject banner = Make("TutorialBanner");
+        banner.AddComponent<UISprite>();
+        tutorial.TutorialVisuals = new[] { banner };
         tutorial.HUDTutorial = hud;
         tutorial.PlayField = field;
         tutorial.SequenceManager = GameObject.Find("SequenceManager");
@@ -173,6 +222,10 @@ public static partial class Jobs
             new LaneObjectSpawnManager.PatternConfig { name = "stage3", patterns = new[] { Pattern("PatternStage3", "34535", "45343", "11213") } },
             // stage 4: swapping that 2 with the 1 in front of it makes a run of four 1s
             new LaneObjectSpawnManager.PatternConfig { name = "stage4", patterns = new[] { Pattern("PatternStage4", "34535", "45153", "11213") } },
+            // stage 5: rows with no run, the special piece comes in the fourth lane
+            new LaneObjectSpawnManager.PatternConfig { name = "stage5", patterns = new[] { Pattern("PatternStage5", "34535", "45312", "53412") } },
+            // stage 6: rows to clear with the handbrake
+            new LaneObjectSpawnManager.PatternConfig { name = "stage6", patterns = new[] { Pattern("PatternStage6", "34535", "45343", "53412") } },
         };
     }
 

@@ -618,3 +618,694 @@ public partial class TutorialStage5 : uScriptLogic
    float local_SplineParam_System_Single = (float)0;
    public float LineBegin = 0.0f;
 }
+
+public partial class TutorialStage5 : uScriptLogic
+{
+   float local_Row1Distance_System_Single = (float)0;
+   int logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_5 = (int)0;
+   bool logic_uScriptAct_ActivateSpawnManagerSpecialPattern_clearQueueObjects_5 = (bool)false;
+   bool logic_uScriptAct_ActivateSpawnManagerSpecialPattern_applyRestriction_5 = (bool)false;
+   bool logic_uScriptAct_SetBool_Target_10 = (bool)false;
+   float logic_uScriptAct_ReplaceLaneObjects_spawnDistance_11 = (float)36;
+   GameObject logic_uScriptAct_ReplaceLaneObjects_sequenceManagerObj_11 = default(GameObject);
+   GameObject logic_uScriptAct_ReplaceLaneObjects_targetLaneForSpawn_11 = default(GameObject);
+   int logic_uScriptCon_CompareInt_A_13 = (int)0;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_14 = (bool)false;
+   string logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_17 = "";
+   string[] logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_17 = {};
+   bool logic_uScriptAct_Toggle_IgnoreChildren_24 = (bool)true;
+   float logic_uScriptAct_Delay_TimeRemaining_28 = (float)0;
+   bool logic_uScriptAct_Delay_SingleFrame_28 = (bool)false;
+   bool logic_uScriptAct_Delay_DrivenDelay_28 = (bool)false;
+   bool logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_29 = (bool)true;
+   GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_30 = default(GameObject);
+   bool logic_uScriptAct_Toggle_IgnoreChildren_33 = (bool)false;
+   GameObject logic_uScriptAct_GetLaneObjects_patternObject_34 = default(GameObject);
+   float logic_uScriptAct_GetLaneObjects_localDistance_34 = (float)0.0;
+   GameObject[] logic_uScriptAct_GetLaneObjects_laneObjects_34 = default(GameObject[]);
+   int logic_uScriptAct_GetLaneObjects_laneObjectCount_34 = (int)0;
+   GameObject logic_uScriptAct_AccessListGameObject_GameObj_36 = default(GameObject);
+   GameObject logic_uScriptAct_GetPlayFieldRowLaneDistance_sequencePlayFieldRow_40 = default(GameObject);
+   GameObject logic_uScriptAct_GetPlayFieldRowLaneDistance_lanePattern_40 = default(GameObject);
+   float logic_uScriptAct_GetPlayFieldRowLaneDistance_localDistance_40 = (float)0.0;
+   float logic_uScriptAct_GetPlayFieldRowLaneDistance_globalDistance_40 = (float)0.0;
+   GameObject logic_uScriptAct_GetSequenceLaneAtIndex_sequence_46 = default(GameObject);
+   GameObject logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLanePattern_46 = default(GameObject);
+   bool logic_uScriptAct_GetSequenceLaneAtIndex_logWarningForOutOfBounds_46 = (bool)false;
+   GameObject logic_uScriptAct_GetPlayFieldRowCurrentSequence_sequencePlayFieldRow_49 = default(GameObject);
+   GameObject logic_uScriptAct_GetPlayFieldRowCurrentSequence_currentSequence_49 = default(GameObject);
+   bool logic_uScriptAct_Toggle_IgnoreChildren_232 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_237 = (bool)false;
+   int event_UnityEngine_GameObject_TweenGroup_16 = (int)0;
+   int event_UnityEngine_GameObject_PreviousValue_89 = (int)0;
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_3.SetParent(g);
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_5.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_10.SetParent(g);
+      logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_11.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_13.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_14.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_24.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_28.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_29.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_30.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.SetParent(g);
+      logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_34.SetParent(g);
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_36.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_40.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_46.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_49.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_54.SetParent(g);
+      logic_uScriptAct_GetParent_uScriptAct_GetParent_57.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_63.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_66.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_68.SetParent(g);
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_69.SetParent(g);
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_71.SetParent(g);
+      logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.SetParent(g);
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_74.SetParent(g);
+      logic_uScriptAct_IsActive_uScriptAct_IsActive_77.SetParent(g);
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_79.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_80.SetParent(g);
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_90.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_95.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_97.SetParent(g);
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_98.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_100.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_110.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_111.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_117.SetParent(g);
+      logic_uScriptAct_Delay_uScriptAct_Delay_120.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_122.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_124.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_129.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_130.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowLanePosition_uScriptAct_GetPlayFieldRowLanePosition_131.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_132.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_140.SetParent(g);
+      logic_uScriptAct_GetPlayFieldRowAtIndex_uScriptAct_GetPlayFieldRowAtIndex_141.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_142.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_144.SetParent(g);
+      logic_uScriptAct_GetSequenceCurrentValues_uScriptAct_GetSequenceCurrentValues_149.SetParent(g);
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_155.SetParent(g);
+      logic_uScriptAct_SetSplineLineParamMinMax_uScriptAct_SetSplineLineParamMinMax_156.SetParent(g);
+      logic_uScriptAct_SetColorAlpha_uScriptAct_SetColorAlpha_159.SetParent(g);
+      logic_uScriptAct_InterpolateColorLinearSmooth_uScriptAct_InterpolateColorLinearSmooth_161.SetParent(g);
+      logic_uScriptAct_SetColorSettingsMainColors_uScriptAct_SetColorSettingsMainColors_163.SetParent(g);
+      logic_uScriptAct_GetColorSettingsMainColor_uScriptAct_GetColorSettingsMainColor_168.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_176.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_180.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_193.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_195.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_196.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_199.SetParent(g);
+      logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_203.SetParent(g);
+      logic_uScriptAct_AddVector3_uScriptAct_AddVector3_204.SetParent(g);
+      logic_uScriptAct_MultiplyVector3WithFloat_uScriptAct_MultiplyVector3WithFloat_211.SetParent(g);
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_212.SetParent(g);
+      logic_uScriptAct_SetGameObjectPosition_uScriptAct_SetGameObjectPosition_214.SetParent(g);
+      logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_219.SetParent(g);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_223.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_224.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_225.SetParent(g);
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_226.SetParent(g);
+      logic_uScriptAct_SetPersistentDataBool_uScriptAct_SetPersistentDataBool_227.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_232.SetParent(g);
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_237.SetParent(g);
+   }
+
+   private void Instance_OnReceiveSignal_2(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+   {
+      event_UnityEngine_GameObject_Signal_2 = e.Signal;
+      Relay_OnReceiveSignal_2();
+   }
+
+   private void Instance_ModificationEvent_89(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_89 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_89 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_89 = e.PreviousValue;
+      Relay_ModificationEvent_89();
+   }
+
+   private void Instance_EqualToTargetEvent_89(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_89 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_89 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_89 = e.PreviousValue;
+      Relay_EqualToTargetEvent_89();
+   }
+
+   private void Instance_LessThanTargetEvent_89(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_89 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_89 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_89 = e.PreviousValue;
+      Relay_LessThanTargetEvent_89();
+   }
+
+   private void Instance_GreaterThanTargetEvent_89(object o, uScript_PersistentDataListenerInt.PersistentDataEventArgs e)
+   {
+      event_UnityEngine_GameObject_Key_89 = e.Key;
+      event_UnityEngine_GameObject_CurrentValue_89 = e.CurrentValue;
+      event_UnityEngine_GameObject_PreviousValue_89 = e.PreviousValue;
+      Relay_GreaterThanTargetEvent_89();
+   }
+
+   private void Instance_OnLateUpdate_181(object o, System.EventArgs e)
+   {
+      Relay_OnLateUpdate_181();
+   }
+
+   private void Instance_TweenerFinishedEvent_16(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_16 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_16();
+   }
+
+   private void Instance_TweenerFinishedEvent_76(object o, uScript_NGUI_UITweener.TriggerEventArgs e)
+   {
+      event_UnityEngine_GameObject_TweenGroup_76 = e.TweenGroup;
+      Relay_TweenerFinishedEvent_76();
+   }
+
+   public void Awake()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output1 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_222);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output2 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_222);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output3 += new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_222);
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_28.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_60.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_100.OnDisable();
+      logic_uScriptAct_Delay_uScriptAct_Delay_120.OnDisable();
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+      if (true == logic_uScriptAct_Delay_DrivenDelay_28)
+      {
+         Relay_DrivenDelay_28();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_60)
+      {
+         Relay_DrivenDelay_60();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_100)
+      {
+         Relay_DrivenDelay_100();
+      }
+      if (true == logic_uScriptAct_Delay_DrivenDelay_120)
+      {
+         Relay_DrivenDelay_120();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_130)
+      {
+         Relay_Driven_130();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_132)
+      {
+         Relay_Driven_132();
+      }
+      if (true == logic_uScriptAct_InterpolateColorLinearSmooth_Driven_161)
+      {
+         Relay_Driven_161();
+      }
+      if (true == logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_219)
+      {
+         Relay_Driven_219();
+      }
+   }
+
+   public void OnDestroy()
+   {
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_114.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_114);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output1 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output1_222);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output2 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output2_222);
+      logic_uScriptCon_SequentialGate3Way_uScriptCon_SequentialGate3Way_222.Output3 -= new uScriptCon_SequentialGate3Way.uScriptEventHandler(uScriptCon_SequentialGate3Way_Output3_222);
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output1_114(object o, System.EventArgs e)
+   {
+      Relay_Output1_114();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output2_114(object o, System.EventArgs e)
+   {
+      Relay_Output2_114();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output3_114(object o, System.EventArgs e)
+   {
+      Relay_Output3_114();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output1_222(object o, System.EventArgs e)
+   {
+      Relay_Output1_222();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output2_222(object o, System.EventArgs e)
+   {
+      Relay_Output2_222();
+   }
+
+   private void uScriptCon_SequentialGate3Way_Output3_222(object o, System.EventArgs e)
+   {
+      Relay_Output3_222();
+   }
+
+   /// <summary>
+   /// Any signal first stops what a former start left drawing (gate 222, output 1); the stage
+   /// starts when the signal is StageStart (output 2).
+   /// </summary>
+   private void Relay_OnReceiveSignal_2()
+   {
+      local_SignalName_System_String = event_UnityEngine_GameObject_Signal_2;
+      Relay_In_222();
+   }
+
+   private void Relay_In_3()
+   {
+      logic_uScriptCon_CompareString_A_3 = local_SignalName_System_String;
+      logic_uScriptCon_CompareString_B_3 = local_StageStart_System_String;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_3.In(logic_uScriptCon_CompareString_A_3, logic_uScriptCon_CompareString_B_3);
+      if (logic_uScriptCon_CompareString_uScriptCon_CompareString_3.Same == true)
+      {
+         Relay_False_10();
+      }
+   }
+
+   private void Relay_True_10()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_10.True(out logic_uScriptAct_SetBool_Target_10);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_10;
+   }
+
+   private void Relay_False_10()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_10.False(out logic_uScriptAct_SetBool_Target_10);
+      local_SentComplete_System_Boolean = logic_uScriptAct_SetBool_Target_10;
+      if (logic_uScriptAct_SetBool_uScriptAct_SetBool_10.Out == true)
+      {
+         Relay_In_17();
+      }
+   }
+
+   private void Relay_In_17()
+   {
+      logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_17 = new System.String[] { local_31_System_String };
+      logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17.In(logic_uScriptAct_NGUI_Get_LocalizedString_targetKeys_17, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_17, out logic_uScriptAct_NGUI_Get_LocalizedString_targetValues_17);
+      local_S5Text_System_String = logic_uScriptAct_NGUI_Get_LocalizedString_targetValue_17;
+      if (logic_uScriptAct_NGUI_Get_LocalizedString_uScriptAct_NGUI_Get_LocalizedString_17.Out == true)
+      {
+         Relay_In_30();
+      }
+   }
+
+   /// <summary>
+   /// The guide text of the stage goes on TutDisplay before the HUD is shown.
+   /// </summary>
+   private void Relay_In_30()
+   {
+      logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_30 = TutDisplay;
+      logic_uScriptAct_NGUI_Set_LabelValue_targetValue_30 = local_S5Text_System_String;
+      logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_30.In(logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_30, logic_uScriptAct_NGUI_Set_LabelValue_targetValue_30, logic_uScriptAct_NGUI_Set_LabelValue_debugValues_30, logic_uScriptAct_NGUI_Set_LabelValue_debugObjectNames_30);
+      if (logic_uScriptAct_NGUI_Set_LabelValue_uScriptAct_NGUI_Set_LabelValue_30.Out == true)
+      {
+         Relay_TurnOn_24();
+      }
+   }
+
+   private void Relay_OnOut_24()
+   {
+   }
+
+   private void Relay_OffOut_24()
+   {
+   }
+
+   private void Relay_ToggleOut_24()
+   {
+   }
+
+   private void Relay_TurnOn_24()
+   {
+      logic_uScriptAct_Toggle_Target_24 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_24.TurnOn(logic_uScriptAct_Toggle_Target_24, logic_uScriptAct_Toggle_IgnoreChildren_24);
+      Relay_In_29();
+   }
+
+   private void Relay_TurnOff_24()
+   {
+      logic_uScriptAct_Toggle_Target_24 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_24.TurnOff(logic_uScriptAct_Toggle_Target_24, logic_uScriptAct_Toggle_IgnoreChildren_24);
+   }
+
+   private void Relay_Toggle_24()
+   {
+      logic_uScriptAct_Toggle_Target_24 = new UnityEngine.GameObject[] { HUDTutorial, Background, Penny, TutDisplay };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_24.Toggle(logic_uScriptAct_Toggle_Target_24, logic_uScriptAct_Toggle_IgnoreChildren_24);
+   }
+
+   /// <summary>
+   /// The HUD's fade in (tween group 1), then the guide's own (node 54), then the stage's pieces.
+   /// </summary>
+   private void Relay_In_29()
+   {
+      logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_29 = new UnityEngine.GameObject[] { HUDTutorial };
+      logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_29.In(logic_uScriptAct_NGUI_ResetUITweeners_targetTweeners_29, logic_uScriptAct_NGUI_ResetUITweeners_tweenGroup_29, logic_uScriptAct_NGUI_ResetUITweeners_resetAndSample_29, logic_uScriptAct_NGUI_ResetUITweeners_findTweenersInChildren_29, logic_uScriptAct_NGUI_ResetUITweeners_reEnableTweeners_29);
+      if (logic_uScriptAct_NGUI_ResetUITweeners_uScriptAct_NGUI_ResetUITweeners_29.Out == true)
+      {
+         Relay_In_54();
+      }
+   }
+
+   /// <summary>
+   /// Places the stage's pieces: the spawn manager lays out the special pattern ahead of the cart.
+   /// </summary>
+   private void Relay_In_5()
+   {
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_5 = PatternConfigName;
+      logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_5.In(logic_uScriptAct_ActivateSpawnManagerSpecialPattern_configGroup_5, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_patternIndex_5, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistance_5, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_spawnDistanceIsOffset_5, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_clearQueueObjects_5, logic_uScriptAct_ActivateSpawnManagerSpecialPattern_applyRestriction_5);
+      if (logic_uScriptAct_ActivateSpawnManagerSpecialPattern_uScriptAct_ActivateSpawnManagerSpecialPattern_5.Out == true)
+      {
+         Relay_In_28();
+      }
+   }
+
+   private void Relay_In_28()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_28.In(logic_uScriptAct_Delay_Duration_28, out logic_uScriptAct_Delay_TimeRemaining_28, logic_uScriptAct_Delay_SingleFrame_28);
+      logic_uScriptAct_Delay_DrivenDelay_28 = true;
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_28.AfterDelay == true)
+      {
+         Relay_False_98();
+      }
+   }
+
+   private void Relay_Stop_28()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_28.Stop(logic_uScriptAct_Delay_Duration_28, out logic_uScriptAct_Delay_TimeRemaining_28, logic_uScriptAct_Delay_SingleFrame_28);
+      logic_uScriptAct_Delay_DrivenDelay_28 = true;
+   }
+
+   private void Relay_DrivenDelay_28()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_28 = logic_uScriptAct_Delay_uScriptAct_Delay_28.DrivenDelay(out logic_uScriptAct_Delay_TimeRemaining_28);
+      if (logic_uScriptAct_Delay_DrivenDelay_28 == true && logic_uScriptAct_Delay_uScriptAct_Delay_28.AfterDelay == true)
+      {
+         Relay_False_98();
+      }
+   }
+
+   /// <summary>
+   /// Once the pieces are on their way: the sequence of the play field's row, its fourth lane
+   /// (node 46) and that lane's distance at the row.
+   /// </summary>
+   private void Relay_In_49()
+   {
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_sequencePlayFieldRow_49 = PlayFieldRow1;
+      logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_49.In(logic_uScriptAct_GetPlayFieldRowCurrentSequence_sequencePlayFieldRow_49, out logic_uScriptAct_GetPlayFieldRowCurrentSequence_currentSequence_49);
+      local_CurrentSequence_UnityEngine_GameObject = logic_uScriptAct_GetPlayFieldRowCurrentSequence_currentSequence_49;
+      if (local_CurrentSequence_UnityEngine_GameObject_previous != local_CurrentSequence_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_CurrentSequence_UnityEngine_GameObject_previous = local_CurrentSequence_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetPlayFieldRowCurrentSequence_uScriptAct_GetPlayFieldRowCurrentSequence_49.Out == true)
+      {
+         Relay_In_46();
+      }
+   }
+
+   private void Relay_In_46()
+   {
+      logic_uScriptAct_GetSequenceLaneAtIndex_sequence_46 = local_CurrentSequence_UnityEngine_GameObject;
+      logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_46.In(logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLaneIndex_46, logic_uScriptAct_GetSequenceLaneAtIndex_sequence_46, out logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLanePattern_46, logic_uScriptAct_GetSequenceLaneAtIndex_logWarningForOutOfBounds_46);
+      local_Lane4_UnityEngine_GameObject = logic_uScriptAct_GetSequenceLaneAtIndex_sequenceLanePattern_46;
+      if (local_Lane4_UnityEngine_GameObject_previous != local_Lane4_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Lane4_UnityEngine_GameObject_previous = local_Lane4_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_GetSequenceLaneAtIndex_uScriptAct_GetSequenceLaneAtIndex_46.Success == true)
+      {
+         Relay_In_40();
+      }
+   }
+
+   private void Relay_In_40()
+   {
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_sequencePlayFieldRow_40 = PlayFieldRow1;
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_lanePattern_40 = local_Lane4_UnityEngine_GameObject;
+      logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_40.In(logic_uScriptAct_GetPlayFieldRowLaneDistance_sequencePlayFieldRow_40, logic_uScriptAct_GetPlayFieldRowLaneDistance_lanePattern_40, out logic_uScriptAct_GetPlayFieldRowLaneDistance_localDistance_40, out logic_uScriptAct_GetPlayFieldRowLaneDistance_globalDistance_40);
+      local_Row1Distance_System_Single = logic_uScriptAct_GetPlayFieldRowLaneDistance_localDistance_40;
+      if (logic_uScriptAct_GetPlayFieldRowLaneDistance_uScriptAct_GetPlayFieldRowLaneDistance_40.Success == true)
+      {
+         Relay_In_34();
+      }
+   }
+
+   private void Relay_In_34()
+   {
+      logic_uScriptAct_GetLaneObjects_patternObject_34 = local_Lane4_UnityEngine_GameObject;
+      logic_uScriptAct_GetLaneObjects_localDistance_34 = local_Row1Distance_System_Single;
+      logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_34.In(logic_uScriptAct_GetLaneObjects_patternObject_34, logic_uScriptAct_GetLaneObjects_localDistance_34, logic_uScriptAct_GetLaneObjects_distanceExtent_34, logic_uScriptAct_GetLaneObjects_objectLayer_34, out logic_uScriptAct_GetLaneObjects_laneObjects_34, out logic_uScriptAct_GetLaneObjects_laneObjectCount_34);
+      local_List_UnityEngine_GameObjectArray = logic_uScriptAct_GetLaneObjects_laneObjects_34;
+      if (logic_uScriptAct_GetLaneObjects_uScriptAct_GetLaneObjects_34.Success == true)
+      {
+         Relay_AtIndex_36();
+      }
+   }
+
+   /// <summary>
+   /// The second piece of the lane from the row on is the one that the special piece replaces.
+   /// </summary>
+   private void Relay_AtIndex_36()
+   {
+      logic_uScriptAct_AccessListGameObject_GameObjectList_36 = local_List_UnityEngine_GameObjectArray;
+      logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_36.AtIndex(logic_uScriptAct_AccessListGameObject_GameObjectList_36, logic_uScriptAct_AccessListGameObject_Index_36, out logic_uScriptAct_AccessListGameObject_GameObj_36);
+      local_Replace_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_36;
+      if (local_Replace_UnityEngine_GameObject_previous != local_Replace_UnityEngine_GameObject || !m_RegisteredForEvents)
+      {
+         local_Replace_UnityEngine_GameObject_previous = local_Replace_UnityEngine_GameObject;
+      }
+      if (logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_36.Out == true)
+      {
+         Relay_In_11();
+      }
+   }
+
+   /// <summary>
+   /// The special piece (index 3 of the special pool) takes that piece's place; the jackpot flag
+   /// is written and the bounds are drawn around the two places of the stage.
+   /// </summary>
+   private void Relay_In_11()
+   {
+      logic_uScriptAct_ReplaceLaneObjects_sequenceManagerObj_11 = SequenceManager;
+      logic_uScriptAct_ReplaceLaneObjects_targetLaneForSpawn_11 = local_Lane4_UnityEngine_GameObject;
+      logic_uScriptAct_ReplaceLaneObjects_objectsToReplace_11 = new UnityEngine.GameObject[] { local_Replace_UnityEngine_GameObject };
+      logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_11.In(logic_uScriptAct_ReplaceLaneObjects_objectCategory_11, logic_uScriptAct_ReplaceLaneObjects_objectCategoryIndex_11, logic_uScriptAct_ReplaceLaneObjects_spawnCount_11, logic_uScriptAct_ReplaceLaneObjects_spawnDistance_11, logic_uScriptAct_ReplaceLaneObjects_spawnDistanceIsOffset_11, logic_uScriptAct_ReplaceLaneObjects_spawnDistanceExtent_11, logic_uScriptAct_ReplaceLaneObjects_sequenceManagerObj_11, logic_uScriptAct_ReplaceLaneObjects_targetLaneForSpawn_11, logic_uScriptAct_ReplaceLaneObjects_replaceOnLayer_11, logic_uScriptAct_ReplaceLaneObjects_objectsToReplace_11);
+      if (logic_uScriptAct_ReplaceLaneObjects_uScriptAct_ReplaceLaneObjects_11.Out == true)
+      {
+         Relay_In_227();
+         Relay_In_149();
+      }
+   }
+
+   /// <summary>
+   /// A finished fade out (group 2) of the guide hides it and the HUD.
+   /// </summary>
+   private void Relay_TweenerFinishedEvent_16()
+   {
+      local_Group_System_Int32 = event_UnityEngine_GameObject_TweenGroup_16;
+      Relay_In_13();
+   }
+
+   private void Relay_In_13()
+   {
+      logic_uScriptCon_CompareInt_A_13 = local_Group_System_Int32;
+      logic_uScriptCon_CompareInt_uScriptCon_CompareInt_13.In(logic_uScriptCon_CompareInt_A_13, logic_uScriptCon_CompareInt_B_13);
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_13.EqualTo == true)
+      {
+         Relay_TurnOff_14();
+      }
+   }
+
+   private void Relay_OnOut_14()
+   {
+   }
+
+   private void Relay_OffOut_14()
+   {
+   }
+
+   private void Relay_ToggleOut_14()
+   {
+   }
+
+   private void Relay_TurnOn_14()
+   {
+      logic_uScriptAct_Toggle_Target_14 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_14.TurnOn(logic_uScriptAct_Toggle_Target_14, logic_uScriptAct_Toggle_IgnoreChildren_14);
+   }
+
+   private void Relay_TurnOff_14()
+   {
+      logic_uScriptAct_Toggle_Target_14 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_14.TurnOff(logic_uScriptAct_Toggle_Target_14, logic_uScriptAct_Toggle_IgnoreChildren_14);
+      Relay_TurnOff_33();
+   }
+
+   private void Relay_Toggle_14()
+   {
+      logic_uScriptAct_Toggle_Target_14 = new UnityEngine.GameObject[] { Background, Penny };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_14.Toggle(logic_uScriptAct_Toggle_Target_14, logic_uScriptAct_Toggle_IgnoreChildren_14);
+   }
+
+   private void Relay_OnOut_33()
+   {
+   }
+
+   private void Relay_OffOut_33()
+   {
+   }
+
+   private void Relay_ToggleOut_33()
+   {
+   }
+
+   private void Relay_TurnOn_33()
+   {
+      logic_uScriptAct_Toggle_Target_33 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.TurnOn(logic_uScriptAct_Toggle_Target_33, logic_uScriptAct_Toggle_IgnoreChildren_33);
+   }
+
+   private void Relay_TurnOff_33()
+   {
+      logic_uScriptAct_Toggle_Target_33 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.TurnOff(logic_uScriptAct_Toggle_Target_33, logic_uScriptAct_Toggle_IgnoreChildren_33);
+   }
+
+   private void Relay_Toggle_33()
+   {
+      logic_uScriptAct_Toggle_Target_33 = new UnityEngine.GameObject[] { HUDTutorial, TutDisplay, Pointer, Pointer1, Pointer2, Pointer3, Pointer4, Pointer5, TapToContinue };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_33.Toggle(logic_uScriptAct_Toggle_Target_33, logic_uScriptAct_Toggle_IgnoreChildren_33);
+   }
+
+   /// <summary>
+   /// The pointer at the special piece shows once the bounds are drawn, then the lines run.
+   /// </summary>
+   private void Relay_TurnOn_232()
+   {
+      logic_uScriptAct_Toggle_Target_232 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_232.TurnOn(logic_uScriptAct_Toggle_Target_232, logic_uScriptAct_Toggle_IgnoreChildren_232);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_232.Out == true)
+      {
+         Relay_Begin_130();
+      }
+   }
+
+   private void Relay_TurnOff_232()
+   {
+      logic_uScriptAct_Toggle_Target_232 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_232.TurnOff(logic_uScriptAct_Toggle_Target_232, logic_uScriptAct_Toggle_IgnoreChildren_232);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_232.Out == true)
+      {
+         Relay_Begin_130();
+      }
+   }
+
+   private void Relay_Toggle_232()
+   {
+      logic_uScriptAct_Toggle_Target_232 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_232.Toggle(logic_uScriptAct_Toggle_Target_232, logic_uScriptAct_Toggle_IgnoreChildren_232);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_232.Out == true)
+      {
+         Relay_Begin_130();
+      }
+   }
+
+   private void Relay_OffOut_232()
+   {
+   }
+
+   private void Relay_ToggleOut_232()
+   {
+   }
+
+   /// <summary>
+   /// The collection (data_got_all) hides the pointer; only the running stage that has not sent
+   /// its completion goes on (nodes 77 and 68).
+   /// </summary>
+   private void Relay_OnOut_237()
+   {
+   }
+
+   private void Relay_OffOut_237()
+   {
+   }
+
+   private void Relay_ToggleOut_237()
+   {
+   }
+
+   private void Relay_TurnOn_237()
+   {
+      logic_uScriptAct_Toggle_Target_237 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_237.TurnOn(logic_uScriptAct_Toggle_Target_237, logic_uScriptAct_Toggle_IgnoreChildren_237);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_237.Out == true)
+      {
+         Relay_In_77();
+      }
+   }
+
+   private void Relay_TurnOff_237()
+   {
+      logic_uScriptAct_Toggle_Target_237 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_237.TurnOff(logic_uScriptAct_Toggle_Target_237, logic_uScriptAct_Toggle_IgnoreChildren_237);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_237.Out == true)
+      {
+         Relay_In_77();
+      }
+   }
+
+   private void Relay_Toggle_237()
+   {
+      logic_uScriptAct_Toggle_Target_237 = new UnityEngine.GameObject[] { Pointer5 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_237.Toggle(logic_uScriptAct_Toggle_Target_237, logic_uScriptAct_Toggle_IgnoreChildren_237);
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_237.Out == true)
+      {
+         Relay_In_77();
+      }
+   }
+}

@@ -1,32 +1,14 @@
 using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Job 14: the tutorial's stage waits for the move it asks for, then the tutorial moves on.
-public class TutorialTests : IDisposable
+// Job 14: the tutorial's stages, one after another: each lays out its pieces and shows its guide,
+// waits for the move it asks for, then the tutorial moves on; after the last the tutorial is over.
+public class TutorialTests : JobTest
 {
-    readonly string folder = Path.Combine(Path.GetTempPath(), "tutorial-" + Guid.NewGuid().ToString("N"));
-    readonly StringWriter screen = new StringWriter();
-    Player player;
+    public TutorialTests() : base("tutorial") { }
 
-    public void Dispose()
-    {
-        EngineHost.Reset();
-        EngineHost.DataPath = null;
-        if (Directory.Exists(folder)) Directory.Delete(folder, true);
-    }
-
-    string Play(params string[] actions)
-    {
-        screen.GetStringBuilder().Clear();
-        player = new Player(screen);
-        Assert.True(Jobs.Start("tutorial", player, folder));
-        foreach (string action in actions) player.Do(action);
-        return screen.ToString();
-    }
-
-    // a value the run writes as a move is made, as the match test writes it (a count that goes up)
+    // a value the run writes as a move is made, as the game's code writes it (a count that goes up)
     void Move(string key)
     {
         int count = PersistentData.Instance.GetInt(key, PersistentData.Collection.Global, PersistentData.DataType.Temporary, 0);
@@ -45,13 +27,18 @@ public class TutorialTests : IDisposable
         return go != null && go.activeInHierarchy ? go.GetComponent<UILabel>().text : null;
     }
 
+    static bool Shown(string name)
+    {
+        GameObject go = GameObject.Find(name);
+        return go != null && go.activeInHierarchy;
+    }
+
     [Fact]
-    public void TheStagesPlacePiecesAndTheirMovesMoveTheTutorialOn()
+    public void TheStagesPlaceTheirPiecesAndTheAskedMovesTakeThePlayerThroughAll()
     {
         // stage 2: a run of three of the laid pieces; stage 3: its pattern arrives with the bomb,
-        // the only 2 swapped to the right makes a run of three; stage 4 lays its pieces out
-        string seen = Play("show", "drag g12 0 -60", "show", "wait 4", "show", "drag Touch2 60 0", "show",
-            "wait 17", "show", "data TutorialStage", "data TutorialActive");
+        // the only 2 swapped to the right makes a run of three
+        string seen = Play("show", "drag g12 0 -60", "show", "wait 4", "show", "drag Touch2 60 0", "show", "wait 17", "show");
         string[] parts = seen.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
         Assert.Contains("label TutDisplay: stage 2", parts[1]);
         Assert.Contains("label TutDisplay: flavor 2", parts[2]);
@@ -60,9 +47,36 @@ public class TutorialTests : IDisposable
         Assert.Contains("tutorialbomb", parts[3]);
         Assert.Contains("label TutDisplay: flavor 3", parts[4]);
         Assert.Contains("label TutDisplay: stage 4", parts[5]);
-        Assert.Contains("Touch2:Color2", parts[5]);
-        Assert.Contains("TutorialStage = 2", seen);
-        Assert.Contains("TutorialActive = True", seen);
+
+        // stage 4's run of four; stage 5 puts its special piece in the fourth lane and points at it
+        Move("data_match_4");
+        Assert.Equal("stage 4b", Text("TutDisplay"));
+        string five = Play("wait 10", "show");
+        Assert.Contains("label TutDisplay: stage 5", five);
+        Assert.Contains("row 3: Touch4:Color4 Touch5:Color5 Touch3:Color3 tutorialbonus:Color_All Touch2:Color2", five);
+        Assert.True(Shown("Pointer5"));
+
+        // collecting it completes stage 5; stage 6 asks for the handbrake: a double tap
+        Move("data_got_all");
+        Play("wait 1");
+        Assert.Equal("stage 5b", Text("TutDisplay"));
+        Play("wait 8");
+        Assert.True(Shown("Pointer"));
+        string six = Play("show", "click Touch3 2", "data data_use_handbrake", "wait 4", "show", "wait 20", "show", "data TutorialStage");
+        parts = six.Split(new[] { "panel HUD\n" }, StringSplitOptions.None);
+        Assert.Contains("label TutDisplay: stage 6c", parts[1]);
+        Assert.Contains("data_use_handbrake = 1", six);
+        Assert.Contains("label TutDisplay: stage 6d", parts[2]);
+        Assert.DoesNotContain("HUDTutorial", parts[3]);
+        Assert.Contains("TutorialStage = 5", six);
+
+        // the next run finds the tutorial over: TutorialActive false, nothing of it shown
+        Jobs.Stop();
+        Start();
+        string next = Play("show");
+        Assert.False(Active());
+        Assert.DoesNotContain("HUDTutorial", next);
+        Assert.DoesNotContain("TutDisplay", next);
     }
 
     [Fact]
@@ -72,54 +86,42 @@ public class TutorialTests : IDisposable
         Move("data_match_4");
         Move("data_match_current");
         Assert.Equal("stage 2", Text("TutDisplay"));
-        Assert.True(PersistentData.Instance.GetBool("TutorialActive", PersistentData.Collection.Global, PersistentData.DataType.Persistent, false));
-
-        Move("data_match_3");
-        Assert.Equal("flavor 2", Text("TutDisplay"));
-        player.Run(3f);
-        Assert.Equal("stage 3", Text("TutDisplay"));
-
-        // the 2 swapped to the left makes no run
-        player.Run(1f);
-        player.Do("drag Touch2 -60 0");
-        player.Run(3f);
-        Assert.Equal("stage 3", Text("TutDisplay"));
         Assert.True(Active());
 
         Move("data_match_3");
-        Assert.Equal("flavor 3", Text("TutDisplay"));
-        player.Run(5f);
+        Assert.Equal("flavor 2", Text("TutDisplay"));
+        player.Run(4f);
+        Assert.Equal("stage 3", Text("TutDisplay"));
+
+        // the 2 swapped to the left makes no run
+        Play("drag Touch2 -60 0", "wait 3");
+        Assert.Equal("stage 3", Text("TutDisplay"));
+
+        Move("data_match_3");
+        player.Run(17f);
         Assert.Equal("stage 4", Text("TutDisplay"));
 
         // stage 4 asks for a run of four: a run of three leaves it open, time slowed
-        player.Run(3f);
         Move("data_match_3");
         player.Run(3f);
         Assert.Equal("stage 4", Text("TutDisplay"));
         Assert.True(Time.timeScale < 0.5f);
-        Assert.True(Active());
 
-        // the last stage's move ends the tutorial and gives time back its speed
+        // stage 5 waits for the collection: a match is not it
         Move("data_match_4");
-        Assert.Equal("stage 4b", Text("TutDisplay"));
-        player.Run(5f);
-        Assert.Equal(1f, Time.timeScale);
-        Assert.False(Active());
-        Assert.Null(Text("TutDisplay"));
-    }
-
-    [Fact]
-    public void AFinishedTutorialStaysHiddenInTheNextRun()
-    {
-        Play("drag g12 0 -60", "wait 3");
+        player.Run(10f);
         Move("data_match_3");
-        player.Run(5f);
-        Move("data_match_4");
-        player.Run(5f);
-        Assert.False(Active());
-        Jobs.Stop();
-        string seen = Play("show");
-        Assert.DoesNotContain("panel HUDTutorial", seen);
-        Assert.DoesNotContain("label TutDisplay", seen);
+        player.Run(3f);
+        Assert.Equal("stage 5", Text("TutDisplay"));
+
+        // stage 6 waits for the handbrake
+        Move("data_got_all");
+        player.Run(9f);
+        Move("data_match_3");
+        Move("data_got_all");
+        player.Run(3f);
+        Assert.StartsWith("stage 6", Text("TutDisplay"));
+        Assert.Equal(4, PersistentData.Instance.GetInt("TutorialStage", PersistentData.Collection.Global, PersistentData.DataType.Persistent, 0));
+        Assert.True(Active());
     }
 }

@@ -69,6 +69,7 @@ public class TutorialTests : JobTest
         Assert.Contains("label TutDisplay: stage 6d", parts[2]);
         Assert.DoesNotContain("HUDTutorial", parts[3]);
         Assert.Contains("TutorialStage = 5", six);
+        Assert.Equal(1f, Time.timeScale);       // the handbrake's slow time ramps back to full speed
 
         // the next run finds the tutorial over: TutorialActive false, nothing of it shown
         Jobs.Stop();

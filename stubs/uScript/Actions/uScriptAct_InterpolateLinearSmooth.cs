@@ -81,7 +81,9 @@ public abstract class uScriptAct_InterpolateLinearSmooth<T> : uScriptLogic
 
    /// <summary>
    /// Called by the graph once per frame. Advances the value by the frame's time and returns
-   /// true while running, including the frame on which Finished fires; false afterwards.
+   /// true while running, including the frame on which Finished fires; false afterwards. Every
+   /// frame that moves the value is Interpolating, the last one too (it reaches the end value),
+   /// and that one is also Finished.
    /// </summary>
    [Driven]
    public bool Driven(out T currentValue)
@@ -92,7 +94,7 @@ public abstract class uScriptAct_InterpolateLinearSmooth<T> : uScriptLogic
 
       bool running = m_Lerper.Update(Time.deltaTime);
       m_Current = Lerp(m_Start, m_End, m_Lerper.Fraction);
-      m_Interpolating = running;
+      m_Interpolating = true;
       m_Finished = !running;
       currentValue = m_Current;
       return true;

@@ -202,9 +202,15 @@ public static partial class Jobs
         SequenceManager manager = field.sequenceManager;
         GameObject pool = Make("LaneObjectPool");
         LaneObjectPoolManager pools = pool.AddComponent<LaneObjectPoolManager>();
+        // the prefabs are active, as prefabs are, under a holder that keeps them out of the scene
+        GameObject prefabs = Make("PiecePrefabs", null, false);
         LaneObjectPoolManager.Pool[] colours = new LaneObjectPoolManager.Pool[5];
         for (int c = 0; c < colours.Length; c++)
-            colours[c] = new LaneObjectPoolManager.Pool { name = "colour" + (c + 1), prefab = PiecePrefab(pool, c + 1), initialCount = 5, allowGrowth = true };
+        {
+            GameObject prefab = PiecePrefab(prefabs, c + 1);
+            prefab.SetActive(true);
+            colours[c] = new LaneObjectPoolManager.Pool { name = "colour" + (c + 1), prefab = prefab, initialCount = 5, allowGrowth = true };
+        }
         pools.categories = new[] { new LaneObjectPoolManager.CategoryPools { category = LaneObjectCategory.Standard, pools = colours } };
         spawner.manager = manager;
         spawner.minSupportedLanes = 5;

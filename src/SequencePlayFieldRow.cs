@@ -140,6 +140,8 @@ public class SequencePlayFieldRow : MonoBehaviour
 			if (obj == null || obj.LaneObject == null || !obj.LaneObject.Activated)
 			{
 				pending.RemoveAt(i--);
+				if (obj != null)
+					obj.SetPendingAddToPlayFieldRow(this, false);
 				continue;
 			}
 

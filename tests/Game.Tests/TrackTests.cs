@@ -183,8 +183,8 @@ public class TrackTests : IDisposable
         Assert.Same(a, pools.GetObject(LaneObjectCategory.Standard, 0));
     }
 
-    [Fact]
-    public void PlayFieldRowsHoldObjectsByLaneAndFindTheCollapsableOnes()
+    // A play field of three rows over a standing track, started.
+    SequencePlayField BuildField()
     {
         BuildTrack(0f);
         GameObject fieldObj = new GameObject("PlayField");
@@ -201,6 +201,13 @@ public class TrackTests : IDisposable
         }
         fieldObj.SetActive(true);
         EngineHost.Run(0.3f, 0.1f);
+        return field;
+    }
+
+    [Fact]
+    public void PlayFieldRowsHoldObjectsByLaneAndFindTheCollapsableOnes()
+    {
+        SequencePlayField field = BuildField();
         Assert.True(field.Started);
         Assert.Equal(3, field.PlayableRows);
         Assert.Equal(3, field[0].CurrentLaneCount);
@@ -254,5 +261,28 @@ public class TrackTests : IDisposable
         next.Deactivate(true);
         Assert.Null(pfNext.CurrentRow);
         Assert.True(field.IsPlayFieldEmpty(-1, true));
+    }
+
+    [Fact]
+    public void AnObjectNotYetSpawnedLeavesThePendingRowAndIsTakenAgainOnceSpawned()
+    {
+        SequencePlayField field = BuildField();
+        // a pattern's piece laid on its lane ahead of the rows, not yet activated by the spawner
+        DynamicLaneObject piece = MakePiece("piece");
+        piece.Distance = 40f;
+        lanes[0].AddLaneObject(piece, false);
+        SequencePlayFieldLaneObject pfPiece = piece.GetComponent<SequencePlayFieldLaneObject>();
+        Assert.True(field.AddObjectToPlayField(pfPiece, true));
+        Assert.Same(field[0], pfPiece.PendingRow);
+
+        // the row lets it go while it is not active, and the object no longer names the row
+        EngineHost.Step(0.1f);
+        Assert.False(field[0].ContainsPendingObject(pfPiece));
+        Assert.Null(pfPiece.PendingRow);
+
+        // spawned, the play field takes it again
+        piece.Activate();
+        Assert.True(field.AddObjectToPlayField(pfPiece, true));
+        Assert.True(field[0].ContainsPendingObject(pfPiece));
     }
 }

@@ -47,9 +47,13 @@ public class TutorialTests : JobTest
         Assert.Contains("tutorialbomb", parts[3]);
         Assert.Contains("label TutDisplay: flavor 3", parts[4]);
         Assert.Contains("label TutDisplay: stage 4", parts[5]);
+        // stage 4's pattern lands whole, its front row next to the cart
+        Assert.Contains("row 2: Touch1:Color1 Touch1:Color1 Touch2:Color2 Touch1:Color1 Touch3:Color3", parts[5]);
+        Assert.Contains("row 4: Touch3:Color3 Touch4:Color4 Touch5:Color5 Touch3:Color3 Touch5:Color5", parts[5]);
 
-        // stage 4's run of four; stage 5 puts its special piece in the fourth lane and points at it
-        Move("data_match_4");
+        // the 2 swapped with the 1 in front of it makes a run of four; stage 5 puts its special
+        // piece in the fourth lane and points at it
+        Play("drag Touch2 0 -60", "wait 0.5");
         Assert.Equal("stage 4b", Text("TutDisplay"));
         string five = Play("wait 10", "show");
         Assert.Contains("label TutDisplay: stage 5", five);

@@ -106,9 +106,10 @@ public class TutorialTests : JobTest
         player.Run(17f);
         Assert.Equal("stage 4", Text("TutDisplay"));
 
-        // stage 4 asks for a run of four: a run of three leaves it open, time slowed
-        Move("data_match_3");
-        player.Run(3f);
+        // stage 4 asks for a run of four: the 2 swapped to the right makes a run of three, which
+        // pays but leaves the stage open, time slowed
+        Play("drag Touch2 60 0", "wait 3");
+        Assert.Equal(3, PersistentData.Instance.GetInt("data_match_3", PersistentData.Collection.Global, PersistentData.DataType.Temporary, 0));
         Assert.Equal("stage 4", Text("TutDisplay"));
         Assert.True(Time.timeScale < 0.5f);
 

@@ -153,6 +153,7 @@ public static partial class Jobs
         touch.layer = PieceLayer;
         BoxCollider box = touch.AddComponent<BoxCollider>();
         box.size = new Vector3(0.9f, 0.9f, 0.9f);
+        touch.AddComponent<Collider2D>();      // the collider that the piece's graph turns off once matched
         SequencePlayFieldInput input = touch.AddComponent<SequencePlayFieldInput>();
         input.inputBoxCollider = box;
         input.playFieldObject = pfObj;

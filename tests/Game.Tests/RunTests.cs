@@ -39,8 +39,9 @@ public class RunTests : JobTest
         Assert.Equal(2f, Health());
         Assert.Null(signal);
 
-        // the next row of pieces finds the other lanes full
-        string none = Play("wait 18", "show");
+        // the next row's pieces match the like pieces at the front of their lanes and leave with
+        // them; the player's swap of the first two lanes' front pieces leaves those lanes full
+        string none = Play("drag Touch1 60 0", "wait 18", "show");
         Assert.Equal(0f, Health());
         Assert.Contains("texture HealthX3: HealthIcon", none);
         Assert.Equal("Retry", signal);

@@ -55,7 +55,8 @@ public class TutorialTests : JobTest
         // piece in the fourth lane and points at it
         Play("drag Touch2 0 -60", "wait 0.5");
         Assert.Equal("stage 4b", Text("TutDisplay"));
-        string five = Play("wait 10", "show");
+        Assert.Contains("row 2: . . . . Touch3:Color3", Play("wait 0.5", "show"));     // the run of four leaves
+        string five = Play("wait 9.5", "show");
         Assert.Contains("label TutDisplay: stage 5", five);
         Assert.Contains("row 3: Touch4:Color4 Touch5:Color5 Touch3:Color3 tutorialbonus:Color_All Touch2:Color2", five);
         Assert.True(Shown("Pointer5"));
@@ -82,6 +83,14 @@ public class TutorialTests : JobTest
         Assert.False(Active());
         Assert.DoesNotContain("HUDTutorial", next);
         Assert.DoesNotContain("TutDisplay", next);
+    }
+
+    [Fact]
+    public void PiecesFromThePoolLeaveTheFieldWhenMatched()
+    {
+        // stage 3's pieces are handed out by the pool: its run of three 1s leaves the front row
+        string seen = Play("drag g12 0 -60", "wait 4", "drag Touch2 60 0", "wait 0.5", "show");
+        Assert.Contains("row 2: . . . Touch2:Color2 Touch3:Color3", seen);
     }
 
     [Fact]

@@ -95,10 +95,26 @@ public static partial class Jobs
         RowObjectLaneBomb_Component fuse = bomb.AddComponent<RowObjectLaneBomb_Component>();
         fuse.MatchLayerMask = 1 << PieceLayer;
         fuse.FuseTimer = 3f;
+        // stage 4's run of four leaves a lane bomb in place of a matched piece (the match test's
+        // power-up index 2, as in the bombs job)
+        GameObject laneBomb = PowerUp(prefabs, "LaneBomb").gameObject;
+        RowObjectLaneBomb_Component laneFuse = laneBomb.AddComponent<RowObjectLaneBomb_Component>();
+        laneFuse.MatchLayerMask = 1 << PieceLayer;
+        laneFuse.FuseTimer = 3f;
         LaneObjectPoolManager pools = GameObject.Find("LaneObjectPool").GetComponent<LaneObjectPoolManager>();
         pools.categories = new[]
         {
             pools.categories[0],
+            new LaneObjectPoolManager.CategoryPools
+            {
+                category = LaneObjectCategory.MatchPowerUp,
+                pools = new[]
+                {
+                    new LaneObjectPoolManager.Pool { name = "rainbow", prefab = laneBomb, initialCount = 1 },
+                    new LaneObjectPoolManager.Pool { name = "lanebomb", prefab = laneBomb, initialCount = 1 },
+                    new LaneObjectPoolManager.Pool { name = "areabomb", prefab = laneBomb, initialCount = 1 },
+                }
+            },
             new LaneObjectPoolManager.CategoryPools
             {
                 category = LaneObjectCategory.Special,

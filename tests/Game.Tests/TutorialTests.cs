@@ -55,7 +55,8 @@ public class TutorialTests : JobTest
         // piece in the fourth lane and points at it
         Play("drag Touch2 0 -60", "wait 0.5");
         Assert.Equal("stage 4b", Text("TutDisplay"));
-        Assert.Contains("row 2: . . . . Touch3:Color3", Play("wait 0.5", "show"));     // the run of four leaves
+        // the run of four leaves, a lane bomb in its place
+        Assert.Contains("row 2: . . lanebomb:Color_All . Touch3:Color3", Play("wait 0.5", "show"));
         string five = Play("wait 9.5", "show");
         Assert.Contains("label TutDisplay: stage 5", five);
         Assert.Contains("row 3: Touch4:Color4 Touch5:Color5 Touch3:Color3 tutorialbonus:Color_All Touch2:Color2", five);

@@ -7,7 +7,7 @@ public static partial class Jobs
     static readonly string[] RunLayout =
     {
         "..3..",
-        "34145",
+        "34124",
         "12212",
         "43534",
         "15352",

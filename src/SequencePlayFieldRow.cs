@@ -156,7 +156,7 @@ public class SequencePlayFieldRow : MonoBehaviour
 				arriving = true;
 				bool joined = Owner != null ? Owner.AddObjectToPlayFieldRow(obj, this, true, false) : AddObjectToRow(obj, false, true);
 				arriving = false;
-				if (joined)
+				if (joined || !pending.Contains(obj))
 					i = -1;		// the pending list changed
 				else if (pending.Remove(obj))
 				{
@@ -438,7 +438,10 @@ public class SequencePlayFieldRow : MonoBehaviour
 			return false;
 		// an arriving object finds its lane position taken: the lane is full
 		if (arriving && TestLaneOccupation(obj, AddState.Added, false, false))
+		{
+			RemoveFromPendingAdd(obj);		// refused, it is no longer on its way into the lane
 			return false;
+		}
 
 		RemoveFromPendingAdd(obj);
 		if (obj.PendingRow != null)

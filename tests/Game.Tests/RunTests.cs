@@ -21,7 +21,7 @@ public class RunTests : JobTest
         string wave = Play("wait 3", "show");
         Assert.True(manager.CurrentDistance > before);
         Assert.Contains("row 0: Touch1:Color1 Touch3:Color3 . Touch2:Color2 Touch4:Color4", wave);   // lanes with room take the pieces
-        Assert.Contains("row 1: g10:Color3 g11:Color4 . g13:Color4 g14:Color5", wave);               // the full middle lane is cleared
+        Assert.Contains("row 1: g10:Color3 g11:Color4 . g13:Color2 g14:Color4", wave);               // the full middle lane is cleared
         Assert.Contains("texture HealthX1: HealthIcon", wave);
         Assert.DoesNotContain("texture HealthX2", wave);
         Assert.Equal(2f, Health());
@@ -39,9 +39,9 @@ public class RunTests : JobTest
         Assert.Equal(2f, Health());
         Assert.Null(signal);
 
-        // the next row's pieces match the like pieces at the front of their lanes and leave with
-        // them; the player's swap of the first two lanes' front pieces leaves those lanes full
-        string none = Play("drag Touch1 60 0", "wait 18", "show");
+        // the next row's pieces make runs of three in the last two lanes and leave; the first two
+        // lanes are full and each takes a point
+        string none = Play("wait 18", "show");
         Assert.Equal(0f, Health());
         Assert.Contains("texture HealthX3: HealthIcon", none);
         Assert.Equal("Retry", signal);

@@ -285,4 +285,29 @@ public class TrackTests : IDisposable
         Assert.True(field.AddObjectToPlayField(pfPiece, true));
         Assert.True(field[0].ContainsPendingObject(pfPiece));
     }
+
+    [Fact]
+    public void APieceRefusedByAFullLaneIsNotCountedAmongTheLanesPieces()
+    {
+        SequencePlayField field = BuildField();
+        DynamicLaneObject front = Place(MakePiece("front"), lanes[0], 15f);
+        Assert.True(field.AddObjectToPlayFieldRow(front.GetComponent<SequencePlayFieldLaneObject>(), field[0], true, false));
+        DynamicLaneObject arriving = Place(MakePiece("arriving"), lanes[0], 31f);
+        SequencePlayFieldLaneObject pfArriving = arriving.GetComponent<SequencePlayFieldLaneObject>();
+        Assert.True(field[0].PendingAddToRow(pfArriving, false, false));
+
+        // when the play field tells of the refusal, the lane holds only its own piece, as the
+        // play field's overflow check gathers it (pending ones included)
+        List<GameObject> laneObjects = null;
+        field.ObjectAddedEvent += (f, row, added, obj) =>
+        {
+            Assert.False(added);
+            laneObjects = new List<GameObject>();
+            f.GetObjectsFromPlayField(row, lanes[0], -1, laneObjects, false, true);
+        };
+        arriving.Distance = 25f;        // the row reaches it
+        EngineHost.Step(0.1f);
+        Assert.Equal(new[] { front.gameObject }, laneObjects);
+        Assert.Null(pfArriving.PendingRow);
+    }
 }

@@ -111,10 +111,7 @@ public static partial class Jobs
     // An object placed on its lane at a row of the play field, started, then joined to the row.
     static void Join(Player player, SequencePlayField field, GameObject obj, LanePattern lane, int row)
     {
-        DynamicLaneObject laneObj = obj.GetComponent<DynamicLaneObject>();
-        laneObj.Distance = field.sequenceManager.CurrentDistance + field[row].distanceOffset;
-        laneObj.AnchoredToLane = true;
-        lane.AddLaneObject(laneObj, true);
+        PlaceOnLane(obj, lane, field[row]);
         player.Run(Player.FrameTime);
         field.AddObjectToPlayFieldRow(obj.GetComponent<SequencePlayFieldLaneObject>(), field[row], true, false);
     }

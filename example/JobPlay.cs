@@ -180,12 +180,17 @@ public static partial class Jobs
     static GameObject PlacePiece(GameObject parent, string name, int colour, LanePattern lane, SequencePlayFieldRow row)
     {
         GameObject piece = Piece(parent, "Gem" + name.Substring(1), name, new[] { (MatchCategory.Category)(1 << colour) }, 10, 1, 2);
-        DynamicLaneObject laneObj = piece.GetComponent<DynamicLaneObject>();
         piece.SetActive(true);
+        PlaceOnLane(piece, lane, row);
+        return piece;
+    }
 
+    // An object anchored to its lane at the distance of a row of the play field.
+    static void PlaceOnLane(GameObject obj, LanePattern lane, SequencePlayFieldRow row)
+    {
+        DynamicLaneObject laneObj = obj.GetComponent<DynamicLaneObject>();
         laneObj.Distance = row.Owner.sequenceManager.CurrentDistance + row.distanceOffset;
         laneObj.AnchoredToLane = true;
         lane.AddLaneObject(laneObj, true);
-        return piece;
     }
 }

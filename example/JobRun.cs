@@ -134,34 +134,10 @@ public static partial class Jobs
         control.MineCartMainPos = Spot("MineCartMainPos", 0f, 1f);
     }
 
-    // A piece as the pool copies it: lane object, play field object, match info, the RowObject graph
-    // and the touch area that the player drags.
+    // A piece of a colour as the pool copies it (the play job's piece, its touch area named TouchN).
     static GameObject PiecePrefab(GameObject parent, int colour)
     {
-        GameObject piece = Make("Piece" + colour, parent, false);
-        piece.layer = PieceLayer;
-        piece.AddComponent<DynamicLaneObject>();
-        SequencePlayFieldLaneObject pfObj = piece.AddComponent<SequencePlayFieldLaneObject>();
-        MatchInfo info = piece.AddComponent<MatchInfo>();
-        info.categories = new[] { (MatchCategory.Category)(1 << colour) };
-        info.pointValue = 10;
-        info.currencyValue = 1;
-        info.experienceValue = 2;
-        GameObject model = Make("Model", piece);
-        model.AddComponent<Animation>();
-        GameObject touch = Make("Touch" + colour, piece);
-        touch.layer = PieceLayer;
-        BoxCollider box = touch.AddComponent<BoxCollider>();
-        box.size = new Vector3(0.9f, 0.9f, 0.9f);
-        touch.AddComponent<Collider2D>();      // the collider that the piece's graph turns off once matched
-        SequencePlayFieldInput input = touch.AddComponent<SequencePlayFieldInput>();
-        input.inputBoxCollider = box;
-        input.playFieldObject = pfObj;
-        RowObject_Component graph = piece.AddComponent<RowObject_Component>();
-        graph.InputObject = touch;
-        graph.AnimObject = model;
-        graph.MatchLayerMask = 1 << PieceLayer;
-        return piece;
+        return Piece(parent, "Piece" + colour, "Touch" + colour, new[] { (MatchCategory.Category)(1 << colour) }, 10, 1, 2);
     }
 
     static PersistentDataListenerFloat.TargetDataFloat HealthTarget()

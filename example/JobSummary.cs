@@ -222,10 +222,7 @@ public static partial class Jobs
         data.SetBool("data_highscore_bool", c, t, score > high);
         data.SetInt("data_got_mysterybox", c, t, 0);
     }
-}
 
-public static partial class Jobs
-{
     // A pop-up that the summary turns on; its close button hides it through its menu.
     static GameObject Unlock(string name, string text)
     {

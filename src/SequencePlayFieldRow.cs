@@ -156,13 +156,9 @@ public class SequencePlayFieldRow : MonoBehaviour
 				arriving = true;
 				bool joined = Owner != null ? Owner.AddObjectToPlayFieldRow(obj, this, true, false) : AddObjectToRow(obj, false, true);
 				arriving = false;
-				if (joined || !pending.Contains(obj))
-					i = -1;		// the pending list changed
-				else if (pending.Remove(obj))
-				{
+				if (!joined && pending.Remove(obj))
 					obj.SetPendingAddToPlayFieldRow(this, false);
-					i = -1;
-				}
+				i = -1;		// the pending list changed
 			}
 		}
 

@@ -399,9 +399,9 @@ public partial class Retry : uScriptLogic
     private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Interpolating_53 = true;
     private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_53 = true;
     /// <summary>
-    /// The interpolation starts from 1.
+    /// The interpolation starts from 0, where the slider set before it leaves the bar.
     /// </summary>
-    private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_53 = (float)1;
+    private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_53 = (float)0;
     /// <summary>
     /// The loop count is kept exactly as configured. Don't read meaning into the -1 beyond what the
     /// interpolate node does with it.

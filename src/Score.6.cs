@@ -1019,8 +1019,14 @@ public partial class Score : uScriptLogic
 
    private void Relay_In_67()
    {
-      logic_uScriptCon_CompareInt_A_67 = local_ComboMulti_System_Int32;
+      // The run's total against the saved best that 439 has just read: a greater one is stored.
+      logic_uScriptCon_CompareInt_A_67 = local_TotalScore_System_Int32;
+      logic_uScriptCon_CompareInt_B_67 = local_HighScore_System_Int32;
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67.In(logic_uScriptCon_CompareInt_A_67, logic_uScriptCon_CompareInt_B_67);
+      if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_67.GreaterThan == true )
+      {
+         Relay_In_354();
+      }
    }
 
    private void Relay_In_71()
@@ -1031,6 +1037,8 @@ public partial class Score : uScriptLogic
       if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_71.Same == true )
       {
          Relay_In_437();
+         // The run's time, distance and skill points go to the run's store (299 on to 350).
+         Relay_In_299();
       }
    }
 

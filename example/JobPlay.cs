@@ -103,7 +103,7 @@ public static partial class Jobs
         GameObject scoreObj = Make("Score", hud, false);
         PersistentDataListenerInt listener = scoreObj.AddComponent<PersistentDataListenerInt>();
         List<PersistentDataListenerInt.TargetDataInt> targets = new List<PersistentDataListenerInt.TargetDataInt>();
-        foreach (string key in new[] { "data_match_points", "data_match_points_pu", "data_match_current" })
+        foreach (string key in new[] { "data_match_points", "data_match_points_pu", "data_match_current", "data_match_xp" })
         {
             PersistentDataListenerInt.TargetDataInt target = new PersistentDataListenerInt.TargetDataInt();
             target.stringKey = key;

@@ -16,15 +16,24 @@ public static partial class Jobs
     [Job("run")]
     static void Run(Player player)
     {
+        PlayRun(player, () => { });
+    }
+
+    // The run's game scene, with what a job adds to it (more), its field filled and the run started.
+    static void PlayRun(Player player, System.Action more)
+    {
         Placeholder("HealthIcon");
         EngineHost.SetScreen(640, 960);
         SequencePlayField field = null;
         EngineHost.RegisterScene("Game", () =>
         {
+            // what the first scene loaded is in memory when a run starts
+            Make<PersistentData>("PersistentData").Load();
             // the spawn manager starts first, so that it hears the track's first sequence start
             LaneObjectSpawnManager spawner = Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
             field = BuildPlayField();
             BuildRun(field, spawner);
+            more();
         });
         EngineHost.LoadScene("Game");
         player.Run(0.5f);

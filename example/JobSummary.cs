@@ -3,27 +3,22 @@ using UnityEngine;
 // Job 7: pause, retry and the end of a run.
 public static partial class Jobs
 {
-    // The run has just lost its last health: the game scene with the pause menu, the retry offer
-    // (opened as the health bar opens it), the game summary with the XP bar, the unlock pop-ups and
-    // the missions whose reward collection starts the bar.
+    // A run played until its last health is lost: the run's game scene with the pause menu, the
+    // retry offer (opened as the health bar opens it), the game summary with the XP bar, the unlock
+    // pop-ups and the missions whose reward collection starts the bar.
     [Job("summary")]
     static void Summary(Player player)
     {
-        EngineHost.SetScreen(640, 960);
-        EngineHost.RegisterScene("Game", () =>
+        PlayRun(player, () =>
         {
-            // what the first scene loaded is in memory when a run starts
-            Make<PersistentData>("PersistentData").Load();
-            Make<StartingValues_Component>("StartingValues");
-            GameObject track = Make("SequenceManager");
-            // the run's spawn and pool managers, started with the scene (Play waits for them)
-            Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
-            Make<LaneObjectPoolManager>("LaneObjectPool");
-            GameObject playfield = Make("Playfield");
+            GameObject track = GameObject.Find("SequenceManager");
+            GameObject playfield = GameObject.Find("PlayField");
+            // the run's display (the score), which the end of the run turns off
+            GameObject hud = GameObject.Find("HUD");
+            // the track carries no mystery-box pickups (no part of the game here), so the run gets none
+            PersistentData.Instance.SetInt("data_got_mysterybox", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 0);
 
             // the game's time, as the player sees it run or stand still
-            GameObject hud = Make("Hud");
-            hud.AddComponent<UIPanel>();
             Label("GameClock", "", hud).gameObject.AddComponent<GameClock>();
             GameObject pauseButton = Button("PauseButton", hud);
             Label("PauseLabel", "Pause", pauseButton);
@@ -137,6 +132,7 @@ public static partial class Jobs
                 g.PlayButton = play;
                 g.MainMenuPanel = mainMenu;
                 g.SequenceManager = track;
+                g.HUDCamera = hud;
                 g.UnlockDiamonds = diamonds;
                 g.UnlockPowerUps = powerUps;
             });
@@ -188,41 +184,19 @@ public static partial class Jobs
                 r.MysteryBoxWindow = boxMenu;
                 r.Sequence = track;
                 r.Playfield = playfield;
+                r.HUDCamera = hud;
             });
+            // the health bar's Retry signal on its object opens the retry offer
+            GameObject.Find("Health").AddComponent<RetryOpener>().menu = retryMenu;
         });
-        EngineHost.LoadScene("Game");
-        player.Run(0.5f);
-        // the run began (EnterGameplay, NewSession) and has just ended, its XP taking a new player to level 1: the
-        // health bar opens the retry offer
-        GameObject menu = GameObject.Find("RetryMenu");
-        uScriptCustomEvent.BroadcastCustomEvent("EnterGameplay", menu);
-        uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
-        EndOfRun(1250, 340, 56, 38, 1620);
-        menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
-        player.Run(0.5f);
+        // the run begins a session of runs (the retry's price starts from its base cost)
+        uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
+        player.Run(Player.FrameTime);
     }
 }
 
 public static partial class Jobs
 {
-    // What a run leaves in the per-run store as the Score graph writes it (Temporary): the points,
-    // distance, coins, time, XP and whether the high score was beaten; no mystery box was picked up.
-    public static void EndOfRun(int score, int distance, int coins, int seconds, int xp)
-    {
-        PersistentData data = PersistentData.Instance;
-        const PersistentData.Collection c = PersistentData.Collection.Unprotected;
-        const PersistentData.DataType t = PersistentData.DataType.Temporary;
-        int high = data.GetInt("data_highscore", c, PersistentData.DataType.Persistent, 0);
-        data.SetInt("data_score_total", c, t, score);
-        data.SetInt("data_score_distance", c, t, distance);
-        data.SetInt("data_score_skill", c, t, score - distance);
-        data.SetInt("data_got_SC", c, t, coins);
-        data.SetInt("data_time", c, t, seconds);
-        data.SetInt("data_xp_total", c, t, xp);
-        data.SetBool("data_highscore_bool", c, t, score > high);
-        data.SetInt("data_got_mysterybox", c, t, 0);
-    }
-
     // A pop-up that the summary turns on; its close button hides it through its menu.
     static GameObject Unlock(string name, string text)
     {
@@ -242,5 +216,20 @@ public class GameClock : MonoBehaviour
     void Update()
     {
         GetComponent<UILabel>().text = Time.time.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + " s";
+    }
+}
+
+// The game scene's link from the health bar to the retry offer: the health bar signals Retry on its
+// own object once the last health is gone, and the retry menu opens.
+public class RetryOpener : MonoBehaviour
+{
+    public GameObject menu;
+
+    void Start()
+    {
+        GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, e) =>
+        {
+            if (e.Signal == "Retry") menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
+        };
     }
 }

@@ -8,11 +8,19 @@ public class SummaryTests : JobTest
 {
     public SummaryTests() : base("summary") { }
 
-    // Health runs out again: the offer opens as the health bar opens it.
+    // The run goes on until the health bar opens the retry offer; returns what the player sees
+    // a moment later.
+    string PlayToTheOffer()
+    {
+        for (int i = 0; i < 300 && GameObject.Find("RetryPanel") == null; i++) player.Do("wait 0.1");
+        return Play("wait 0.1", "show");
+    }
+
+    // Health runs out again: the health bar signals Retry on its object, as when the last health goes.
     void EndOfRun()
     {
-        GameObject menu = GameObject.Find("RetryMenu");
-        menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
+        GameObject health = GameObject.Find("Health");
+        health.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(health, "Retry");
         player.Run(0.5f);
     }
 
@@ -21,11 +29,65 @@ public class SummaryTests : JobTest
         return PersistentData.Instance.GetInt("BankedGems", PersistentData.Collection.Unprotected, PersistentData.DataType.XP, 0);
     }
 
+    static void SavedXP(int total)
+    {
+        PersistentData.Instance.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, total);
+    }
+
+    static string Line(string screen, string start)
+    {
+        return Array.Find(screen.Split('\n'), l => l.StartsWith(start)).Trim();
+    }
+
+    // A drag makes a run of three on the field (30 points, 6 XP); the full lanes then take the
+    // health until the retry offer opens; declining shows what Score counted in the run.
+    [Fact]
+    public void DecliningShowsTheRunsScoreDistanceCoinsAndTheHighScoreHeader()
+    {
+        Start();
+        Play("wait 4", "drag g23 80 0");
+        string offer = PlayToTheOffer();
+        Assert.Contains("panel RetryPanel", offer);
+        string score = Line(offer, "label ScoreLabel: ").Substring("label ScoreLabel: ".Length);
+
+        string summary = Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_score_distance", "data data_highscore");
+        Assert.Contains("panel GameSummaryWindow", summary);
+        Assert.DoesNotContain("panel MysteryBoxPanel", summary);
+        Assert.Contains("label TotalDisplay: " + score, summary);
+        Assert.Contains("label ScoreDisplay: 30", summary);
+        string distance = Line(summary, "data_score_distance = ").Substring("data_score_distance = ".Length);
+        Assert.Equal(int.Parse(score) - 30, int.Parse(distance));
+        Assert.Contains("label DistanceDisplay: " + distance, summary);
+        Assert.Contains("label CoinsDisplay: 0", summary);
+        Assert.Contains("data_highscore = " + score, summary);
+        Assert.Contains("label HeaderHighScoreLabel", summary);
+        Assert.DoesNotContain("label HeaderStandardLabel", summary);
+        Jobs.Stop();
+
+        // a second, shorter run on the same data: no drag, a lower score than the saved best
+        Start();
+        string second = PlayToTheOffer() + Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_highscore");
+        Assert.True(int.Parse(Line(second, "label TotalDisplay: ").Substring("label TotalDisplay: ".Length)) < int.Parse(score));
+        Assert.Contains("label HeaderStandardLabel", second);
+        Assert.DoesNotContain("label HeaderHighScoreLabel", second);
+        Assert.Contains("data_highscore = " + score, second);
+    }
+
+    [Fact]
+    public void TheRetryBarFillsOverTheOffersTime()
+    {
+        Start();
+        float first = float.Parse(Line(PlayToTheOffer(), "bar RetryBar: ").Substring("bar RetryBar: ".Length), System.Globalization.CultureInfo.InvariantCulture);
+        float later = float.Parse(Line(Play("wait 1.5", "show"), "bar RetryBar: ").Substring("bar RetryBar: ".Length), System.Globalization.CultureInfo.InvariantCulture);
+        Assert.True(first < 0.1f);
+        Assert.InRange(later, 0.4f, 0.9f);
+    }
+
     [Fact]
     public void RetryForGemsThenPauseStopsTheGameTimeAndResumeStartsIt()
     {
         Start();
-        string offer = Play("show");
+        string offer = PlayToTheOffer();
         Assert.Contains("panel RetryPanel", offer);
         Assert.Contains("label RetryPrice: 4", offer);
         Assert.Contains("label GemsDisplay: 100", offer);
@@ -53,6 +115,7 @@ public class SummaryTests : JobTest
         GameObject shop = new GameObject("Shop");
         shop.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (o, e) => sent.Add(e.EventName + " " + e.EventData);
 
+        PlayToTheOffer();
         Play("click BuyButton");
         EndOfRun();
         Assert.Contains("label RetryPrice: 8", Play("show"));
@@ -74,6 +137,7 @@ public class SummaryTests : JobTest
     public void ANewSessionStartsThePriceAgainFromTheBaseCost()
     {
         Start();
+        PlayToTheOffer();
         Play("click BuyButton");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
         EndOfRun();
@@ -84,6 +148,7 @@ public class SummaryTests : JobTest
     public void PauseIsRefusedWhileTheRetryOfferIsUpAndExitEndsThePausedRun()
     {
         Start();
+        PlayToTheOffer();
         string refused = Play("click PauseButton", "show");
         Assert.DoesNotContain("panel PauseWindow", refused);
 
@@ -99,6 +164,7 @@ public class SummaryTests : JobTest
     public void DecliningAfterTheSkipDelayEndsTheRunAndTakesNoGems()
     {
         Start();
+        PlayToTheOffer();
         string early = Play("click RetryPanel", "show");
         Assert.Contains("panel RetryPanel", early);
 
@@ -108,28 +174,16 @@ public class SummaryTests : JobTest
         Assert.Equal(100, Gems());
     }
 
-    [Fact]
-    public void DecliningShowsTheRunsScoreDistanceCoinsAndTheHighScoreHeader()
-    {
-        Start();
-        string summary = Play("wait 2", "click RetryPanel", "wait 2", "show");
-        Assert.Contains("panel GameSummaryWindow", summary);
-        Assert.DoesNotContain("panel MysteryBoxPanel", summary);
-        Assert.Contains("label TotalDisplay: 1250", summary);
-        Assert.Contains("label ScoreDisplay: 910", summary);
-        Assert.Contains("label DistanceDisplay: 340", summary);
-        Assert.Contains("label CoinsDisplay: 56", summary);
-        Assert.Contains("label TimeDisplay: 0:38", summary);
-        Assert.Contains("label HeaderHighScoreLabel", summary);
-        Assert.DoesNotContain("label HeaderStandardLabel", summary);
-    }
-
-    // The run's XP joins the saved total when the summary opens (the missions' StartLevelBar); the
-    // bar fills and, when the total reaches the next level, the level-up panel shows the new multiplier.
+    // The run's XP (6, the drag's run of three) joins the saved total when the summary opens (the
+    // missions' StartLevelBar); the bar fills and, when the total reaches the next level, the
+    // level-up panel shows the new multiplier.
     [Fact]
     public void TheSummaryFillsTheXPBarAndLevelsUpWithItsNewMultiplier()
     {
         Start();
+        SavedXP(1614);
+        Play("wait 4", "drag g23 80 0");
+        PlayToTheOffer();
         string summary = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_xp_total", "data data_xp_level");
         Assert.Contains("panel LevelUpPanel", summary);
         Assert.Contains("label Multiplier: $2x", summary);
@@ -160,32 +214,36 @@ public class SummaryTests : JobTest
     {
         Start();
         PersistentData data = PersistentData.Instance;
-        data.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 1000);
-        data.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 500);
+        SavedXP(1494);
         data.SetInt("data_distance_multi_boost", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 2);
         data.SetInt("data_distance_multi", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, 3);
+        Play("wait 4", "drag g23 80 0");
+        PlayToTheOffer();
         string summary = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3", "show", "data data_distance_multi");
         Assert.Contains("label Multiplier: $4x", summary);
         Assert.Contains("data_distance_multi = 4", summary);
     }
 
-    // Play closes the summary and starts the next run; that run's summary fills the bar again and,
-    // after Next, shows the friends' panel.
+    // Play closes the summary; the next run (on the same saved data) ends with a summary that
+    // fills the bar again, unlocks the power-ups and, after Next, shows the friends' panel.
     [Fact]
-    public void PlayStartsANewRunWhoseSummaryFillsTheBarAgainAndShowsTheFriends()
+    public void PlayClosesTheSummaryAndTheNextRunsSummaryFillsTheBarAgainAndShowsTheFriends()
     {
         Start();
+        SavedXP(1614);
+        Play("wait 4", "drag g23 80 0");
+        PlayToTheOffer();
         Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3");
         string played = Play("click PlayButton", "wait 1", "show");
         Assert.DoesNotContain("panel GameSummaryWindow", played);
+        Jobs.Stop();
 
-        GameObject menu = GameObject.Find("RetryMenu");
-        uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
-        Jobs.EndOfRun(400, 100, 10, 20, 1380);
-        EndOfRun();
+        Start();
+        Play("wait 4", "drag g23 80 0");
+        PlayToTheOffer();
         string second = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
-        Assert.Contains("data_xp_total = 3000", second);
-        Assert.Contains("bar XPBar: 0.50", second);
+        Assert.Contains("data_xp_total = 1626", second);
+        Assert.Contains("bar XPBar: 0.04", second);
         Assert.DoesNotContain("panel SocialPanel", second);
 
         string friends = Play("click NextButton", "show");

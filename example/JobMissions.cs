@@ -5,10 +5,14 @@ public static partial class Jobs
 {
     // The shipped English text of the missions and achievements.
     const string MissionsText =
+        "mission three = Make {0} run of three\n" +
+        "mission three done = Made {0} run of three\n" +
         "mission threes = Make {0} runs of three\n" +
         "mission threes done = Made {0} runs of three\n" +
-        "mission fives = Make {0} run of five\n" +
-        "mission fives done = Made {0} run of five\n" +
+        "mission five = Make {0} run of five\n" +
+        "mission five done = Made {0} run of five\n" +
+        "mission fives = Make {0} runs of five\n" +
+        "mission fives done = Made {0} runs of five\n" +
         "mission points = Score {0} match points\n" +
         "mission points done = Scored {0} match points\n" +
         "mission reward 50 = 50 coins\n" +
@@ -17,9 +21,21 @@ public static partial class Jobs
         "achievement fives done = Done\n" +
         "achievement reward = 5 gems\n";
 
+    // The play field's layout. g12 up makes a run of three in row 0 (nothing above it drops in); g32
+    // down makes a run of five in row 4, and the rows above drop a row as they are; g20 right makes
+    // no run.
+    static readonly string[] MissionsLayout =
+    {
+        "33451",
+        "45325",
+        "54232",
+        "23143",
+        "11211",
+    };
+
     // Job 8: the missions (MissionManager keeps three active missions from its list, Missions shows
-    // them) and an achievement (its objective, AchievementHandler, an AchievementsItem row). The play
-    // field is not in this scene: its buttons write what the play field's matches write.
+    // them) and an achievement (its objective, AchievementHandler, an AchievementsItem row), met by
+    // the runs of the play field that the play job builds.
     [Job("missions")]
     static void MissionsJob(Player player)
     {
@@ -32,19 +48,20 @@ public static partial class Jobs
         // the mission list: slot 1 takes entries 0, 3, 6..., slot 2 entries 1, 4, 7..., slot 3 entries 2, 5, 8...
         GameObject[] missions =
         {
-            Mission("MissionThrees3", "mission threes", "data_match_3", 3),
-            Mission("MissionFives1", "mission fives", "data_match_5", 1),
+            Mission("MissionThrees1", "mission three", "data_match_3", 1),
+            Mission("MissionFives1", "mission five", "data_match_5", 1),
             Mission("MissionPoints90", "mission points", "data_match_points", 90),
-            Mission("MissionThrees5", "mission threes", "data_match_3", 5),
+            Mission("MissionThrees3", "mission threes", "data_match_3", 3),
             Mission("MissionFives2", "mission fives", "data_match_5", 2),
             Mission("MissionPoints300", "mission points", "data_match_points", 300),
         };
         // the game starts as in the start job (which loads the saved data), into a menu scene that
-        // holds the missions and achievements
+        // holds the play field, the missions and achievements
         StartUp(player);
+        SequencePlayField field = null;
         EngineHost.RegisterScene("Main", () =>
         {
-            Make<StartingValues_Component>("StartingValues");
+            field = BuildPlayField();
             Make<GameCenterDataManager>("GameCenterDataManager");
 
             GameObject manager = Make("MissionManager");
@@ -94,7 +111,7 @@ public static partial class Jobs
 
             // the achievement: its objective with the handler that posts its progress, and its row
             GameObject achievement = Make("AchievementFives", null, false);
-            Objective(achievement, "achievement fives", "achievement fives text", "achievement fives done", "achievement reward", "data_match_5", 3, false, "BankedGems", 5);
+            Objective(achievement, "achievement fives", "achievement fives text", "achievement fives done", "achievement reward", "data_match_5", 2, false, "BankedGems", 5);
             // the round in play, which holds the handler's posts back until it ends
             PersistentDataListenerBool round = achievement.AddComponent<PersistentDataListenerBool>();
             round.persistentDataTargets = new[] { new PersistentDataListenerBool.TargetDataBool { stringKey = "in_gameplay", collection = PersistentData.Collection.Global, type = PersistentData.DataType.Persistent, targetKeyValue = new PersistentDataListener.TargetValueKeyData() } };
@@ -125,6 +142,8 @@ public static partial class Jobs
             Make<MissionsPlay>("Play");
         });
         player.Run(2f);
+        FillPlayField(player, field, MissionsLayout);
+        player.Run(1f);
     }
 
     // A mission template: an objective with one requirement on a value that play adds to.
@@ -198,8 +217,8 @@ public class MissionSkip : MonoBehaviour
     }
 }
 
-// The play field's side of a run, for a scene without it: a run starts and ends as the pause and
-// summary graphs mark it, and each match adds what the play field's match test adds.
+// The run's start and end, for a scene without the run's summary: a run starts and ends as the
+// summary graph marks it; the wallet line shows the coins, gems and the achievement's posted progress.
 public class MissionsPlay : MonoBehaviour
 {
     UILabel wallet;
@@ -207,8 +226,6 @@ public class MissionsPlay : MonoBehaviour
     void Awake()
     {
         Button("StartRun");
-        Button("MatchThree");
-        Button("MatchFive");
         Button("EndRun");
         wallet = Jobs.Label("Wallet", "", gameObject);
     }
@@ -227,14 +244,6 @@ public class MissionsPlay : MonoBehaviour
         {
             case "StartRun":
                 data.SetBool("in_gameplay", PersistentData.Collection.Global, PersistentData.DataType.Persistent, true);
-                break;
-            case "MatchThree":
-                data.AddInt("data_match_3", PersistentData.Collection.Global, PersistentData.DataType.All, 1, 0);
-                data.AddInt("data_match_points", PersistentData.Collection.Global, PersistentData.DataType.All, 30, 0);
-                break;
-            case "MatchFive":
-                data.AddInt("data_match_5", PersistentData.Collection.Global, PersistentData.DataType.All, 1, 0);
-                data.AddInt("data_match_points", PersistentData.Collection.Global, PersistentData.DataType.All, 100, 0);
                 break;
             case "EndRun":
                 new uScriptAct_SendCustomEvent().SendCustomEvent("SummaryActive", uScriptCustomEvent.SendGroup.All, gameObject);

@@ -333,11 +333,11 @@ public partial class MissionManager : uScriptLogic
     bool logic_uScriptAct_GetPersistentDataBool_valueData_238 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_239 = default(UnityEngine.GameObject);
     /// <summary>
-    /// Adds to a value in collection G. The default of 1 is used when the key has no stored value
+    /// Adds to a value in collection G. The default of 0 is used when the key has no stored value
     /// yet.
     /// </summary>
     PersistentData.Collection logic_uScriptAct_AddToPersistentDataInt_collection_243 = PersistentData.Collection.G;
-    int logic_uScriptAct_AddToPersistentDataInt_defaultValue_243 = (int)1;
+    int logic_uScriptAct_AddToPersistentDataInt_defaultValue_243 = (int)0;
     PersistentData.Collection logic_uScriptAct_SetPersistentDataBool_collection_250 = PersistentData.Collection.Objective_State;
     PersistentData.DataType logic_uScriptAct_SetPersistentDataBool_type_250 = PersistentData.DataType.Data;
     PersistentData.Collection logic_uScriptAct_SetPersistentDataBool_collection_251 = PersistentData.Collection.Objective_State;

@@ -99,11 +99,11 @@ public partial class PreGamePowerUp : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_10 = default(UnityEngine.GameObject);
     private System.Int32 logic_uScriptCon_CompareInt_A_11 = (int)0;
     /// <summary>
-    /// DisableSlot fixes this compare value at 25, so no graph link can replace it. To change it,
-    /// edit the number here.
+    /// DisableSlot fixes this compare value at 0 (an owned count above it shows the stock), so no
+    /// graph link can replace it. To change it, edit the number here.
     /// </summary>
     [DisableSlot()]
-    private System.Int32 logic_uScriptCon_CompareInt_B_11 = (int)25;
+    private System.Int32 logic_uScriptCon_CompareInt_B_11 = (int)0;
     private System.Int32 logic_uScriptAct_IntToString_Target_14 = (int)0;
     private uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_14 = uScriptAct_IntToString.FormatType.None;
     private System.String logic_uScriptAct_IntToString_Result_14 = "";
@@ -112,11 +112,11 @@ public partial class PreGamePowerUp : uScriptLogic
     private System.String logic_uScriptAct_IntToString_Result_17 = "";
     private UnityEngine.GameObject logic_uScriptAct_NGUI_Set_LabelValue_targetLabel_18 = default(UnityEngine.GameObject);
     /// <summary>
-    /// Unlike the fixed compare values, B_20 (1000) has no DisableSlot. A link in the graph can
+    /// Unlike the fixed compare values, B_20 (0) has no DisableSlot. A link in the graph can
     /// therefore overwrite it before the comparison runs.
     /// </summary>
     private System.Int32 logic_uScriptCon_CompareInt_A_20 = (int)0;
-    private System.Int32 logic_uScriptCon_CompareInt_B_20 = (int)1000;
+    private System.Int32 logic_uScriptCon_CompareInt_B_20 = (int)0;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_25 = (bool)false;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_27 = (bool)false;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_30 = (bool)false;
@@ -172,13 +172,14 @@ public partial class PreGamePowerUp : uScriptLogic
     private System.Single logic_uScriptAct_SubtractInt_FloatResult_83;
     private System.Int32 logic_uScriptCon_CompareInt_A_87 = (int)0;
     /// <summary>
-    /// Compare values 87 (10) and 90 (500) are fixed by DisableSlot in the same way as node 11.
+    /// Compare values 87 and 90 are fixed at 0 by DisableSlot in the same way as node 11: an owned
+    /// count above it is used instead of bought.
     /// </summary>
     [DisableSlot()]
-    private System.Int32 logic_uScriptCon_CompareInt_B_87 = (int)10;
+    private System.Int32 logic_uScriptCon_CompareInt_B_87 = (int)0;
     private System.Int32 logic_uScriptCon_CompareInt_A_90 = (int)0;
     [DisableSlot()]
-    private System.Int32 logic_uScriptCon_CompareInt_B_90 = (int)500;
+    private System.Int32 logic_uScriptCon_CompareInt_B_90 = (int)0;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_93 = (bool)false;
     private System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_94 = (bool)false;
     /// <summary>

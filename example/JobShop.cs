@@ -23,7 +23,7 @@ public static partial class Jobs
         Localization.HostSetLanguageData("en", ShopText);
         EngineHost.RegisterScene("Shop", () =>
         {
-            Make<PersistentData>("PersistentData");
+            Make<PersistentData>("PersistentData").Load();
             Make<StartingValues_Component>("StartingValues");
             Make<LocalizationLanguageSelector>("Localization");
             // the shop menu: its four tabs with their buttons, lit toggles and panels

@@ -111,10 +111,17 @@ public class ShopTests : JobTest
         Jobs.Stop();
         Assert.True(Jobs.Start("shop", player, folder));
         new uScriptAct_SendCustomEvent().SendCustomEvent("NewSession", uScriptCustomEvent.SendGroup.All, GameObject.Find("PreGame"));
-        string shown = Play("wait 0.5", "click HeadStartUse", "click ScoreBoosterUse", "data data_own_headstart", "data data_use_headstart", "data data_use_scorebooster");
+        string offer = Play("wait 0.5", "show");
+        Assert.Contains("label HeadStartOwned: You have 1", offer);
+        Assert.Contains("label HeadStartStock: 1", offer);
+        Assert.DoesNotContain("label HeadStartCost", offer);
+        Assert.Contains("label ScoreBoosterCost: 60", offer);
+        string shown = Play("click HeadStartUse", "data data_own_headstart", "data data_use_headstart");
         Assert.Contains("data_own_headstart = 0", shown);
         Assert.Contains("data_use_headstart = 1", shown);
-        Assert.Contains("data_use_scorebooster = 1", shown);
+        Assert.Equal(60, Coins());
+        // with none in stock the click buys
+        Assert.Contains("data_use_scorebooster = 1", Play("click ScoreBoosterUse", "data data_use_scorebooster"));
         Assert.Equal(0, Coins());
     }
 

@@ -483,11 +483,11 @@ public partial class PlayField : uScriptLogic {
     private float logic_uScriptAct_SetSequenceBaseSpeed_speed_302 = (float)0.1;
     private float logic_uScriptAct_SetSequenceBaseSpeed_interpTime_302 = (float)0.5;
     /// <summary>
-    /// Delay length 2 for node 303, in single-frame mode.
+    /// Delay length 2 for node 303, the handbrake's time, in time mode.
     /// </summary>
     private float logic_uScriptAct_Delay_Duration_303 = (float)2;
     private float logic_uScriptAct_Delay_TimeRemaining_303;
-    private bool logic_uScriptAct_Delay_SingleFrame_303 = (bool)true;
+    private bool logic_uScriptAct_Delay_SingleFrame_303 = false;
     private bool logic_uScriptAct_Delay_DrivenDelay_303 = false;
     private UnityEngine.GameObject logic_uScriptAct_GetSequenceBaseSpeed_sequenceManagerObj_306 = null;
     private float logic_uScriptAct_GetSequenceBaseSpeed_baseSpeed_306;

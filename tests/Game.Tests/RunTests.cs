@@ -58,6 +58,11 @@ public class RunTests : JobTest
         Assert.Contains("row 1: . . . . .", braked);
         Assert.True(manager.CurrentBaseSpeed < 12f);
         Assert.Equal(3f, Health());         // the full lane was cleared before it hit
+        // the handbrake holds for its time (2 s), then the speed comes back
+        Assert.Contains("data_handbrake_active = True", Play("wait 1", "data data_handbrake_active"));
+        Assert.True(manager.CurrentBaseSpeed < 12f);
+        Assert.Contains("data_handbrake_active = False", Play("wait 2", "data data_handbrake_active"));
+        Assert.Equal(12f, manager.CurrentBaseSpeed);
     }
 
     [Fact]

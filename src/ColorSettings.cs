@@ -38,15 +38,16 @@ public class ColorSettings : MonoBehaviour
 			return;
 
 		flashTime += Time.deltaTime;
-		float cycle = flashOnInterval + flashOffInterval;
+		float cycle = flashTransition + flashOnInterval + flashTransition + flashOffInterval;
 		float t = cycle > 0f ? Mathf.Repeat(flashTime, cycle) : 0f;
 
-		// Fully flashed while on, eased over the transition at either edge
+		// Eased to the flash colour over the transition, held for the on interval, eased back over
+		// the transition, held for the off interval
 		float amount;
-		if (t < flashOnInterval)
+		if (t < flashTransition + flashOnInterval)
 			amount = flashTransition > 0f ? Mathf.Clamp01(t / flashTransition) : 1f;
 		else
-			amount = flashTransition > 0f ? 1f - Mathf.Clamp01((t - flashOnInterval) / flashTransition) : 0f;
+			amount = flashTransition > 0f ? 1f - Mathf.Clamp01((t - flashTransition - flashOnInterval) / flashTransition) : 0f;
 
 		ApplyColor(Color.Lerp(mainColor, flashColor, amount));
 	}

@@ -14,21 +14,30 @@ public class BombsTests : JobTest
         return output.Substring(output.LastIndexOf("label RainbowColour:", StringComparison.Ordinal));
     }
 
+    // what a label reads at each show
+    static string[] Shown(string output, string label)
+    {
+        return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Text.RegularExpressions.Regex.Matches(output, "label " + label + ": (.*)"), m => m.Groups[1].Value));
+    }
+
     // the score at each show
     static int[] ScoresShown(string output)
     {
-        return System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Text.RegularExpressions.Regex.Matches(output, @"label ScoreLabel: (\d+)"), m => int.Parse(m.Groups[1].Value)));
+        return Array.ConvertAll(Shown(output, "ScoreLabel"), int.Parse);
     }
 
     [Fact]
     public void ARunOfFiveLeavesARowBombThatClearsItsRowAfterItsFuse()
     {
         // g12 drops into row 2: 2 2 2 2 2
-        string output = Play("drag g12 0 -80", "wait 0.5", "show", "wait 3", "show", "data data_match_points_pu", "data data_match_coins", "data data_match_xp");
+        string output = Play("drag g12 0 -80", "wait 0.5", "show", "wait 0.1", "show", "wait 2.9", "show", "data data_match_points_pu", "data data_match_coins", "data data_match_xp");
         string lit = output.Substring(0, output.LastIndexOf("label RainbowColour:", StringComparison.Ordinal));
         Assert.Contains("row 2: g10:Color1 g11:Color5 rowbomb:Color_All . g13:Color1 g14:Color5", lit);
-        // while the fuse burns, its sparks play and the trailer in its row flashes
-        Assert.Contains("label TrailerColour: 0.48 0.48 0.48", lit);
+        // while the fuse burns, its sparks play and the trailer in its row blinks: its colour
+        // changes within half the flash's 0.2 s
+        string[] flashed = Shown(lit, "TrailerColour");
+        Assert.DoesNotContain("1.00 1.00 1.00", flashed);
+        Assert.NotEqual(flashed[0], flashed[1]);
         Assert.Contains("label Sparks: 2 at Fuse1 Fuse2", lit);
         // the row's four pieces (10 points, 1 coin, 2 XP each) and the bomb (50, 5, 10) are paid;
         // g04 (no colour) above g14 leaves with it
@@ -39,7 +48,7 @@ public class BombsTests : JobTest
         Assert.Contains("data_match_points_pu = 90", output);
         // and the score counts them beside the distance run in the meantime
         int[] scores = ScoresShown(output);
-        Assert.True(scores[1] - scores[0] > 90);
+        Assert.True(scores[2] - scores[0] > 90);
         Assert.Contains("data_match_coins = 14", output);
         Assert.Contains("data_match_xp = 28", output);
     }

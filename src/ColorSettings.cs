@@ -38,16 +38,17 @@ public class ColorSettings : MonoBehaviour
 			return;
 
 		flashTime += Time.deltaTime;
-		float cycle = flashTransition + flashOnInterval + flashTransition + flashOffInterval;
+		// Each half of the cycle lasts its interval, and at least the transition that eases into it
+		float on = Mathf.Max(flashOnInterval, flashTransition);
+		float cycle = on + Mathf.Max(flashOffInterval, flashTransition);
 		float t = cycle > 0f ? Mathf.Repeat(flashTime, cycle) : 0f;
 
-		// Eased to the flash colour over the transition, held for the on interval, eased back over
-		// the transition, held for the off interval
+		// Fully flashed while on, eased over the transition at either edge
 		float amount;
-		if (t < flashTransition + flashOnInterval)
+		if (t < on)
 			amount = flashTransition > 0f ? Mathf.Clamp01(t / flashTransition) : 1f;
 		else
-			amount = flashTransition > 0f ? 1f - Mathf.Clamp01((t - flashTransition - flashOnInterval) / flashTransition) : 0f;
+			amount = flashTransition > 0f ? 1f - Mathf.Clamp01((t - on) / flashTransition) : 0f;
 
 		ApplyColor(Color.Lerp(mainColor, flashColor, amount));
 	}

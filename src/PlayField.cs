@@ -487,7 +487,7 @@ public partial class PlayField : uScriptLogic {
     /// </summary>
     private float logic_uScriptAct_Delay_Duration_303 = (float)2;
     private float logic_uScriptAct_Delay_TimeRemaining_303;
-    private bool logic_uScriptAct_Delay_SingleFrame_303 = false;
+    private bool logic_uScriptAct_Delay_SingleFrame_303 = (bool)false;
     private bool logic_uScriptAct_Delay_DrivenDelay_303 = false;
     private UnityEngine.GameObject logic_uScriptAct_GetSequenceBaseSpeed_sequenceManagerObj_306 = null;
     private float logic_uScriptAct_GetSequenceBaseSpeed_baseSpeed_306;

@@ -13,6 +13,9 @@ public static partial class Jobs
             new uScriptAct_LoadPersistentData().In(false);   // as the first scene's Init graph does
             Make<StartingValues_Component>("StartingValues");
 
+            // the spawn manager starts first, so that it hears the track's first sequence start
+            LaneObjectSpawnManager spawner = Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
+
             // a straight track of three lanes that the sequence manager runs along
             GameObject seqObj = Make("Sequence");
             LanePattern[] lanes = new LanePattern[3];
@@ -29,9 +32,11 @@ public static partial class Jobs
             manager.sequences = new[] { sequence };
             manager.baseSpeed = 12.5f;
 
-            // pattern scale over time and category over distance; no patterns to spawn
-            LaneObjectSpawnManager spawner = Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
+            // pattern scale over time and category over distance; one pattern, a row across the lanes
             spawner.manager = manager;
+            spawner.distancePaddingBetweenPatterns = 45f;
+            LaneObjectSpawnManager.PatternConfig rows = new LaneObjectSpawnManager.PatternConfig { name = "rows", patterns = new[] { Pattern("PatternRow", "123") } };
+            spawner.patternConfigsPerLaneCount = new[] { new LaneObjectSpawnManager.CategoryPatternConfig { name = "three lanes", patternsPerCategory = new[] { rows } } };
             spawner.patternDistanceScaling = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(60f, 2f));
             spawner.patternCategoryBaseLine = new AnimationCurve(new Keyframe(0f, 1f), new Keyframe(200f, 3f));
             spawner.distancePaddingScale = new AnimationCurve();

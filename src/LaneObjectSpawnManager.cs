@@ -205,6 +205,11 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 	private Dictionary<LaneObject, SequencePlayFieldInput[]> disabledInputObjects;
 
 	/// <summary>
+	/// Patterns (game objects) applied to each sequence since its last activation, in the order they were applied
+	/// </summary>
+	private Dictionary<Sequence, List<GameObject>> patternsApplied;
+
+	/// <summary>
 	/// Indicates whether the manager has been started and is ready for processing
 	/// </summary>
 	public bool Started { get { return started; } }
@@ -262,6 +267,7 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 		sequenceActivated = new Queue<Sequence>();
 		laneObjectsToSpawn = new List<LaneObject>();
 		disabledInputObjects = new Dictionary<LaneObject, SequencePlayFieldInput[]>();
+		patternsApplied = new Dictionary<Sequence, List<GameObject>>();
 		// Seeds the carried overflow so the first pattern starts this far into its sequence.
 		// Example: 10 units of padding at scale 1.5 gives a 15 unit offset.
 		distancePaddingOverflow = distancePaddingBeforeInitialPattern * CurrentDistanceScale;
@@ -460,6 +466,12 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 	/// <returns>True if there are 'clone' patterns (gameobjects) for the given sequence, false otherwise</returns>
 	public bool GetPatternsAppliedToSequence(Sequence sequence, ref List<GameObject> patterns)
 	{
+		List<GameObject> applied;
+		if (patterns != null && sequence != null && patternsApplied.TryGetValue(sequence, out applied))
+		{
+			patterns.AddRange(applied);
+		}
+
 		if (patterns != null && patterns.Count > 0)
 		{
 			return true;
@@ -486,6 +498,9 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 			// remove any spawned but not yet activated objects
 			laneObjectsToSpawn.Clear();
 
+			// forget the patterns applied to the sequences
+			patternsApplied.Clear();
+
 			// No really, reset the paused state
 			Paused = false;
 			// Clearing pausedPrev as well keeps the resume-from-pause padding from triggering on
@@ -510,6 +525,9 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 		{
 			// add the sequence to the queue for pattern processing
 			sequenceActivated.Enqueue(sequence);
+
+			// patterns applied before this activation no longer lie on the sequence
+			patternsApplied.Remove(sequence);
 		}
 	}
 
@@ -635,6 +653,13 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 				// Init receives the sequence's lane count before the pattern's entries are read
 				// below.
 				pattern.Init(sequence.LaneCount);
+
+				// record the pattern as applied to the sequence
+				if (patternsApplied.ContainsKey(sequence) == false)
+				{
+					patternsApplied.Add(sequence, new List<GameObject>());
+				}
+				patternsApplied[sequence].Add(pattern.gameObject);
 
 				// local lane info iterator/helper
 				LanePattern laneOwner = null;

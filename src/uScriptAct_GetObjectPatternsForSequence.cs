@@ -13,7 +13,7 @@ public class uScriptAct_GetObjectPatternsForSequence : uScriptLogic
 	public bool Failure { get { return !found; } }
 
 	public void In(
-		[FriendlyName("Target Sequence", "The Sequence; it must contain a Sequence component.")]
+		[FriendlyName("Target Sequence", "The Sequence; it must contain a Sequence component, or a Sequence Manager component for its current sequence.")]
 		GameObject targetSequence,
 		[FriendlyName("Spawn Manager", "The Lane Object Spawn Manager; the global one if not set.")]
 		GameObject spawnManager,
@@ -23,6 +23,11 @@ public class uScriptAct_GetObjectPatternsForSequence : uScriptLogic
 		found = false;
 		List<GameObject> patterns = new List<GameObject>();
 		Sequence sequence = targetSequence != null ? targetSequence.GetComponent<Sequence>() : null;
+		SequenceManager sequenceManager = targetSequence != null ? targetSequence.GetComponent<SequenceManager>() : null;
+		if (sequence == null && sequenceManager != null)
+		{
+			sequence = sequenceManager.CurrentSequence;
+		}
 		LaneObjectSpawnManager manager = spawnManager != null ? spawnManager.GetComponent<LaneObjectSpawnManager>()
 			: (SingletonMonoBehavior<LaneObjectSpawnManager>.InstanceExists ? SingletonMonoBehavior<LaneObjectSpawnManager>.Instance : null);
 		if (sequence != null && manager != null)

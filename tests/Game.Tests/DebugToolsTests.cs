@@ -20,6 +20,7 @@ public class DebugToolsTests : JobTest
             "click ResetButton", "data BankedCoins", "data BankedGems");
         Assert.Contains("label TimeDisplay: 0:04", seen);
         Assert.Contains("label SpeedDisplay: 12.5", seen);
+        Assert.Contains("label PatternDisplay: PatternRow" + Environment.NewLine, seen);
         Assert.Contains("label CategoryDisplay: 1", seen);
         Assert.Contains("label HitsDisplay: 0", seen);
         Assert.Contains("label FPSLabel: FPS: 30.0", seen);
@@ -27,6 +28,24 @@ public class DebugToolsTests : JobTest
         Assert.Contains("BankedCoins = 10100", seen);
         Assert.Contains("BankedGems = 300", seen);
         Assert.EndsWith("BankedCoins = 100" + Environment.NewLine + "BankedGems = 100" + Environment.NewLine, seen);
+    }
+
+    [Fact]
+    public void ASequenceStartedAgainListsOnlyItsNewPatternsAndAResetForgetsThoseOfASequenceThatStaysOff()
+    {
+        Play("wait 1");
+        Sequence sequence = GameObject.Find("Sequence").GetComponent<Sequence>();
+        sequence.Deactivate(0, 0f);   // the manager starts it again, and the spawn manager lays its patterns anew
+        string twice = "label PatternDisplay: PatternRow" + Environment.NewLine + "PatternRow" + Environment.NewLine + "label ScaleDisplay";
+        Assert.Contains(twice, Play("wait 1", "show"));
+
+        GameObject[] patterns;
+        uScriptAct_GetObjectPatternsForSequence node = new uScriptAct_GetObjectPatternsForSequence();
+        sequence.enabled = false;
+        GameObject.Find("SequenceManager").GetComponent<SequenceManager>().ResetSequences(true);
+        node.In(sequence.gameObject, null, out patterns);
+        Assert.True(node.Failure);
+        Assert.Empty(patterns);
     }
 
     [Fact]

@@ -1,10 +1,11 @@
+using System.Collections;
 using System.Globalization;
 using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 16: a few of the game's nodes that no graph uses, run on objects made here; each output
-    // goes into a label named after its node and is shown.
+    // Job 16: a few of the game's nodes, most of them used by no graph, run on objects made here; each
+    // output goes into a label named after its node and is shown.
     [Job("nodes")]
     static void Nodes(Player player)
     {
@@ -52,6 +53,26 @@ public static partial class Jobs
         uScriptCon_HasParent hasParent = new uScriptCon_HasParent();
         hasParent.In(wheel);
         Label("HasParent", "Wheel -> " + hasParent.True, outputs);
+
+        uScriptCon_IsCheatEnabled cheats = new uScriptCon_IsCheatEnabled();
+        cheats.In();
+        Label("IsCheatEnabled", "this build -> " + cheats.True, outputs);
+
+        // a local notification that the device delivered to the app
+        Hashtable userInfo = new Hashtable();
+        userInfo["reward"] = "coins";
+        EngineHost.ReceiveLocalNotification(new LocalNotification { alertBody = "Your daily challenge is ready", alertAction = "Play", applicationIconBadgeNumber = 1, userInfo = userInfo });
+        uScriptCon_HasReceivedLocalNotification received = new uScriptCon_HasReceivedLocalNotification();
+        received.In();
+        Label("HasReceivedLocalNotification", "-> " + received.True, outputs);
+        int count;
+        new uScriptAct_GetLocalNotificationCount().In(out count);
+        Label("GetLocalNotificationCount", "-> " + count, outputs);
+        string alertBody, alertAction;
+        int badgeNumber;
+        string[] userData;
+        new uScriptAct_GetLocalNotificationInfoAtIndex().In(0, out alertBody, out alertAction, out badgeNumber, out userData);
+        Label("GetLocalNotificationInfoAtIndex", "0 -> \"" + alertBody + "\", \"" + alertAction + "\", badge " + badgeNumber + ", data " + string.Join(",", userData), outputs);
 
         player.Show();
     }

@@ -22,8 +22,11 @@ public class uScriptAct_GetLocalNotificationCount : uScriptLogic
         [FriendlyNameAttribute("Notification Count", "The number of received local notifications.")] out int count
     )
     {
-        // The count is always zero here, whatever notifications were received.
         count = 0;
+
+#if UNITY_IPHONE
+        count = NotificationServices.localNotificationCount;
+#endif
     }
 }
 
@@ -57,13 +60,31 @@ public class uScriptAct_GetLocalNotificationInfoAtIndex : uScriptLogic
         [FriendlyNameAttribute("Custom Data", "A list of custom data strings that had been attached to the local notification.")][SocketState(false, false)] out string[] userData
     )
     {
-        // The index is not read; every output is set to an empty or zero value.
+        // An index outside the list leaves every output empty or zero.
         alertBody = alertAction = string.Empty;
         badgeNumber = 0;
 
         objectsData.Clear();
-        // ToArray gives a fresh array, so callers never share the reused list; here it is always
-        // empty.
+
+#if UNITY_IPHONE
+        if (index >= 0 && index < NotificationServices.localNotificationCount)
+        {
+            LocalNotification notification = NotificationServices.GetLocalNotification(index);
+            alertBody = notification.alertBody;
+            alertAction = notification.alertAction;
+            badgeNumber = notification.applicationIconBadgeNumber;
+
+            if (notification.userInfo != null)
+            {
+                foreach (object value in notification.userInfo.Values)
+                {
+                    objectsData.Add(value.ToString());
+                }
+            }
+        }
+#endif
+
+        // ToArray gives a fresh array, so callers never share the reused list.
         userData = objectsData.ToArray();
     }
 }

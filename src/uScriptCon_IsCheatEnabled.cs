@@ -7,10 +7,15 @@ using UnityEngine;
 public class uScriptCon_IsCheatEnabled : uScriptLogic
 {
 	/// <summary>
-	/// Fixed values, so the node always takes the False branch whatever the build.
+	/// Fixed by the build: True only where CHEATS is defined.
 	/// </summary>
+#if CHEATS
+	public bool True		{ get { return (true); } }
+	public bool False		{ get { return (false); } }
+#else
 	public bool True		{ get { return (false); } }
 	public bool False		{ get { return (true); } }
+#endif
 
 	public void In(  )
 	{

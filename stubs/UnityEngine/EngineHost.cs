@@ -155,6 +155,7 @@ namespace UnityEngine
             OpenedUrls.Clear();
             LogMessages.Clear();
             PlayedClips.Clear();
+            NotificationServices.received.Clear();
             Time.Reset(); Input.Reset(); Screen.Reset();
             Application.levelName = ""; Application.levelIndex = 0; Application.quitRequested = false;
             Application.platformValue = RuntimePlatform.IPhonePlayer;
@@ -190,6 +191,7 @@ namespace UnityEngine
         public static void SetPlatform(RuntimePlatform p) { Application.platformValue = p; }
         public static void SetSystemLanguage(SystemLanguage l) { Application.languageValue = l; }
         public static void SetReachability(NetworkReachability r) { Application.reachability = r; }
+        public static void ReceiveLocalNotification(LocalNotification notification) { NotificationServices.received.Add(notification); }
 
         public static void SendApplicationPause(bool paused) { SendAll("OnApplicationPause", paused); }
         public static void SendApplicationFocus(bool focused) { SendAll("OnApplicationFocus", focused); }

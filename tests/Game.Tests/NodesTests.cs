@@ -2,12 +2,47 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 16: rules under the game's nodes that no graph uses.
-public class NodesTests : IDisposable
+// Job 16: the game's nodes that no graph uses, and the rules under them.
+public class NodesTests : JobTest
 {
-    public void Dispose()
+    public NodesTests() : base("nodes") { }
+
+    [Fact]
+    public void TheNodesShowTheCheatBuildAndTheNotificationThatTheDeviceDelivered()
     {
-        EngineHost.Reset();
+        string seen = Play();
+        Assert.Contains("label IsCheatEnabled: this build -> False", seen);   // CHEATS is not defined
+        Assert.Contains("label HasReceivedLocalNotification: -> True", seen);
+        Assert.Contains("label GetLocalNotificationCount: -> 1", seen);
+        Assert.Contains("label GetLocalNotificationInfoAtIndex: 0 -> \"Your daily challenge is ready\", \"Play\", badge 1, data coins", seen);
+    }
+
+    [Fact]
+    public void TheNotificationNodesAnswerNoneBeforeADeliveryAndReadEachReceivedByItsIndex()
+    {
+        uScriptCon_HasReceivedLocalNotification received = new uScriptCon_HasReceivedLocalNotification();
+        uScriptAct_GetLocalNotificationInfoAtIndex info = new uScriptAct_GetLocalNotificationInfoAtIndex();
+        string alertBody, alertAction;
+        int badgeNumber, count;
+        string[] userData;
+        received.In();
+        new uScriptAct_GetLocalNotificationCount().In(out count);
+        Assert.True(received.False);
+        Assert.Equal(0, count);
+
+        EngineHost.ReceiveLocalNotification(new LocalNotification { alertBody = "first", alertAction = "Open" });
+        EngineHost.ReceiveLocalNotification(new LocalNotification { alertBody = "second", applicationIconBadgeNumber = 2 });
+        received.In();
+        Assert.True(received.True);
+        info.In(1, out alertBody, out alertAction, out badgeNumber, out userData);
+        Assert.Equal("second", alertBody);
+        Assert.Equal(2, badgeNumber);
+        Assert.Empty(userData);   // no custom data attached
+
+        // an index outside the list leaves every output empty
+        info.In(2, out alertBody, out alertAction, out badgeNumber, out userData);
+        Assert.Equal("", alertBody);
+        Assert.Equal(0, badgeNumber);
     }
 
     [Fact]

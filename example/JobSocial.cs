@@ -2,7 +2,8 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 13: the social screen (friends' lists from the sign-in stand-ins) and the score sharing rows.
+    // Job 13: the social screen (friends' lists from the sign-in stand-ins), the score sharing rows and the
+    // achievements buttons.
     [Job("social")]
     static void Social(Player player)
     {
@@ -15,12 +16,16 @@ public static partial class Jobs
         GameCenterBinding.HostSetLocalPlayer("gc-me", "Me");
         GameCenterBinding.HostAddFriend("gc-dee", "Dee", string.Empty, 900);
         GameCenterBinding.HostAddChallenge("gc-dee", string.Empty, 900, "Beat this");
+        // the achievements graph's Game Center button signs in to Google Play games (an account on the
+        // device) before it opens the display
+        GooglePlayGames.PlayGamesPlatform.HostReset();
+        GooglePlayGames.PlayGamesPlatform.HostSetLocalUser("gp-me");
         WELTAREXNativeSocialSharingInterface.HostReset();
         WELTAREXNativeSocialSharingInterface.HostSetAvailable(true, true);
         EngineHost.SetScreen(640, 960);
         EngineHost.RegisterScene("Social", () =>
         {
-            Make<PersistentData>("PersistentData");
+            Make<PersistentData>("PersistentData").Load();
             Make<StartingValues_Component>("StartingValues");
             // the scene's constants: the sign-in rewards (amount and currency key) and the beat rewards
             GameObject constantData = Make("SocialConstants", null, false);
@@ -129,6 +134,11 @@ public static partial class Jobs
             share.FBCoinsIcon = Make<UISprite>("FBCoinsIcon", sharing).gameObject;
             share.TWCoinsIcon = Make<UISprite>("TWCoinsIcon", sharing).gameObject;
             share.Label = Label("ShareTotal", "", sharing).gameObject;
+
+            // the achievements buttons: Game Center's display on this platform
+            AchievementMenu_Component achievements = Make<AchievementMenu_Component>("AchievementMenu", menu);
+            achievements.GCButton = Make<UISprite>("GCAchievementsButton", menu).gameObject;
+            achievements.GPButton = Make<UISprite>("GPAchievementsButton", menu).gameObject;
         });
         EngineHost.LoadScene("Social");
         player.Run(0.1f);

@@ -34,6 +34,12 @@ public class Player
         switch (verb)
         {
             case "click":
+                // a share prompt over the game is named by its service: clicking it posts
+                if (WELTAREXNativeSocialSharingInterface.OpenPrompt != null && WELTAREXNativeSocialSharingInterface.OpenPrompt.Service == arg)
+                {
+                    WELTAREXNativeSocialSharingInterface.HostFinishPrompt(true);
+                    break;
+                }
                 WithObject(arg, go =>
                 {
                     // `click NAME 2` taps twice within the double-click time: a double tap
@@ -88,9 +94,13 @@ public class Player
         EngineHost.SetKey(key, false);
     }
 
-    // the active labels with their text, the shown panels and, for the play field, each row's pieces
+    // the active labels with their text, the shown panels, the service screens over the game and, for
+    // the play field, each row's pieces
     public void Show()
     {
+        WELTAREXSharePost prompt = WELTAREXNativeSocialSharingInterface.OpenPrompt;
+        if (prompt != null) output.WriteLine("prompt " + prompt.Service + ": " + prompt.Text);
+        if (GameCenterBinding.AchievementsShown) output.WriteLine("display GameCenterAchievements");
         foreach (UIPanel panel in UnityEngine.Object.FindObjectsOfType<UIPanel>())
             if (panel.gameObject.activeInHierarchy && panel.alpha > 0f) output.WriteLine("panel " + panel.name);
         foreach (UILabel label in UnityEngine.Object.FindObjectsOfType<UILabel>())

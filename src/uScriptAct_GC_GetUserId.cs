@@ -13,7 +13,7 @@ public class uScriptAct_GC_GetUserId : uScriptLogic
 
    public void In([FriendlyName("User Id", "The identifier for the local Game Center user if logged in. ")] out string id)
    {
-      // Out always fires, and the id output is always an empty string.
-      id = string.Empty;
+      // Empty when no user is logged in.
+      id = GameCenterBinding.isPlayerAuthenticated() ? GameCenterBinding.playerIdentifier() : string.Empty;
    }
 }

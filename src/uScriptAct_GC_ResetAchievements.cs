@@ -11,10 +11,8 @@ public class uScriptAct_GC_ResetAchievements : uScriptLogic
    //Status outputs to enable state-based graphs
    public bool Out { get { return true; } }
 
-   /// <summary>
-   /// Out always fires, and no reset call is made here.
-   /// </summary>
    public void In()
    {
+      GameCenterBinding.resetAchievements();
    }
 }

@@ -11,10 +11,12 @@ public class uScriptAct_GC_ShowAchievementDisplay : uScriptLogic
    //Status outputs to enable state-based graphs
    public bool Out { get { return true; } }
 
-   /// <summary>
-   /// Out always fires, and no display call is made here.
-   /// </summary>
    public void In()
    {
+      // Nothing opens when the user is signed out; Out is still true.
+      if (GameCenterBinding.isPlayerAuthenticated())
+      {
+         GameCenterBinding.showAchievements();
+      }
    }
 }

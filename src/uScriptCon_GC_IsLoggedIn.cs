@@ -20,9 +20,7 @@ public class uScriptCon_GC_IsLoggedIn : uScriptLogic {
         // Because of the variability of the device and whether it supports this service,
         // the setup is expected to be taking care of at a time rather than when this node is run. 
         #if UNITY_IPHONE && !UNITY_EDITOR
-        if(!GameCenterBinding.isPlayerAuthenticated()) {
-            GameCenterBinding.authenticateLocalPlayer();        
-        }
+        loggedIn = GameCenterBinding.isPlayerAuthenticated();
         #endif
     }
 }

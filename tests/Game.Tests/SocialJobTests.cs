@@ -19,13 +19,12 @@ public class SocialJobTests : JobTest
         Assert.Contains("label Name: Bob", signedIn);
         Assert.Contains("FBLogin = True", signedIn);
 
-        Play("press FBShareButton", "release FBShareButton");
-        Assert.NotNull(WELTAREXNativeSocialSharingInterface.OpenPrompt);
-        Assert.Equal(WELTAREXNativeSocialSharingInterface.Facebook, WELTAREXNativeSocialSharingInterface.OpenPrompt.Service);
+        string prompt = Play("press FBShareButton", "release FBShareButton", "show");
+        Assert.Contains("prompt Facebook: ", prompt);
 
         // the player posts: the graph hears the completion and records the share
-        WELTAREXNativeSocialSharingInterface.HostFinishPrompt(true);
-        string shared = Play("wait 0.5", "data ShareFB");
+        string shared = Play("click Facebook", "show", "data ShareFB");
+        Assert.DoesNotContain("prompt Facebook", shared);
         Assert.Contains("ShareFB = False", shared);
     }
 
@@ -50,8 +49,8 @@ public class SocialJobTests : JobTest
         Assert.Equal(0f, GameObject.Find("FBLoginPanel").GetComponent<UIPanel>().alpha);
         Jobs.Stop();
         player = null;
-        string again = Play("click FBButton", "click FBLoginButton", "wait 2", "data BankedCoins");
-        Assert.Contains("BankedCoins = 2600", again);
+        string again = Play("data BankedCoins", "click FBButton", "click FBLoginButton", "wait 2", "data BankedCoins");
+        Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(again, "BankedCoins = 2600").Count);
     }
 
     // players of the game by score with the local player among them; a friend without it only among the invites
@@ -76,6 +75,32 @@ public class SocialJobTests : JobTest
         Assert.Contains("data_social_requests = 1", sent);
         string self = Play("click FBFriendList/2/Challenge", "wait 1", "data data_social_requests");
         Assert.Contains("data_social_requests = 1", self);
+    }
+
+    // once signed in, Game Center opens on its rows, not on the sign-in panel
+    [Fact]
+    public void GameCenterStaysSignedInWhenOpenedAgain()
+    {
+        string shown = Play("click GCButton", "click GCLoginButton", "wait 2", "click FBButton", "click GCButton", "wait 1", "show");
+        Assert.DoesNotContain("panel GCLoginPanel", shown);
+        Assert.Contains("label Name: Dee", shown);
+    }
+
+    // the local player's own Game Center row issues no challenge; a friend's does
+    [Fact]
+    public void TheOwnGameCenterRowCannotBeChallenged()
+    {
+        Play("click GCButton", "click GCLoginButton", "wait 2", "click GCFriendList/1/Challenge", "wait 1", "click GCFriendList/0/Challenge", "wait 1");
+        GameCenterChallenge issued = Assert.Single(GameCenterBinding.IssuedChallenges);
+        Assert.Equal(new[] { "gc-dee" }, issued.receivingPlayerIds);
+    }
+
+    // the achievements button opens Game Center's display only for a signed-in player
+    [Fact]
+    public void TheAchievementsDisplayOpensOnlyWhenSignedIn()
+    {
+        Assert.DoesNotContain("display GameCenterAchievements", Play("click GCAchievementsButton", "click GCAchievementsButton", "show"));
+        Assert.Contains("display GameCenterAchievements", Play("click GCButton", "click GCLoginButton", "wait 2", "click GCAchievementsButton", "show"));
     }
 
     // Game Center pays its own reward and its challenge rows show the beat reward

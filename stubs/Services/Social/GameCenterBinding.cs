@@ -1,7 +1,7 @@
 // Stand-in for the Game Center plugin's GameCenterBinding: local player sign-in, friends, leaderboard
-// scores, score challenges, achievements and player photos. No network: the local player, friends,
-// received challenges and photos are what the host puts here; reported scores, achievement progress
-// and issued challenges are kept and read back.
+// scores, score challenges, achievements (progress, reset, display) and player photos. No network:
+// the local player, friends, received challenges and photos are what the host puts here; reported
+// scores, achievement progress and issued challenges are kept and read back.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -41,6 +41,9 @@ public static class GameCenterBinding
 
 	/// <summary>Score challenges issued by the local player, in order.</summary>
 	public static readonly List<GameCenterChallenge> IssuedChallenges = new List<GameCenterChallenge>();
+
+	/// <summary>Whether the achievements display has opened over the game.</summary>
+	public static bool AchievementsShown;
 
 	public static bool isPlayerAuthenticated()
 	{
@@ -138,6 +141,17 @@ public static class GameCenterBinding
 		}
 	}
 
+	/// <summary>Forgets the local player's achievement progress.</summary>
+	public static void resetAchievements()
+	{
+		if (authenticated) achievements.Clear();
+	}
+
+	public static void showAchievements()
+	{
+		if (authenticated) AchievementsShown = true;
+	}
+
 	/// <summary>The photo the host set for the player, or null.</summary>
 	public static void loadProfilePhoto(string playerId, Action<Texture2D> completion)
 	{
@@ -203,5 +217,6 @@ public static class GameCenterBinding
 		photos.Clear();
 		achievements.Clear();
 		IssuedChallenges.Clear();
+		AchievementsShown = false;
 	}
 }

@@ -38,15 +38,14 @@ public static partial class Jobs
         EngineHost.LoadScene("Game");
         player.Run(0.5f);
         FillPlayField(player, field, RunLayout);
-        // the run starts as the menu's Play starts it: the game's event, and the characters' signal
+        // the run starts as the menu's Play starts it: the game's event (the menu scene's part hears it)
         uScriptCustomEvent.BroadcastCustomEvent("EnterGameplay", null);
-        GameObject characters = GameObject.Find("Characters");
-        characters.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(characters, "Enter Gameplay");
         player.Run(1f);
     }
 
     // The run's part of the game scene beside the play field: the moving track, the player's cart,
-    // the health display and the characters.
+    // the health display with the retry menu that it opens, and the characters with the menu
+    // scene's part at the start of a run.
     static void BuildRun(SequencePlayField field, LaneObjectSpawnManager spawner)
     {
         SequenceManager manager = field.sequenceManager;
@@ -123,6 +122,10 @@ public static partial class Jobs
         health.MaxHealth = 3f;
         health.SlowPercent = 0.25f;
         health.SlowDuration = 1f;
+        // the retry offer's menu, which the health bar opens once the last health is gone
+        GameObject retryMenu = Make("RetryMenu");
+        retryMenu.AddComponent<uScript_ReceiveSignal>();
+        health.RetryMenu = retryMenu;
         healthObj.SetActive(true);
 
         // the characters and the places they move between on the game's signals
@@ -141,6 +144,7 @@ public static partial class Jobs
         control.EarlOriginPos = Spot("EarlOriginPos", 1f, -5f);
         control.EarlGameplayStartPos = Spot("EarlGameplayStartPos", 1f, 2f);
         control.MineCartMainPos = Spot("MineCartMainPos", 0f, 1f);
+        characters.AddComponent<RunStart>().gameplayCamera = GameObject.Find("Camera");
     }
 
     // A piece of a colour as the pool copies it (the play job's piece, its touch area named TouchN).
@@ -165,5 +169,23 @@ public static partial class Jobs
         GameObject go = Make(name);
         go.transform.position = new Vector3(x, 0f, z);
         return go;
+    }
+}
+
+// The menu scene's part when a run starts (EnterGameplay, which the run's start and the summary's
+// Play send): the characters get the Enter Gameplay signal, and the gameplay camera, which a reset
+// of the track hides, shows again.
+public class RunStart : MonoBehaviour
+{
+    public GameObject gameplayCamera;
+
+    void Start()
+    {
+        gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, e) =>
+        {
+            if (e.EventName != "EnterGameplay") return;
+            gameplayCamera.SetActive(true);
+            GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(gameObject, "Enter Gameplay");
+        };
     }
 }

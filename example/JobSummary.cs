@@ -15,8 +15,22 @@ public static partial class Jobs
             GameObject playfield = GameObject.Find("PlayField");
             // the run's display (the score), which the end of the run turns off
             GameObject hud = GameObject.Find("HUD");
-            // the track carries no mystery-box pickups (no part of the game here), so the run gets none
-            PersistentData.Instance.SetInt("data_got_mysterybox", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 0);
+            // the track's rows bring each lane two colours in turn, one pattern's spacing apart (the
+            // pattern covers both), so that the lanes fill up again, and not only match, after a
+            // retry has cleared the field; the run's row of colours comes second, as it reaches the
+            // field first
+            LaneObjectSpawnManager spawner = GameObject.Find("LaneObjectSpawnManager").GetComponent<LaneObjectSpawnManager>();
+            LaneObjectPattern row = GameObject.Find("PatternRow").GetComponent<LaneObjectPattern>();
+            float behind = row.distance + spawner.distancePaddingBetweenPatterns;
+            int lanes = row.patternData.Length;
+            System.Array.Resize(ref row.patternData, lanes * 2);
+            for (int l = 0; l < lanes; l++)
+            {
+                row.patternData[lanes + l] = new LaneObjectPattern.PatternData { lane = l + 1, distance = behind, type = row.patternData[l].type };
+                row.patternData[l].type = (l * 2 + 1) % 5 + 1;
+            }
+            row.distance += behind;
+            Make<NoMysteryBoxes>("MysteryBoxes");
 
             // the game's time, as the player sees it run or stand still
             Label("GameClock", "", hud).gameObject.AddComponent<GameClock>();
@@ -160,8 +174,8 @@ public static partial class Jobs
             Label("MysteryBoxLabel", "Mystery box", boxPanel);
             Graph<MenuHandler_Component>(boxMenu, m => { m.MenuPanel = boxPanel; m.SignalOnOpen = boxMenu; m.SignalOnClose = boxMenu; });
 
-            // the retry offer: a menu whose panel holds the price, the gems and the countdown
-            GameObject retryMenu = Make("RetryMenu");
+            // the retry offer on the run's retry menu: its panel holds the price, the gems and the countdown
+            GameObject retryMenu = GameObject.Find("RetryMenu");
             GameObject retryPanel = Make("RetryPanel", retryMenu, false);
             retryPanel.AddComponent<UIPanel>();
             retryPanel.AddComponent<BoxCollider>();
@@ -185,9 +199,8 @@ public static partial class Jobs
                 r.Sequence = track;
                 r.Playfield = playfield;
                 r.HUDCamera = hud;
+                r.ObjectLayers = 1 << PieceLayer;
             });
-            // the health bar's Retry signal on its object opens the retry offer
-            GameObject.Find("Health").AddComponent<RetryOpener>().menu = retryMenu;
         });
         // the run begins a session of runs (the retry's price starts from its base cost)
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
@@ -219,17 +232,22 @@ public class GameClock : MonoBehaviour
     }
 }
 
-// The game scene's link from the health bar to the retry offer: the health bar signals Retry on its
-// own object once the last health is gone, and the retry menu opens.
-public class RetryOpener : MonoBehaviour
+// The track carries no mystery-box pickups (no part of the game here), so a run gets none: from the
+// scene's start, and again from each session start (SessionStart), which comes after the summary's
+// Play has cleared the run's values.
+public class NoMysteryBoxes : MonoBehaviour
 {
-    public GameObject menu;
-
     void Start()
     {
-        GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, e) =>
+        None();
+        gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, e) =>
         {
-            if (e.Signal == "Retry") menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
+            if (e.EventName == "SessionStart") None();
         };
+    }
+
+    static void None()
+    {
+        PersistentData.Instance.SetInt("data_got_mysterybox", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 0);
     }
 }

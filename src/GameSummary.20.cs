@@ -232,12 +232,17 @@ public partial class GameSummary : uScriptLogic
     }
     
     /// <summary>
-    /// Same close signal as 505 but on node 508's target, which is also not assigned here.
+    /// Same close signal as 505 but on node 508's target, which is also not assigned here; then
+    /// the next run starts (node 100).
     /// </summary>
     private void Relay_SendSignal_508()
     {
         logic_uScriptAct_SendSignal_signalName_508 = local_MenuClose_System_String;
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_508.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_508, logic_uScriptAct_SendSignal_signalName_508);
+        if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_508.Out)
+        {
+            Relay_In_100();
+        }
     }
     
     /// <summary>

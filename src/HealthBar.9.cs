@@ -855,12 +855,16 @@ public partial class HealthBar : uScriptLogic
     }
 
     /// <summary>
-    /// The end of the stop period sends the Retry signal to this object, where the retry offer
-    /// listens for it.
+    /// The end of the stop period opens the retry menu (MenuOpen to RetryMenu).
     /// </summary>
     private void Relay_SendSignal_310()
     {
-        this.logic_uScriptAct_SendSignal_signalName_310 = this.local_Retry_System_String;
+        if ((this.RetryMenu_previous != this.RetryMenu) || !this.m_RegisteredForEvents)
+        {
+            this.RetryMenu_previous = this.RetryMenu;
+        }
+        this.logic_uScriptAct_SendSignal_objectToSignal_310 = this.RetryMenu;
+        this.logic_uScriptAct_SendSignal_signalName_310 = this.local_MenuOpen_System_String;
         this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_310.SendSignal(this.logic_uScriptAct_SendSignal_objectToSignal_310, this.logic_uScriptAct_SendSignal_signalName_310);
     }
 

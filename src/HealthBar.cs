@@ -122,7 +122,7 @@ public partial class HealthBar : uScriptLogic
    System.String logic_uScriptAct_Concatenate_Result_20 = (string)"";
    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_29 = true;
    UnityEngine.GameObject logic_uScriptAct_SequenceSetPause_sequenceManagerObj_30;
-   System.Boolean logic_uScriptAct_SequenceSetPause_paused_30 = (bool)true;
+   System.Boolean logic_uScriptAct_SequenceSetPause_paused_30 = (bool)false;
    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_32 = true;
    System.Single logic_uScriptAct_SetFloat_Value_35 = (float)0.5;
    System.Single logic_uScriptAct_SetFloat_Target_35;

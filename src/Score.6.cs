@@ -235,11 +235,13 @@ public partial class Score : uScriptLogic
    
    /// <summary>
    /// Loads DistanceMulti as soon as the enable event fires, without waiting for the event matched
-   /// in Relay_In_173.
+   /// in Relay_In_173; the run that the enable starts (the HUD back on) counts anew from the start
+   /// chain (306 on to the reset at 162).
    /// </summary>
    private void Relay_EnableEvent_185()
    {
       Relay_In_274();
+      Relay_In_306();
    }
    
    private void Relay_DisableEvent_185()

@@ -31,9 +31,9 @@ public class RunTests : JobTest
     public void FullLanesTakeAPointEachAndTheLastOneOffersTheRetry()
     {
         Start();
-        GameObject healthObj = GameObject.Find("Health");
+        GameObject retryMenu = GameObject.Find("RetryMenu");
         string signal = null;
-        healthObj.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signal = e.Signal;
+        retryMenu.GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signal = e.Signal;
 
         player.Run(3f);
         Assert.Equal(2f, Health());
@@ -44,7 +44,7 @@ public class RunTests : JobTest
         string none = Play("wait 18", "show");
         Assert.Equal(0f, Health());
         Assert.Contains("texture HealthX3: HealthIcon", none);
-        Assert.Equal("Retry", signal);
+        Assert.Equal("MenuOpen", signal);
     }
 
     [Fact]

@@ -12,16 +12,8 @@ public class SummaryTests : JobTest
     // a moment later.
     string PlayToTheOffer()
     {
-        for (int i = 0; i < 300 && GameObject.Find("RetryPanel") == null; i++) player.Do("wait 0.1");
+        for (int i = 0; i < 600 && GameObject.Find("RetryPanel") == null; i++) player.Do("wait 0.1");
         return Play("wait 0.1", "show");
-    }
-
-    // Health runs out again: the health bar signals Retry on its object, as when the last health goes.
-    void EndOfRun()
-    {
-        GameObject health = GameObject.Find("Health");
-        health.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(health, "Retry");
-        player.Run(0.5f);
     }
 
     static int Gems()
@@ -37,6 +29,12 @@ public class SummaryTests : JobTest
     static string Line(string screen, string start)
     {
         return Array.Find(screen.Split('\n'), l => l.StartsWith(start)).Trim();
+    }
+
+    // The score that the run's screen shows.
+    static int Score(string screen)
+    {
+        return int.Parse(Line(screen, "label ScoreLabel: ").Substring("label ScoreLabel: ".Length));
     }
 
     // A drag makes a run of three on the field (30 points, 6 XP); the full lanes then take the
@@ -115,16 +113,17 @@ public class SummaryTests : JobTest
         GameObject shop = new GameObject("Shop");
         shop.AddComponent<uScript_CustomEventInt>().OnCustomEventInt += (o, e) => sent.Add(e.EventName + " " + e.EventData);
 
-        PlayToTheOffer();
+        int score = Score(PlayToTheOffer());
+        // the bought retry lets the run go on: the track moves, the lanes fill and the last health
+        // goes again
         Play("click BuyButton");
-        EndOfRun();
-        Assert.Contains("label RetryPrice: 8", Play("show"));
+        Assert.True(Score(Play("wait 2", "show")) > score);
+        Assert.Contains("label RetryPrice: 8", PlayToTheOffer());
         Play("click BuyButton");
         Assert.Equal(88, Gems());
 
         PersistentData.Instance.SetInt("BankedGems", PersistentData.Collection.Unprotected, PersistentData.DataType.XP, 10);
-        EndOfRun();
-        string offer = Play("show");
+        string offer = PlayToTheOffer();
         Assert.Contains("label RetryPrice: 16", offer);
         Assert.Contains("label GemsDisplay: 10", offer);
         string refused = Play("click BuyButton", "show");
@@ -140,8 +139,7 @@ public class SummaryTests : JobTest
         PlayToTheOffer();
         Play("click BuyButton");
         uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
-        EndOfRun();
-        Assert.Contains("label RetryPrice: 4", Play("show"));
+        Assert.Contains("label RetryPrice: 4", PlayToTheOffer());
     }
 
     [Fact]
@@ -224,25 +222,31 @@ public class SummaryTests : JobTest
         Assert.Contains("data_distance_multi = 4", summary);
     }
 
-    // Play closes the summary; the next run (on the same saved data) ends with a summary that
-    // fills the bar again, unlocks the power-ups and, after Next, shows the friends' panel.
+    // Play closes the summary and starts the next run in the same scene: the track moves again,
+    // the lanes fill until the next offer, and declining it shows that run's own numbers; its
+    // summary fills the bar again, unlocks the power-ups and, after Next, shows the friends' panel.
     [Fact]
-    public void PlayClosesTheSummaryAndTheNextRunsSummaryFillsTheBarAgainAndShowsTheFriends()
+    public void PlayStartsTheNextRunWhichEndsWithItsOwnSummary()
     {
         Start();
         SavedXP(1614);
         Play("wait 4", "drag g23 80 0");
         PlayToTheOffer();
         Play("wait 2", "click RetryPanel", "wait 3", "click UnlockDiamondsClose", "wait 3");
-        string played = Play("click PlayButton", "wait 1", "show");
+        // the new run counts from 0 (the first one ended at 133), at the level's new multiplier
+        string played = Play("click PlayButton", "show");
         Assert.DoesNotContain("panel GameSummaryWindow", played);
-        Jobs.Stop();
+        Assert.Contains("panel HUD", played);
+        int started = Score(played);
+        Assert.InRange(started, 1, 29);
+        Assert.True(Score(Play("wait 2", "show")) > started);
 
-        Start();
-        Play("wait 4", "drag g23 80 0");
-        PlayToTheOffer();
-        string second = Play("wait 2", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
-        Assert.Contains("data_xp_total = 1626", second);
+        int score = Score(PlayToTheOffer());
+        string second = Play("wait 2.5", "click RetryPanel", "wait 3", "click UnlockPowerUpsClose", "wait 3", "show", "data data_xp_total");
+        Assert.Contains("label TotalDisplay: " + score, second);
+        Assert.Contains("label DistanceDisplay: " + score, second);
+        Assert.Contains("label ScoreDisplay: 0", second);
+        Assert.Contains("data_xp_total = 1620", second);
         Assert.Contains("bar XPBar: 0.04", second);
         Assert.DoesNotContain("panel SocialPanel", second);
 

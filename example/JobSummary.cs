@@ -3,27 +3,36 @@ using UnityEngine;
 // Job 7: pause, retry and the end of a run.
 public static partial class Jobs
 {
-    // The run has just lost its last health: the game scene with the pause menu, the retry offer
-    // (opened as the health bar opens it), the game summary with the XP bar, the unlock pop-ups and
-    // the missions whose reward collection starts the bar.
+    // A run played until its last health is lost: the run's game scene with the pause menu, the
+    // retry offer (opened as the health bar opens it), the game summary with the XP bar, the unlock
+    // pop-ups and the missions whose reward collection starts the bar.
     [Job("summary")]
     static void Summary(Player player)
     {
-        EngineHost.SetScreen(640, 960);
-        EngineHost.RegisterScene("Game", () =>
+        PlayRun(player, () =>
         {
-            // what the first scene loaded is in memory when a run starts
-            Make<PersistentData>("PersistentData").Load();
-            Make<StartingValues_Component>("StartingValues");
-            GameObject track = Make("SequenceManager");
-            // the run's spawn and pool managers, started with the scene (Play waits for them)
-            Make<LaneObjectSpawnManager>("LaneObjectSpawnManager");
-            Make<LaneObjectPoolManager>("LaneObjectPool");
-            GameObject playfield = Make("Playfield");
+            GameObject track = GameObject.Find("SequenceManager");
+            GameObject playfield = GameObject.Find("PlayField");
+            // the run's display (the score), which the end of the run turns off
+            GameObject hud = GameObject.Find("HUD");
+            // the track's rows bring each lane two colours in turn, one pattern's spacing apart (the
+            // pattern covers both), so that the lanes fill up again, and not only match, after a
+            // retry has cleared the field; the run's row of colours comes second, as it reaches the
+            // field first
+            LaneObjectSpawnManager spawner = GameObject.Find("LaneObjectSpawnManager").GetComponent<LaneObjectSpawnManager>();
+            LaneObjectPattern row = GameObject.Find("PatternRow").GetComponent<LaneObjectPattern>();
+            float behind = row.distance + spawner.distancePaddingBetweenPatterns;
+            int lanes = row.patternData.Length;
+            System.Array.Resize(ref row.patternData, lanes * 2);
+            for (int l = 0; l < lanes; l++)
+            {
+                row.patternData[lanes + l] = new LaneObjectPattern.PatternData { lane = l + 1, distance = behind, type = row.patternData[l].type };
+                row.patternData[l].type = (l * 2 + 1) % 5 + 1;
+            }
+            row.distance += behind;
+            Make<NoMysteryBoxes>("MysteryBoxes");
 
             // the game's time, as the player sees it run or stand still
-            GameObject hud = Make("Hud");
-            hud.AddComponent<UIPanel>();
             Label("GameClock", "", hud).gameObject.AddComponent<GameClock>();
             GameObject pauseButton = Button("PauseButton", hud);
             Label("PauseLabel", "Pause", pauseButton);
@@ -137,6 +146,7 @@ public static partial class Jobs
                 g.PlayButton = play;
                 g.MainMenuPanel = mainMenu;
                 g.SequenceManager = track;
+                g.HUDCamera = hud;
                 g.UnlockDiamonds = diamonds;
                 g.UnlockPowerUps = powerUps;
             });
@@ -164,8 +174,8 @@ public static partial class Jobs
             Label("MysteryBoxLabel", "Mystery box", boxPanel);
             Graph<MenuHandler_Component>(boxMenu, m => { m.MenuPanel = boxPanel; m.SignalOnOpen = boxMenu; m.SignalOnClose = boxMenu; });
 
-            // the retry offer: a menu whose panel holds the price, the gems and the countdown
-            GameObject retryMenu = Make("RetryMenu");
+            // the retry offer on the run's retry menu: its panel holds the price, the gems and the countdown
+            GameObject retryMenu = GameObject.Find("RetryMenu");
             GameObject retryPanel = Make("RetryPanel", retryMenu, false);
             retryPanel.AddComponent<UIPanel>();
             retryPanel.AddComponent<BoxCollider>();
@@ -188,41 +198,18 @@ public static partial class Jobs
                 r.MysteryBoxWindow = boxMenu;
                 r.Sequence = track;
                 r.Playfield = playfield;
+                r.HUDCamera = hud;
+                r.ObjectLayers = 1 << PieceLayer;
             });
         });
-        EngineHost.LoadScene("Game");
-        player.Run(0.5f);
-        // the run began (EnterGameplay, NewSession) and has just ended, its XP taking a new player to level 1: the
-        // health bar opens the retry offer
-        GameObject menu = GameObject.Find("RetryMenu");
-        uScriptCustomEvent.BroadcastCustomEvent("EnterGameplay", menu);
-        uScriptCustomEvent.BroadcastCustomEvent("NewSession", menu);
-        EndOfRun(1250, 340, 56, 38, 1620);
-        menu.GetComponent<uScript_ReceiveSignal>().OnIncomingSignal(menu, "MenuOpen");
-        player.Run(0.5f);
+        // the run begins a session of runs (the retry's price starts from its base cost)
+        uScriptCustomEvent.BroadcastCustomEvent("NewSession", GameObject.Find("RetryMenu"));
+        player.Run(Player.FrameTime);
     }
 }
 
 public static partial class Jobs
 {
-    // What a run leaves in the per-run store as the Score graph writes it (Temporary): the points,
-    // distance, coins, time, XP and whether the high score was beaten; no mystery box was picked up.
-    public static void EndOfRun(int score, int distance, int coins, int seconds, int xp)
-    {
-        PersistentData data = PersistentData.Instance;
-        const PersistentData.Collection c = PersistentData.Collection.Unprotected;
-        const PersistentData.DataType t = PersistentData.DataType.Temporary;
-        int high = data.GetInt("data_highscore", c, PersistentData.DataType.Persistent, 0);
-        data.SetInt("data_score_total", c, t, score);
-        data.SetInt("data_score_distance", c, t, distance);
-        data.SetInt("data_score_skill", c, t, score - distance);
-        data.SetInt("data_got_SC", c, t, coins);
-        data.SetInt("data_time", c, t, seconds);
-        data.SetInt("data_xp_total", c, t, xp);
-        data.SetBool("data_highscore_bool", c, t, score > high);
-        data.SetInt("data_got_mysterybox", c, t, 0);
-    }
-
     // A pop-up that the summary turns on; its close button hides it through its menu.
     static GameObject Unlock(string name, string text)
     {
@@ -242,5 +229,25 @@ public class GameClock : MonoBehaviour
     void Update()
     {
         GetComponent<UILabel>().text = Time.time.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture) + " s";
+    }
+}
+
+// The track carries no mystery-box pickups (no part of the game here), so a run gets none: from the
+// scene's start, and again from each session start (SessionStart), which comes after the summary's
+// Play has cleared the run's values.
+public class NoMysteryBoxes : MonoBehaviour
+{
+    void Start()
+    {
+        None();
+        gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, e) =>
+        {
+            if (e.EventName == "SessionStart") None();
+        };
+    }
+
+    static void None()
+    {
+        PersistentData.Instance.SetInt("data_got_mysterybox", PersistentData.Collection.Unprotected, PersistentData.DataType.Temporary, 0);
     }
 }

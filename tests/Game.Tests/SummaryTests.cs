@@ -26,15 +26,16 @@ public class SummaryTests : JobTest
         PersistentData.Instance.SetInt("data_xp_total", PersistentData.Collection.Unprotected, PersistentData.DataType.Persistent, total);
     }
 
-    static string Line(string screen, string start)
+    // What the first line of the screen that starts with start shows after it.
+    static string Value(string screen, string start)
     {
-        return Array.Find(screen.Split('\n'), l => l.StartsWith(start)).Trim();
+        return Array.Find(screen.Split('\n'), l => l.StartsWith(start)).Trim().Substring(start.Length);
     }
 
     // The score that the run's screen shows.
     static int Score(string screen)
     {
-        return int.Parse(Line(screen, "label ScoreLabel: ").Substring("label ScoreLabel: ".Length));
+        return int.Parse(Value(screen, "label ScoreLabel: "));
     }
 
     // A drag makes a run of three on the field (30 points, 6 XP); the full lanes then take the
@@ -46,14 +47,14 @@ public class SummaryTests : JobTest
         Play("wait 4", "drag g23 80 0");
         string offer = PlayToTheOffer();
         Assert.Contains("panel RetryPanel", offer);
-        string score = Line(offer, "label ScoreLabel: ").Substring("label ScoreLabel: ".Length);
+        string score = Score(offer).ToString();
 
         string summary = Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_score_distance", "data data_highscore");
         Assert.Contains("panel GameSummaryWindow", summary);
         Assert.DoesNotContain("panel MysteryBoxPanel", summary);
         Assert.Contains("label TotalDisplay: " + score, summary);
         Assert.Contains("label ScoreDisplay: 30", summary);
-        string distance = Line(summary, "data_score_distance = ").Substring("data_score_distance = ".Length);
+        string distance = Value(summary, "data_score_distance = ");
         Assert.Equal(int.Parse(score) - 30, int.Parse(distance));
         Assert.Contains("label DistanceDisplay: " + distance, summary);
         Assert.Contains("label CoinsDisplay: 0", summary);
@@ -65,7 +66,7 @@ public class SummaryTests : JobTest
         // a second, shorter run on the same data: no drag, a lower score than the saved best
         Start();
         string second = PlayToTheOffer() + Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_highscore");
-        Assert.True(int.Parse(Line(second, "label TotalDisplay: ").Substring("label TotalDisplay: ".Length)) < int.Parse(score));
+        Assert.True(int.Parse(Value(second, "label TotalDisplay: ")) < int.Parse(score));
         Assert.Contains("label HeaderStandardLabel", second);
         Assert.DoesNotContain("label HeaderHighScoreLabel", second);
         Assert.Contains("data_highscore = " + score, second);
@@ -75,8 +76,8 @@ public class SummaryTests : JobTest
     public void TheRetryBarFillsOverTheOffersTime()
     {
         Start();
-        float first = float.Parse(Line(PlayToTheOffer(), "bar RetryBar: ").Substring("bar RetryBar: ".Length), System.Globalization.CultureInfo.InvariantCulture);
-        float later = float.Parse(Line(Play("wait 1.5", "show"), "bar RetryBar: ").Substring("bar RetryBar: ".Length), System.Globalization.CultureInfo.InvariantCulture);
+        float first = float.Parse(Value(PlayToTheOffer(), "bar RetryBar: "), System.Globalization.CultureInfo.InvariantCulture);
+        float later = float.Parse(Value(Play("wait 1.5", "show"), "bar RetryBar: "), System.Globalization.CultureInfo.InvariantCulture);
         Assert.True(first < 0.1f);
         Assert.InRange(later, 0.4f, 0.9f);
     }

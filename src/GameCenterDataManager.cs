@@ -45,7 +45,7 @@ public class GameCenterDataManager : SingletonMonoBehavior<GameCenterDataManager
 	}
 
 	/// <summary>
-	/// Refreshes friends and the leaderboard unless the cache is fresh. Returns true when a request
+	/// Refreshes the signed-in player, friends and the leaderboard unless the cache is fresh. Returns true when a request
 	/// was made; FriendListChanged follows when it arrives.
 	/// </summary>
 	public bool RequestFriendData(bool disregardCaching)
@@ -54,6 +54,7 @@ public class GameCenterDataManager : SingletonMonoBehavior<GameCenterDataManager
 			return false;
 
 		friendsRefreshTime = Time.realtimeSinceStartup;
+		data.SetLocalUser(GameCenterBinding.playerIdentifier(), GameCenterBinding.playerAlias());
 		GameCenterBinding.retrieveFriends(friends =>
 		{
 			if (friends == null)

@@ -86,11 +86,15 @@ public class SocialJobTests : JobTest
         Assert.Contains("label Name: Dee", shown);
     }
 
-    // the local player's own Game Center row issues no challenge; a friend's does
+    // opened signed out, Game Center's list check signs the player in and lists the friend and the
+    // player's own row; the own row issues no challenge, a friend's does
     [Fact]
-    public void TheOwnGameCenterRowCannotBeChallenged()
+    public void OpeningGameCenterSignsInAndTheOwnRowCannotBeChallenged()
     {
-        Play("click GCButton", "click GCLoginButton", "wait 2", "click GCFriendList/1/Challenge", "wait 1", "click GCFriendList/0/Challenge", "wait 1");
+        string shown = Play("click GCButton", "wait 2", "show");
+        Assert.Contains("label Name: Dee", shown);
+        Assert.Contains("label Name: Me", shown);
+        Play("click GCFriendList/1/Challenge", "wait 1", "click GCFriendList/0/Challenge", "wait 1");
         GameCenterChallenge issued = Assert.Single(GameCenterBinding.IssuedChallenges);
         Assert.Equal(new[] { "gc-dee" }, issued.receivingPlayerIds);
     }

@@ -72,20 +72,21 @@ public static partial class Jobs
                 pre.SBPrice = 60;
                 pre.SBQtyBought = 1;
                 pre.PauseObject = Make("PauseObject", run);
+                // the offer: each use button with its stock, cost and coin labels (a used one goes with them)
                 pre.PowerUpAnchor = Make("PowerUpAnchor", run);
+                pre.HSBuyButton = Button("HeadStartUse", pre.PowerUpAnchor);
+                pre.HSQtyDisplay = Label("HeadStartStock", "", pre.HSBuyButton).gameObject;
+                pre.HSCoinsDisplay = Label("HeadStartCost", "", pre.HSBuyButton).gameObject;
+                pre.HSCoinsIcon = Label("HeadStartCoin", "$", pre.HSBuyButton).gameObject;
+                pre.SBBuyButton = Button("ScoreBoosterUse", pre.PowerUpAnchor);
+                pre.SBQtyDisplay = Label("ScoreBoosterStock", "", pre.SBBuyButton).gameObject;
+                pre.SBCoinsDisplay = Label("ScoreBoosterCost", "", pre.SBBuyButton).gameObject;
+                pre.SBCoinsIcon = Label("ScoreBoosterCoin", "$", pre.SBBuyButton).gameObject;
+                // the in-run displays that a use signals: in a run, the head start's counts down
                 pre.HSDisplayObject = Make("HeadStartOffer", run);
-                // in a run, the offer shows the head start counting down once it is used
                 if (System.Environment.GetEnvironmentVariable("RUN") == "on")
                     HeadStartDisplay(pre.HSDisplayObject);
-                pre.HSBuyButton = Button("HeadStartUse", pre.HSDisplayObject);
-                pre.HSQtyDisplay = Label("HeadStartStock", "", pre.HSDisplayObject).gameObject;
-                pre.HSCoinsDisplay = Label("HeadStartCost", "", pre.HSDisplayObject).gameObject;
-                pre.HSCoinsIcon = Label("HeadStartCoin", "$", pre.HSDisplayObject).gameObject;
                 pre.SBDisplayObject = Make("ScoreBoosterOffer", run);
-                pre.SBBuyButton = Button("ScoreBoosterUse", pre.SBDisplayObject);
-                pre.SBQtyDisplay = Label("ScoreBoosterStock", "", pre.SBDisplayObject).gameObject;
-                pre.SBCoinsDisplay = Label("ScoreBoosterCost", "", pre.SBDisplayObject).gameObject;
-                pre.SBCoinsIcon = Label("ScoreBoosterCoin", "$", pre.SBDisplayObject).gameObject;
             });
             // what the store's handler shows when a purchase is short of coins
             Make<ShopMessages>("ShopMessages");

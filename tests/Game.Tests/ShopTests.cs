@@ -116,13 +116,20 @@ public class ShopTests : JobTest
         Assert.Contains("label HeadStartStock: 1", offer);
         Assert.DoesNotContain("label HeadStartCost", offer);
         Assert.Contains("label ScoreBoosterCost: 60", offer);
-        string shown = Play("click HeadStartUse", "data data_own_headstart", "data data_use_headstart");
+        string shown = Play("click HeadStartUse", "show", "data data_own_headstart", "data data_use_headstart");
+        // the used button goes with its labels, the rest of the offer stays
+        Assert.DoesNotContain("label HeadStartStock", shown);
+        Assert.Contains("label ScoreBoosterCost: 60", shown);
         Assert.Contains("data_own_headstart = 0", shown);
         Assert.Contains("data_use_headstart = 1", shown);
         Assert.Equal(60, Coins());
         // with none in stock the click buys
         Assert.Contains("data_use_scorebooster = 1", Play("click ScoreBoosterUse", "data data_use_scorebooster"));
         Assert.Equal(0, Coins());
+        // the whole offer closes when its delay ends
+        Assert.True(GameObject.Find("PowerUpAnchor"));
+        Play("wait 3");
+        Assert.False(GameObject.Find("PowerUpAnchor"));
     }
 
     static string SelectedCart()

@@ -336,11 +336,13 @@ public partial class Retry : uScriptLogic
 	/// <summary>
 	/// Sends the signal named by local_75 to PauseParent and then runs Relay_In_82, the same steps
 	/// as the uScriptStart relay. A first start and a later re-enable therefore behave the same.
+	/// Each opening starts the countdown (53) anew; closing the panel stops it.
 	/// </summary>
 	private void Relay_EnableEvent_73()
 	{
 		Relay_SendSignal_74();
 		Relay_In_82();
+		Relay_Begin_53();
 	}
 
 	private void Relay_DisableEvent_73()
@@ -348,6 +350,7 @@ public partial class Retry : uScriptLogic
 		// Disabling sends the other signal, the one named by local_72, so the two signals bracket
 		// the time the object is enabled.
 		Relay_SendSignal_70();
+		Relay_Stop_53();
 	}
 
 	private void Relay_DestroyEvent_73()

@@ -549,12 +549,17 @@ public partial class Score : uScriptLogic
    private void Relay_In_212()
    {
        {
-         // Logs ComboMulti and ends the chain; no step follows this log.
+         // Logs ComboMulti, the run's high combo at GameOver, which 131 then takes as HighCombo.
          System.Collections.Generic.List<object> list = new System.Collections.Generic.List<object>();
          list.Add(local_ComboMulti_System_Int32);
          logic_uScriptAct_Log_Target_212 = list.ToArray();
       }
       logic_uScriptAct_Log_uScriptAct_Log_212.In(logic_uScriptAct_Log_Prefix_212, logic_uScriptAct_Log_Target_212, logic_uScriptAct_Log_Postfix_212);
+      bool logic_uScriptAct_Log_uScriptAct_Log_212_Out = logic_uScriptAct_Log_uScriptAct_Log_212.Out;
+      if ( logic_uScriptAct_Log_uScriptAct_Log_212_Out == true )
+      {
+         Relay_In_131();
+      }
    }
    
    /// <summary>
@@ -1041,6 +1046,7 @@ public partial class Score : uScriptLogic
          Relay_In_437();
          // The run's time, distance and skill points go to the run's store (299 on to 350).
          Relay_In_299();
+         Relay_In_212();
       }
    }
 

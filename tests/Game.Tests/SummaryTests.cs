@@ -38,24 +38,32 @@ public class SummaryTests : JobTest
         return int.Parse(Value(screen, "label ScoreLabel: "));
     }
 
-    // A drag makes a run of three on the field (30 points, 6 XP); the full lanes then take the
-    // health until the retry offer opens; declining shows what Score counted in the run.
+    static float Bar(string screen)
+    {
+        return float.Parse(Value(screen, "bar RetryBar: "), System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    // Two drags make two runs of three on the field (150 points, a combo of 2); the full lanes
+    // then take the health until the retry offer opens; declining shows what Score counted in the
+    // run.
     [Fact]
-    public void DecliningShowsTheRunsScoreDistanceCoinsAndTheHighScoreHeader()
+    public void DecliningShowsTheRunsScoreDistanceCoinsHighComboAndTheHighScoreHeader()
     {
         Start();
-        Play("wait 4", "drag g23 80 0");
+        Play("wait 4", "drag g23 80 0", "wait 1", "drag g23 0 -80");
         string offer = PlayToTheOffer();
         Assert.Contains("panel RetryPanel", offer);
         string score = Score(offer).ToString();
 
-        string summary = Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_score_distance", "data data_highscore");
+        string summary = Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_score_distance", "data data_highscore", "data data_combo_high");
         Assert.Contains("panel GameSummaryWindow", summary);
         Assert.DoesNotContain("panel MysteryBoxPanel", summary);
         Assert.Contains("label TotalDisplay: " + score, summary);
-        Assert.Contains("label ScoreDisplay: 30", summary);
+        Assert.Contains("label ScoreDisplay: 150", summary);
+        Assert.Contains("label HighComboDisplay: 2", summary);
+        Assert.Contains("data_combo_high = 2", summary);
         string distance = Value(summary, "data_score_distance = ");
-        Assert.Equal(int.Parse(score) - 30, int.Parse(distance));
+        Assert.Equal(int.Parse(score) - 150, int.Parse(distance));
         Assert.Contains("label DistanceDisplay: " + distance, summary);
         Assert.Contains("label CoinsDisplay: 0", summary);
         Assert.Contains("data_highscore = " + score, summary);
@@ -63,23 +71,31 @@ public class SummaryTests : JobTest
         Assert.DoesNotContain("label HeaderStandardLabel", summary);
         Jobs.Stop();
 
-        // a second, shorter run on the same data: no drag, a lower score than the saved best
+        // a second run on the same data: one run of three, a lower score and combo than the saved bests
         Start();
-        string second = PlayToTheOffer() + Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_highscore");
+        Play("wait 4", "drag g23 80 0");
+        string second = PlayToTheOffer() + Play("wait 2", "click RetryPanel", "wait 2", "show", "data data_highscore", "data data_combo_high");
         Assert.True(int.Parse(Value(second, "label TotalDisplay: ")) < int.Parse(score));
         Assert.Contains("label HeaderStandardLabel", second);
         Assert.DoesNotContain("label HeaderHighScoreLabel", second);
         Assert.Contains("data_highscore = " + score, second);
+        Assert.Contains("label HighComboDisplay: 1", second);
+        Assert.Contains("data_combo_high = 2", second);
     }
 
+    // After a bought retry the next offer's bar fills again, and that offer ends into the summary
+    // by itself.
     [Fact]
-    public void TheRetryBarFillsOverTheOffersTime()
+    public void TheRetryBarFillsOverEachOffersTime()
     {
         Start();
-        float first = float.Parse(Value(PlayToTheOffer(), "bar RetryBar: "), System.Globalization.CultureInfo.InvariantCulture);
-        float later = float.Parse(Value(Play("wait 1.5", "show"), "bar RetryBar: "), System.Globalization.CultureInfo.InvariantCulture);
-        Assert.True(first < 0.1f);
-        Assert.InRange(later, 0.4f, 0.9f);
+        Assert.True(Bar(PlayToTheOffer()) < 0.1f);
+        Assert.InRange(Bar(Play("wait 1.5", "show")), 0.4f, 0.9f);
+
+        Play("click BuyButton");
+        Assert.True(Bar(PlayToTheOffer()) < 0.1f);
+        Assert.InRange(Bar(Play("wait 1.5", "show")), 0.4f, 0.9f);
+        Assert.Contains("panel GameSummaryWindow", Play("wait 2", "show"));
     }
 
     [Fact]

@@ -154,7 +154,7 @@ public class AdjacentMatchTest : uScriptLogic
    private uScriptCon_HasBeenCategoryMatched logic_uScriptCon_HasBeenCategoryMatched_uScriptCon_HasBeenCategoryMatched_43 = new uScriptCon_HasBeenCategoryMatched();
    private UnityEngine.GameObject[] logic_uScriptCon_HasBeenCategoryMatched_objects_43 = new UnityEngine.GameObject[]{};
    private bool logic_uScriptCon_HasBeenCategoryMatched_currentFrame_43;
-   private bool logic_uScriptCon_HasBeenCategoryMatched_categoryMatched_43;
+   private bool logic_uScriptCon_HasBeenCategoryMatched_categoryMatched_43 = (bool)true;
    bool logic_uScriptCon_HasBeenCategoryMatched_True_43 = true;
    bool logic_uScriptCon_HasBeenCategoryMatched_False_43 = true;
    //pointer to script instanced logic node

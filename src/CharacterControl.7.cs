@@ -541,14 +541,14 @@ public partial class CharacterControl : uScriptLogic
    }
    
    /// <summary>
-   /// The shop gate uses GreaterThan rather than GreaterThanOrEqualTo. If A &gt; DelayEnterShop,
+   /// The shop gate uses GreaterThanOrEqualTo. If A &gt;= DelayEnterShop,
    /// the flow goes straight to In_17. If A &lt; DelayEnterShop, it waits in delay node 319 first.
    /// </summary>
    private void Relay_In_318()
    {
       logic_uScriptCon_CompareFloat_B_318 = DelayEnterShop;
       logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_318.In( logic_uScriptCon_CompareFloat_A_318, logic_uScriptCon_CompareFloat_B_318 );
-      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_318.GreaterThan;
+      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_318.GreaterThanOrEqualTo;
       bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_318.LessThan;
       if (test_0 == true)
       {
@@ -684,14 +684,14 @@ public partial class CharacterControl : uScriptLogic
    }
    
    /// <summary>
-   /// If A &gt; DelayExitShop, the flow skips the wait and goes to In_19. If A &lt; DelayExitShop,
+   /// If A &gt;= DelayExitShop, the flow skips the wait and goes to In_19. If A &lt; DelayExitShop,
    /// it runs the wait at 324 first.
    /// </summary>
    private void Relay_In_326()
    {
       logic_uScriptCon_CompareFloat_B_326 = DelayExitShop;
       logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_326.In( logic_uScriptCon_CompareFloat_A_326, logic_uScriptCon_CompareFloat_B_326 );
-      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_326.GreaterThan;
+      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_326.GreaterThanOrEqualTo;
       bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_326.LessThan;
       if (test_0 == true)
       {

@@ -25,9 +25,9 @@ public class DebugFPS : IgnoreTimeScale
 		if (timer > refresh )
 		{
 			if(Time.deltaTime > 0 && Time.timeScale > 0) {
-				// Dividing by timeScale undoes game speed, e.g. deltaTime 0.02 at timeScale 0.5
-				// shows 100.0, not 50.0.
-				label.text = string.Format("FPS: {0:00.0}", 1.0f / Time.deltaTime / Time.timeScale);
+				// Multiplying by timeScale undoes game speed, e.g. deltaTime 0.02 at timeScale 0.5
+				// shows 25.0, not 50.0.
+				label.text = string.Format("FPS: {0:00.0}", Time.timeScale / Time.deltaTime);
 			} else {
 				label.text = "FPS: 0.0";
 			}

@@ -234,7 +234,7 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 		get
 		{
 			// the scale never drops below 0.1
-			float distance = (manager != null && patternDistanceScaling.length > 0) ? patternDistanceScaling.Evaluate(manager.CurrentTimeForSpeedScale) : 0.1f;
+			float distance = (manager != null && patternDistanceScaling.length > 0) ? patternDistanceScaling.Evaluate(manager.CurrentTimeForSpeedScale) : 1.0f;
 			// Floors the scale at 0.1 so spawned distances never collapse to zero when the curve
 			// dips low.
 			return (distance < 0.1f) ? 0.1f : distance;
@@ -322,8 +322,7 @@ public class LaneObjectSpawnManager : SingletonMonoBehavior<LaneObjectSpawnManag
 					// if there are sequences waiting to be spawned into patterns, handle spawning/processing update for that queue list
 					if (sequenceActivated.Count > 0)
 					{
-						// NOTE: as spacer patterns could immediately bump the distance ahead by a lot, accumulate once here
-						distanceForCategory += manager.DistanceDelta;
+						// NOTE: as spacer patterns could immediately bump the distance ahead by a lot, the frame distance is accumulated once above
 
 						// get the sequence activation distance care (since patterns could bump us ahead quite a bit)
 						float startDistance = manager.CurrentDistance;

@@ -62,6 +62,9 @@ public class LaneObjectSpawner : MonoBehaviour
 		{
 			// add the reset event instance
 			spawnerConfig.sequenceManager.ResetEvent += HandleSequenceManagerResetEvent;
+
+			// set the initial spawn time now that both refs are known to be valid
+			timeToSpawn = spawnerConfig.sequenceManager.CurrentTime + Random.Range(spawnWindowMin, spawnWindowMax);
 		}
 		else
 		{
@@ -112,6 +115,11 @@ public class LaneObjectSpawner : MonoBehaviour
 				// The next window is measured from the current time, not from the previous spawn
 				// time, so late frames never cause a burst of spawns.
 				timeToSpawn = spawnerConfig.sequenceManager.CurrentTime + Random.Range(spawnWindowMin, spawnWindowMax);
+			}
+			else
+			{
+				// no further spawns until the sequence is reset
+				timeToSpawn = float.MaxValue;
 			}
 		}
 	}

@@ -36,6 +36,7 @@ public class LaneObjectSpawning
 			return;
 
 		// A caller-supplied replacement list turns on replace mode even if the flag is off.
+		bool wasReplacing = data.replaceExistingNearbyObject;
 		if (!data.replaceExistingNearbyObject && data.objectsToReplace!=null && data.objectsToReplace.Count > 0)
 			data.replaceExistingNearbyObject=true;
 
@@ -91,6 +92,7 @@ public class LaneObjectSpawning
 			oldNumObjects=numObjects;
 			// While there are still objects to spawn and we're within range to do so
 		} while(distance < endDistance && numObjects>0);
+		data.replaceExistingNearbyObject = wasReplacing;
 	}
 	
 	// Handles generic spawning on a single sequence

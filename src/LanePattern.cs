@@ -196,7 +196,7 @@ public abstract class LanePattern : MonoBehaviour
             {
                 // Check to see if the prefab is null, it should be set in the editor, but if it is pull a random from the random list
                 GameObject prefab = objects[element].lanePrefab;
-                if (prefab == null && objects[element].randomLanePrefab != null)
+                if (prefab == null && objects[element].randomLanePrefab != null && objects[element].randomLanePrefab.Length > 0)
                 {
                     // Get the randomly selected prefab, must account for all probabilities add up to 100%
                     float prob = 0f;

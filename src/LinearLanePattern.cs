@@ -6,9 +6,9 @@ public class LinearLanePattern : LanePattern
     public override void GetLanePositionRotationOffset(float localDistance, out Vector3 position, out Quaternion rotation)
     {
         rotation = Quaternion.identity;
-        // Offset runs along +forward, while GetPositionFromDistance places points along -forward;
+        // Offset runs along -forward, matching where GetPositionFromDistance places points;
         // Owner must be set or this throws.
-        position = transform.forward * (Mathf.Clamp(localDistance, 0, Distance) * Owner.MetersPerDistance);
+        position = -transform.forward * (Mathf.Clamp(localDistance, 0, Distance) * Owner.MetersPerDistance);
     }
 
     // Gets the position of the Lane Segment at a specific distance of the object

@@ -383,11 +383,13 @@ public class Objective : MonoBehaviour
 					
 					for( int i = 0; i < requirements.Length; i++ )
 					{
+						if( requirements[i].dataTarget == null ) continue;
 						tmp.AddRange( requirements[i].dataTarget.TargetValuesToArray() );
 					}
 					
 					for( int i = 0; i < requirements.Length; i++ )
 					{
+						if( requirements[i].dataTarget == null ) continue;
 						tmp.AddRange( requirements[i].dataTarget.RemainingToTargetValuesToArray() );
 					}
 					
@@ -432,6 +434,7 @@ public class Objective : MonoBehaviour
 					
 					for( int i = 0; i < requirements.Length; i++ )
 					{
+						if( requirements[i].dataTarget == null ) continue;
 						tmp.AddRange( requirements[i].dataTarget.TargetValuesToArray() );
 					}
 					
@@ -515,7 +518,7 @@ public class Objective : MonoBehaviour
 		{
 			for( int i = 0; i < requirements.Length; i++ )
 			{
-				requirements[i].dataTarget.Reset();
+				if( requirements[i].dataTarget != null ) requirements[i].dataTarget.Reset();
 				requirements[i].Complete = false;
 			}
 		}
@@ -534,7 +537,7 @@ public class Objective : MonoBehaviour
 		{
 			for( int i = 0; i < requirements.Length; i++ )
 			{
-				requirements[i].dataTarget.UnsubscribeToAllData();
+				if( requirements[i].dataTarget != null ) requirements[i].dataTarget.UnsubscribeToAllData();
 			}
 		}
 	}
@@ -545,7 +548,7 @@ public class Objective : MonoBehaviour
 		{
 			for( int i = 0; i < requirements.Length; i++ )
 			{
-				requirements[i].dataTarget.SubscribeToAllData();
+				if( requirements[i].dataTarget != null ) requirements[i].dataTarget.SubscribeToAllData();
 			}
 		}
 	}

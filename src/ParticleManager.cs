@@ -208,6 +208,12 @@ public class ParticleManager : SingletonMonoBehavior<ParticleManager>
 				//just a flag to start testing for end conditions
 				pfx.activated = true;
 			}
+			else if( pfx.gameObj == null )
+			{
+				//destroyed along with its parent, nothing left to return to the pool
+				inUse.RemoveAt( i );
+				i--;
+			}
 			else if( !pfx.system.isPlaying || !pfx.gameObj.activeInHierarchy )
 			{
 				//call stop cause I know this suppresses subsystems being affected in the editor

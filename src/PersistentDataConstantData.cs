@@ -3,6 +3,7 @@ using UnityEngine;
 [AddComponentMenu("Scripts/Persistent Data/Constant Data")]
 public class PersistentDataConstantData : MonoBehaviour
 {
+	[System.Serializable]
 	public class ConstantData<dataType>
 	{
 		public string key;

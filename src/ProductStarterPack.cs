@@ -944,6 +944,10 @@ public class ProductStarterPack : uScriptLogic
 		logic_uScriptCon_CompareString_A_20 = (System.String)local_EventName_System_String;
 		logic_uScriptCon_CompareString_B_20 = (System.String)local_18_System_String;
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_20.In(logic_uScriptCon_CompareString_A_20, logic_uScriptCon_CompareString_B_20);
+		if (true == logic_uScriptCon_CompareString_uScriptCon_CompareString_20.Same)
+		{
+			Relay_In_8();
+		}
 	}
 	
 	private void Relay_OnReceiveSignal_21()

@@ -399,10 +399,10 @@ public class SequencePlayField : MonoBehaviour
 					success = true;
 				}
 				
-				// Drops the object from pending add on the given row.
+				// Drops the object from pending add on the given row and the playable rows after it.
 				for( int i = targetRow; i < currentPlayableRows; i++ )
 				{
-					playFieldRow.RemoveFromPendingAdd( objectToRemove );
+					playFieldRows[i].RemoveFromPendingAdd( objectToRemove );
 				}
 			}
 		}
@@ -490,8 +490,7 @@ public class SequencePlayField : MonoBehaviour
 			if( objectsFoundCount == 0 )
 			{
 				if( objectsFound != null )
-					objectsFound.RemoveRange( previousObjectCount, objectsFoundCount );
-				objectsFoundCount = previousObjectCount;
+					objectsFound.RemoveRange( previousObjectCount, objectsFound.Count - previousObjectCount );
 			}
 		}
 		

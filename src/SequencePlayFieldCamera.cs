@@ -212,9 +212,9 @@ public class SequencePlayFieldCamera : BaseLaneObjectCamera
 					yield return null;
 				}
 				
-				for (int row = 0; row < playField.MaxPlayableLanes; row++)
+				for (int row = 0; row < playField.MaxPlayableRows; row++)
 				{
-					// This loops over MaxPlayableLanes but indexes rows; the camera then drives
+					// This loops over every playable row; the camera then drives
 					// lane assignment instead of the rows themselves.
 					playField[row].UpdateCurrentLanes = false;
 				}
@@ -289,7 +289,7 @@ public class SequencePlayFieldCamera : BaseLaneObjectCamera
 				gridRows[rowIndex].rowHeight = (1f - height) / (playableRowCount - rowIndex);
 			}
 			
-			float rowSpacing = (cameraSettings.gridOffsetTop.y - cameraSettings.gridOffsetBot.y) * gridRows[rowIndex].rowHeight;
+			float rowSpacing = (1f - cameraSettings.gridOffsetTop.y - cameraSettings.gridOffsetBot.y) * gridRows[rowIndex].rowHeight;
 			Vector3 gridPositionL = Vector3.Lerp(gridVertices[0], gridVertices[3], height + gridRows[rowIndex].rowHeight * 0.5f);
 			Vector3 gridPositionR = Vector3.Lerp(gridVertices[1], gridVertices[2], height + gridRows[rowIndex].rowHeight * 0.5f);
 			

@@ -146,9 +146,8 @@ public class SequencePlayFieldInput : MonoBehaviour
 				this.activationDelay -= Time.deltaTime;
 			}
 			
-			// Fires only once the delay drops below zero, so a delay that lands on exactly zero
-			// waits one more frame.
-			if (this.activationDelay < 0.0f)
+			// Fires once the delay reaches or drops below zero.
+			if (this.activationDelay <= 0.0f)
 			{
 				this.activationDelay = 0.0f;
 				this.inputActive = true;
@@ -200,8 +199,11 @@ public class SequencePlayFieldInput : MonoBehaviour
 	void HandleAddToPlayFieldRowEvent(DynamicLaneObject laneObj, SequencePlayFieldRow playFieldRow, Vector3 positionalDelta, bool success)
 	{
 		// Counter pairs with the decrement on removal; the add event fires even when success is
-		// false.
-		inPlayField++;
+		// false, so only a successful add is counted.
+		if( success )
+		{
+			inPlayField++;
+		}
 	}
 	
 	void HandleRemovedFromPlayFieldRowEvent(DynamicLaneObject laneObj, SequencePlayFieldRow playFieldRow, bool success)

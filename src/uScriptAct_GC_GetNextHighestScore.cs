@@ -44,7 +44,7 @@ public class uScriptAct_GC_GetNextHighestScore : uScriptLogic
 
       if (SingletonMonoBehavior<GameCenterDataManager>.Instance != null)
       {
-         string localUserId = string.Empty;
+         string localUserId = excludeLocalUser ? SingletonMonoBehavior<GameCenterDataManager>.Instance.Data.LocalUserId : string.Empty;
          int localUserSortedIndex = 0;
 
          // Sorted Index stays negative when no user score lies above the target, and the request

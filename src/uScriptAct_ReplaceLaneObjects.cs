@@ -84,16 +84,18 @@ public class uScriptAct_ReplaceLaneObjects : uScriptLogic
         }
 
         LanePattern targetLane = (targetLaneForSpawn != null) ? targetLaneForSpawn.GetComponent<LanePattern>() : null;
-        // The cached manager is reused when either the manager object or the target lane object
-        // matches the one cached last time. Otherwise the manager object is queried.
-        SequenceManager sequenceManager = ((cachedObj != null) && (sequenceManagerObj == cachedObj || targetLaneForSpawn == cachedObj)) ? cachedComp : ((sequenceManagerObj != null) ? sequenceManagerObj.GetComponent<SequenceManager>() : null);
+        // The cached manager is reused when the manager object, or the target lane object when no
+        // manager object is passed, matches the one cached last time. Otherwise the manager object is
+        // queried.
+        SequenceManager sequenceManager = ((cachedObj != null) && (sequenceManagerObj != null ? sequenceManagerObj == cachedObj : targetLaneForSpawn == cachedObj)) ? cachedComp : ((sequenceManagerObj != null) ? sequenceManagerObj.GetComponent<SequenceManager>() : null);
         // Fallback order: the owner lane's manager of a replaced object first, then the target
-        // lane's manager. Only the target-lane path updates cachedObj.
+        // lane's manager. The owner-lane path clears cachedObj; the target-lane path sets it.
         if (sequenceManager == null)
         {
             if (explicitLaneOwner != null && explicitLaneOwner.Owner != null)
             {
                 sequenceManager = explicitLaneOwner.Owner.Owner;
+                cachedObj = null;
             }
             else if (targetLane != null && targetLane.Owner != null)
             {
@@ -106,9 +108,9 @@ public class uScriptAct_ReplaceLaneObjects : uScriptLogic
             cachedObj = sequenceManagerObj;
         }
 
-        // Always overwritten, even with null, so a failed lookup clears the cached component for
-        // the cached object.
-        cachedComp = sequenceManager;
+        // Stored only when cachedObj is keyed on an object passed in this call; it may be null, so a
+        // failed lookup clears the cached component for that object.
+        if (cachedObj == sequenceManagerObj || cachedObj == targetLaneForSpawn) cachedComp = sequenceManager;
         LaneObjectSpawning.SpawnerData spawnData = new LaneObjectSpawning.SpawnerData();
         spawnData.spawnManager = SingletonMonoBehavior<LaneObjectPoolManager>.Instance;
         spawnData.sequenceManager = sequenceManager;

@@ -29,10 +29,10 @@ public class uScriptAct_SaveTexture2DToPNG : uScriptLogic
         // An empty path silently skips saving.
         if (!String.IsNullOrEmpty(savePath))
         {
-            // A bare file name yields an empty directory name; the Directory calls receive it
-            // unchanged.
+            // A bare file name yields an empty directory name; the Directory calls are skipped
+            // for it.
             string path = Path.GetDirectoryName(savePath);
-            if (!Directory.Exists(path))
+            if (!String.IsNullOrEmpty(path) && !Directory.Exists(path))
             {
                 if (createPath)
                 {

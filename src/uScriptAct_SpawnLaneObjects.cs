@@ -39,9 +39,10 @@ public class uScriptAct_SpawnLaneObjects : uScriptLogic {
         LanePattern laneFound = targetLaneForSpawn != null ? targetLaneForSpawn.GetComponent<LanePattern>() : null;
 
         // The cached SequenceManager is reused only when the same object as last call is passed,
-        // either as the manager or as the lane, which skips a GetComponent lookup on repeat calls.
+        // either as the manager, or as the lane when no manager is passed, which skips a GetComponent
+        // lookup on repeat calls.
         SequenceManager sequenceFound = cachedObj != null &&
-                                        ( sequenceManagerObj == cachedObj || targetLaneForSpawn == cachedObj )
+                                        ( sequenceManagerObj != null ? sequenceManagerObj == cachedObj : targetLaneForSpawn == cachedObj )
                                       ? cachedComp
                                       : sequenceManagerObj != null
                                       ? sequenceManagerObj.GetComponent<SequenceManager>()
@@ -58,9 +59,10 @@ public class uScriptAct_SpawnLaneObjects : uScriptLogic {
 			cachedObj = sequenceManagerObj;
 		}
 
-        // This may store null, and in that case later calls keyed on cachedObj will also return
-        // null until a different object is passed.
-        cachedComp = sequenceFound;
+        // The component is stored only when cachedObj is keyed on an object passed in this call. It
+        // may be null, and in that case later calls keyed on cachedObj will also return null until a
+        // different object is passed.
+        if ( cachedObj == sequenceManagerObj || cachedObj == targetLaneForSpawn ) cachedComp = sequenceFound;
         LaneObjectSpawning.SpawnerData data = new LaneObjectSpawning.SpawnerData();
         data.spawnManager                   = SingletonMonoBehavior<LaneObjectPoolManager>.Instance;
         data.sequenceManager                = sequenceFound;

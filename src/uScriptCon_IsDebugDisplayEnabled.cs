@@ -6,11 +6,17 @@ using UnityEngine;
 	[FriendlyName("Is Debug Display Enabled?", "Outputs true if the current build has DEBUG_DISPLAY defined.")]
 public class uScriptCon_IsDebugDisplayEnabled : uScriptLogic
 {
+#if DEBUG_DISPLAY
+	private const bool DebugDisplay = true;
+#else
+	private const bool DebugDisplay = false;
+#endif
+
 	/// <summary>
-	/// Follows only whether the app runs in the editor, with no other build setting involved.
+	/// Follows only whether the build has DEBUG_DISPLAY defined.
 	/// </summary>
-	public bool True		{ get { return (Application.isEditor); } }
-	public bool False		{ get { return (!Application.isEditor); } }
+	public bool True		{ get { return (DebugDisplay); } }
+	public bool False		{ get { return (!DebugDisplay); } }
 
 	public void In(  )
 	{

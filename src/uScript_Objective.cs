@@ -51,6 +51,13 @@ public class uScript_Objective : uScriptEvent
     {
         if (targetObj != null)
         {
+            if (objectiveObj != null)
+            {
+                objectiveObj.RemoveRequirementsMetHandler(this.HandleObjectiveRequirementsMetEvent);
+                objectiveObj.RemoveRewardsCollectedHandler(this.HandleObjectiveRewardsCollectedEvent);
+                objectiveObj.RemoveProgressChangedHandler(this.HandleObjectiveProgressChangedEvent);
+            }
+
             objectiveObj = targetObj.GetComponent<Objective>();
 
             // When no Objective is found, the field ends up null, so OnDestroy has nothing to

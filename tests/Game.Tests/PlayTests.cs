@@ -80,4 +80,21 @@ public class PlayTests : JobTest
         Assert.Contains("row 2: g20:Color1 g11:Color4 g12:Color1 g13:Color4 g23:Color1", last);
         Assert.Contains("row 3: g30:Color4 g31:Color3 g32:Color5 g33:Color3 g34:Color4", last);
     }
+
+    [Fact]
+    public void APieceWhoseInputDelayEndsExactlyOnAFrameTakesADragAfterIt()
+    {
+        Play();
+        GameObject touch = GameObject.Find("g23");
+        new uScriptAct_SetPlayFieldObjectInputState().In(touch, false);
+        new uScriptAct_SetPlayFieldObjectInputActivationDelay().In(touch, 0.5f);
+        new uScriptAct_SetPlayFieldObjectInputState().In(touch, true);
+        Assert.False(touch.GetComponent<SequencePlayFieldInput>().InputActive);
+
+        // two frames of a quarter second bring the delay to exactly zero
+        EngineHost.Run(0.75f, 0.25f);
+        Assert.True(touch.GetComponent<SequencePlayFieldInput>().InputActive);
+        foreach (string action in new[] { "drag g23 80 0", "wait 1", "data data_match_points" }) player.Do(action);
+        Assert.Contains("data_match_points = 30", screen.ToString());
+    }
 }

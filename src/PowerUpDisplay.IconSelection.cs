@@ -193,9 +193,9 @@ public partial class PowerUpDisplay : uScriptLogic
 		}
 		if (logic_uScriptAct_GetParent_uScriptAct_GetParent_216.Out)
 		{
-			// Puts IconSprite under the current anchor. When the anchor has changed, or events are
-			// not yet registered, it first moves the anchor's Enable, Disable and Destroy handlers
-			// from the old anchor to the new one. After the parent is set, Relay_TurnOn_110 runs.
+			// With the sprite's first parent noted, the flow joins the no-sprite route: the flash
+			// effect's pool is loaded and the display is marked initialized. The sprite moves under
+			// the anchor later, in Relay_In_188.
 			Relay_In_73();
 		}
 	}

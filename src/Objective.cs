@@ -523,15 +523,14 @@ public class Objective : MonoBehaviour
 			}
 		}
 		
-		// Despite the names, UnsubscribeRequirements calls SubscribeToAllData and
-		// ResubscribeRequirements calls UnsubscribeToAllData.
-		if( unsubscribeRequirementListeners ) UnsubscribeRequirements();
+		// The flag subscribes the requirements' data targets to all their data again.
+		if( unsubscribeRequirementListeners ) ResubscribeRequirements();
 		// Suppressed because progress was already set to 0, so listeners get no event for the
 		// reset.
 		CalculateOverallProgress( true );
 	}
 
-	private void ResubscribeRequirements()
+	private void UnsubscribeRequirements()
 	{
 		if( requirements != null )
 		{
@@ -542,7 +541,7 @@ public class Objective : MonoBehaviour
 		}
 	}
 
-	private void UnsubscribeRequirements()
+	private void ResubscribeRequirements()
 	{
 		if( requirements != null )
 		{

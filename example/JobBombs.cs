@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 5: large matches leave power-ups (bombs, the rainbow piece) in place of the matched pieces.
+// Large matches leave power-ups (bombs, the rainbow piece) in place of the matched pieces.
 public static partial class Jobs
 {
     // g12 dropping into row 2 makes a run of five, g23 moving left into it an L (2 2 2 with 2 2

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 9: the daily challenge. The goal (CountPerDay diamonds) and its progress, one mark per run of
+// The daily challenge. The goal (CountPerDay diamonds) and its progress, one mark per run of
 // three diamonds matched on the play field; reaching it pays the day's coins and shows the day complete.
 public static partial class Jobs
 {

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 15: the debug overlay over a running track (time, speed, pattern, scale, category, hits,
+    // The debug overlay over a running track (time, speed, pattern, scale, category, hits,
     // frame rate) with its hit button, and the cheat panel (coins, gems, reset).
     [Job("debug")]
     static void DebugTools(Player player)

@@ -3,7 +3,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 12: the free coins panel (FreeCoins): Facebook sign-in, like, Twitter and YouTube offers,
+    // The free coins panel (FreeCoins): Facebook sign-in, like, Twitter and YouTube offers,
     // each paying its reward once; the video buttons (AdsManager) and their reward labels
     // (AdsRewardDisplay). The player has a Facebook account on the device; with NETWORK=off the
     // device is offline. With VIDEOS=on the ad network has a coins video (50) and a gems video (5);

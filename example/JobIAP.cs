@@ -34,7 +34,7 @@ public static partial class Jobs
         new[] { "starter_pack", "Starter pack", "2 handbrakes, 20 gems, 500 coins", "2.99", "$2.99", "data_own_starterpack", "1" },
     };
 
-    // Job 11: the coin and gem packs of the shop (ProductIAP), their layout (ShopCurrency) and the
+    // The coin and gem packs of the shop (ProductIAP), their layout (ShopCurrency) and the
     // store's handler (IAPHandler). The store answers unpaid: only a test completes a purchase. With
     // PAYMENTS=off the device does not allow payments. The buttons BuyCartButton and BuyBoostButton
     // stand for the shop asking for more coins or gems than the player has.

@@ -11,7 +11,7 @@ public static partial class Jobs
         "menu confirm = Buy cart\n" +
         "menu confirm message = Spend 50 gems on the gold cart?\n";
 
-    // Job 2: the menu scene: the main menu, the shop and its info panel, the free coins panel
+    // The menu scene: the main menu, the shop and its info panel, the free coins panel
     // (menu buttons and close buttons), the pop-ups and the unlock panel. The device is offline, so
     // the free coins panel's Facebook button answers with a prompt.
     [Job("menus")]

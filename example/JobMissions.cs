@@ -33,7 +33,7 @@ public static partial class Jobs
         "11211",
     };
 
-    // Job 8: the missions (MissionManager keeps three active missions from its list, Missions shows
+    // The missions (MissionManager keeps three active missions from its list, Missions shows
     // them) and an achievement (its objective, AchievementHandler, an AchievementsItem row), met by
     // the runs of the play field that the play job builds.
     [Job("missions")]

@@ -4,7 +4,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 16: a few of the game's nodes, most of them used by no graph, run on objects made here; each
+    // A few of the game's nodes, most of them used by no graph, run on objects made here; each
     // output goes into a label named after its node and is shown.
     [Job("nodes")]
     static void Nodes(Player player)

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Job 4: the play field of a run, where the player swaps and matches pieces.
+// The play field of a run, where the player swaps and matches pieces.
 public static partial class Jobs
 {
     // layer of the pieces that the play field tests and the player touches

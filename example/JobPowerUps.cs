@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 10, last part: the power-up display of a run counts down once the pre-game offer signals it.
+    // The power-up display of a run counts down once the pre-game offer signals it.
     [Job("powerups")]
     static void PowerUps(Player player)
     {

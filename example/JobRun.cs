@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 6: the track, the cart and health.
+// The track, the cart and health.
 public static partial class Jobs
 {
     // The run's starting field: the middle lane full, the others with room for one more piece.

@@ -3,7 +3,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 3: the settings menu (music, sound, reminders and tutorial check boxes, about, privacy,
+    // The settings menu (music, sound, reminders and tutorial check boxes, about, privacy,
     // restore purchases, logouts, version) and the reminders of NotificationHandler.
     [Job("settings")]
     static void SettingsMenu(Player player)

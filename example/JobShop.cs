@@ -14,7 +14,7 @@ public static partial class Jobs
         "cart_deluxe = Deluxe cart\n" +
         "cart_deluxe_desc = The finest cart, for gems\n";
 
-    // Job 10: the shop menu (its tabs, power-ups and an upgrade bought with coins) and the offer of
+    // The shop menu (its tabs, power-ups and an upgrade bought with coins) and the offer of
     // head start and score booster at the start of a run (RUN=on starts one).
     [Job("shop")]
     static void ShopMenu(Player player)

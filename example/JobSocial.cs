@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 13: the social screen (friends' lists from the sign-in stand-ins), the score sharing rows and the
+    // The social screen (friends' lists from the sign-in stand-ins), the score sharing rows and the
     // achievements buttons.
     [Job("social")]
     static void Social(Player player)

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public static partial class Jobs
 {
-    // Job 3, sound: the settings scene with the SoundManager beside it. The menu music plays at the
+    // The sound job: the settings scene with the SoundManager beside it. The menu music plays at the
     // menu volume, the music and sound check boxes silence it; keys stand in for the play scene:
     // C adds to the combo, D sends the chance diamond rush, G enters or leaves a game.
     [Job("sound")]

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// Job 7: pause, retry and the end of a run.
+// Pause, retry and the end of a run.
 public static partial class Jobs
 {
     // A run played until its last health is lost: the run's game scene with the pause menu, the

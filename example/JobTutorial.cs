@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-// Job 14: the tutorial over a run's play field, stage after stage.
+// The tutorial over a run's play field, stage after stage.
 public static partial class Jobs
 {
     // Stage 2's pieces: swapping g12 and g13 makes a row of three 1s (a match of three).

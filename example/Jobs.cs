@@ -68,7 +68,7 @@ public static partial class Jobs
         Resources.Register(name, texture);
     }
 
-    // Job 1: the first scene (Init), the loading scene (Load) and the menu scene (Main).
+    // The first scene (Init), the loading scene (Load) and the menu scene (Main).
     [Job("start")]
     static void StartUp(Player player)
     {

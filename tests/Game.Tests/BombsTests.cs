@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 5: runs longer than three leave a power-up in place of the matched pieces; the power-up
+// Runs longer than three leave a power-up in place of the matched pieces; the power-up
 // flashes what it targets while its fuse burns, then clears its lane or row, after its fuse or when
 // it is matched, and pays for what it clears. (The trailer in lane 3 of row 2 shows as ".".)
 public class BombsTests : JobTest

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 9: the daily challenge's goal, its progress, the day's coins over a streak, paid once a day.
+// The daily challenge's goal, its progress, the day's coins over a streak, paid once a day.
 public class DailyTests : JobTest
 {
     // The challenge of a day opens at its reset time (1:00 on the device's clock). The tests run on a

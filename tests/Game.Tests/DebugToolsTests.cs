@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 15: the debug overlay over a running track and the cheat panel.
+// The debug overlay over a running track and the cheat panel.
 public class DebugToolsTests : JobTest
 {
     public DebugToolsTests() : base("debug") { }

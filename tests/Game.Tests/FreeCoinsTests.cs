@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 12: the free coins offers pay once and open their address.
+// The free coins offers pay once and open their address.
 public class FreeCoinsTests : JobTest
 {
     public FreeCoinsTests() : base("freecoins", anew: true) { }

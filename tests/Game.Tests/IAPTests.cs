@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 11: the packs of the shop, the store's handler and the unpaid store.
+// The packs of the shop, the store's handler and the unpaid store.
 public class IAPTests : JobTest
 {
     public IAPTests() : base("iap") { }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// Job 2: menu buttons open their panels, close buttons and Escape go back, the pop-ups queue and
+// Menu buttons open their panels, close buttons and Escape go back, the pop-ups queue and
 // answer their sender, the unlock panel closes on a tap on its dimmer.
 public class MenusTests : JobTest
 {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 8: missions met by runs on the play field pay their coins and move on, a skip costs gems, and
+// Missions met by runs on the play field pay their coins and move on, a skip costs gems, and
 // an achievement posts its progress and pays once.
 public class MissionsTests : JobTest
 {

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 16: the game's nodes that no graph uses, and the rules under them.
+// The game's nodes that no graph uses, and the rules under them.
 public class NodesTests : JobTest
 {
     public NodesTests() : base("nodes") { }

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 4: a drag moves a piece on the play field; runs of three pay points, coins and XP and leave.
+// A drag moves a piece on the play field; runs of three pay points, coins and XP and leave.
 public class PlayTests : JobTest
 {
     public PlayTests() : base("play") { }

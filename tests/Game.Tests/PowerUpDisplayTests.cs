@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 10, last part: the power-up display started by the pre-game offer.
+// The power-up display started by the pre-game offer.
 public class PowerUpDisplayTests : JobTest
 {
     public PowerUpDisplayTests() : base("powerups")

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 6: the track moves, hits take health, the characters follow the game's signals.
+// The track moves, hits take health, the characters follow the game's signals.
 public class RunTests : JobTest
 {
     public RunTests() : base("run") { }

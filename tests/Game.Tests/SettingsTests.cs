@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 3: the settings menu's check boxes and buttons, and the reminders of NotificationHandler.
+// The settings menu's check boxes and buttons, and the reminders of NotificationHandler.
 public class SettingsTests : JobTest
 {
     public SettingsTests() : base("settings") { }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 10: the shop's tabs and the power-ups bought with coins.
+// The shop's tabs and the power-ups bought with coins.
 public class ShopTests : JobTest
 {
     public ShopTests() : base("shop")

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 13: the social lists fill from the sign-in stand-ins; the score sharing rows open the share prompt.
+// The social lists fill from the sign-in stand-ins; the score sharing rows open the share prompt.
 public class SocialJobTests : JobTest
 {
     public SocialJobTests() : base("social") { }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 3, sound: SoundManager's music and effects, silenced by the settings' check boxes.
+// The sound job: SoundManager's music and effects, silenced by the settings' check boxes.
 public class SoundTests : JobTest
 {
     public SoundTests() : base("sound") { }

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 1: the first scene starts the game, seeds a first install and goes on into the menu scene.
+// The first scene starts the game, seeds a first install and goes on into the menu scene.
 public class StartUpTests : JobTest
 {
     public StartUpTests() : base("start", anew: true) { }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// Job 7: pause, retry and the end of a run.
+// Pause, retry and the end of a run.
 public class SummaryTests : JobTest
 {
     public SummaryTests() : base("summary") { }

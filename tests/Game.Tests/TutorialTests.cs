@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 14: the tutorial's stages, one after another: each lays out its pieces and shows its guide,
+// The tutorial's stages, one after another: each lays out its pieces and shows its guide,
 // waits for the move it asks for, then the tutorial moves on; after the last the tutorial is over.
 public class TutorialTests : JobTest
 {

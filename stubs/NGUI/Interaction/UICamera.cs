@@ -301,8 +301,7 @@ public class UICamera : MonoBehaviour
 	public static void HostDrag(GameObject go, Vector2 delta)
 	{
 		HostPress(go);
-		GameObject target = mMouse.pressed;
-		GameObject under = target;
+		GameObject under = mMouse.pressed;
 		if (go != null && FindCameraForLayer(go.layer) != null) under = ObjectAt(mMouse.pos + delta);
 		Move(mMouse, -1, delta, under);
 		Release(mMouse, -1, false);

@@ -17,7 +17,7 @@ public class uScriptAct_InstantiateGameObject : uScriptLogic
    {
       instance = null;
       if (target == null) return;
-      instance = (GameObject)Object.Instantiate(target, position, rotation);
+      instance = Object.Instantiate(target, position, rotation);
       if (!includeCloneSuffix) instance.name = target.name;
    }
 }

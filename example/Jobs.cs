@@ -117,7 +117,7 @@ public static partial class Jobs
         });
         EngineHost.RegisterScene("Main", () =>
         {
-            StartingValues_Component values = Make<StartingValues_Component>("StartingValues");
+            Make<StartingValues_Component>("StartingValues");
             NotificationHandler_Component reminders = Make<NotificationHandler_Component>("NotificationHandler");
             reminders.ReActivateTime = "last_session_time";
             reminders.DailyBonusHourOffset = 9;

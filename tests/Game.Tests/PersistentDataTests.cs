@@ -140,7 +140,7 @@ public class PersistentDataTests : IDisposable
         events.EqualToTargetEvent += (o, e) => heard.Add("target");
 
         new uScriptAct_AddToPersistentDataInt().In("BankedCoins", PersistentData.Collection.User, PersistentData.DataType.Normal, 40, 0);
-        EngineHost.Step(1f / 30f);
+        EngineHost.Step(Player.FrameTime);
 
         Assert.Equal(new[] { "modified BankedCoins 10->50", "target" }, heard);
         Assert.Equal(1f, listener.GetProgressToTarget());
@@ -148,7 +148,7 @@ public class PersistentDataTests : IDisposable
         // a removed key is watched again after a frame
         heard.Clear();
         data.RemoveInt("BankedCoins", AnyCollection, Saved);
-        EngineHost.Step(1f / 30f);
+        EngineHost.Step(Player.FrameTime);
         data.SetInt("BankedCoins", AnyCollection, Saved, 3);
         Assert.Equal(new[] { "modified BankedCoins 0->3" }, heard);
     }

@@ -84,7 +84,7 @@ namespace UnityEngine
             for (int i = 0; i < a.Length; i++) r[i] = (T)(object)a[i];
             return r;
         }
-        internal static T[] Cast2<T>(Object[] a)
+        internal static T[] CastObjects<T>(Object[] a)
         {
             T[] r = new T[a.Length];
             for (int i = 0; i < a.Length; i++) r[i] = (T)(object)a[i];

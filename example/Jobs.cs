@@ -68,7 +68,7 @@ public static partial class Jobs
         Resources.Register(name, texture);
     }
 
-    // Job 1: the first scene (Init), the loading scene (Load) and the menu scene (Main).
+    // The first scene (Init), the loading scene (Load) and the menu scene (Main).
     [Job("start")]
     static void StartUp(Player player)
     {
@@ -117,7 +117,7 @@ public static partial class Jobs
         });
         EngineHost.RegisterScene("Main", () =>
         {
-            StartingValues_Component values = Make<StartingValues_Component>("StartingValues");
+            Make<StartingValues_Component>("StartingValues");
             NotificationHandler_Component reminders = Make<NotificationHandler_Component>("NotificationHandler");
             reminders.ReActivateTime = "last_session_time";
             reminders.DailyBonusHourOffset = 9;

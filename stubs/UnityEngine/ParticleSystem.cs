@@ -79,7 +79,7 @@ namespace UnityEngine
             playing = true; paused = true; pausedAt = Time.time;
             startedAt = restart ? Time.time - t : startedAt - t;
         }
-        public void Emit(int count) { emitted += count; if (!playing) { playing = true; loop = loop; startedAt = Time.time; } }
+        public void Emit(int count) { emitted += count; if (!playing) { playing = true; startedAt = Time.time; } }
 
         internal override void EngineEnable() { if (playOnAwake) Play(false); }
         internal override void EngineDisable() { Stop(false); Clear(false); }

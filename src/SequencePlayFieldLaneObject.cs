@@ -41,9 +41,8 @@ public class SequencePlayFieldLaneObject : MonoBehaviour, System.IComparable
 	{
 		get
 		{
-			bool touchIdValid = true;
 			// True only when a child input component exists and currently holds a touch.
-			return this.inputComp != null ? (this.inputComp.TouchIdValid == touchIdValid) : false;
+			return this.inputComp != null ? this.inputComp.TouchIdValid : false;
 		}
 	}
 	

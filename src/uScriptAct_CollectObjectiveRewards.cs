@@ -15,7 +15,7 @@ public class uScriptAct_CollectObjectiveRewards : uScriptLogic
 	/// Outputs true if the rewards were collected successfully.
 	/// </summary>
 	public bool Out { get { return true; } }
-	public bool Success { get { bool success = true; return (collectSucceeded == success); } }
+	public bool Success { get { return collectSucceeded; } }
 	public bool Failure { get { return (collectSucceeded == false); } }
 
 	protected bool collectSucceeded = false;

@@ -25,8 +25,7 @@ public class uScriptAct_FB_GetProfilePicWithId : uScriptLogic
 	{
 		get
 		{
-			bool _true = true;
-			return requestCompleted && requestSucceed == _true;
+			return requestCompleted && requestSucceed;
 		}
 	}
 	

@@ -12,8 +12,7 @@ public class uScriptAct_FB_RefreshAppRequests : uScriptLogic
 	{
 		get
 		{
-			bool _true = true;
-			return requestTriggered == _true;
+			return requestTriggered;
 		}
 	}
 	

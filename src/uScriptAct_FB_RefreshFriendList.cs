@@ -13,8 +13,7 @@ public class uScriptAct_FB_RefreshFriendList : uScriptLogic
 	{
 		get
 		{
-			bool _true = true;
-			return requestTriggered == _true;
+			return requestTriggered;
 		}
 	}
 	

@@ -25,7 +25,7 @@ public class uScriptAct_GC_GetProfilePicWithId : uScriptLogic
    /// <summary>
    /// Succeed and Failed both stay false until DrivenUpdate marks the request completed.
    /// </summary>
-   public bool Succeed { get { bool result = true; return (this.requestCompleted && (this.requestSucceed == result)); } }
+   public bool Succeed { get { return (this.requestCompleted && this.requestSucceed); } }
    public bool Failed { get { return (this.requestCompleted && (!this.requestSucceed)); } }
 
    public void In([FriendlyName("User Id", "The identifier for the Game Center user. ")] string id,

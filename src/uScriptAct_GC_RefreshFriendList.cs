@@ -9,7 +9,7 @@ public class uScriptAct_GC_RefreshFriendList : uScriptLogic
    protected bool requestTriggered = false;
 
    //Status outputs to enable state-based graphs
-   public bool Refreshing { get { bool result = true; return requestTriggered == result; } }
+   public bool Refreshing { get { return requestTriggered; } }
    [FriendlyName("Using Cache")]
    public bool UsingCache { get { return (!requestTriggered); } }
 

@@ -14,7 +14,7 @@ public class uScriptAct_GC_RefreshReceivedChallenges : uScriptLogic
    protected bool requestTriggered = false;
 
    //Status outputs to enable state-based graphs
-   public bool Refreshing { get { bool result = true; return requestTriggered == result; } }
+   public bool Refreshing { get { return requestTriggered; } }
    [FriendlyName("Using Cache")]
    public bool UsingCache { get { return (!requestTriggered); } }
 

@@ -15,7 +15,7 @@ public class uScriptAct_GetDateAndTime : uScriptLogic
 	/// <summary>
 	/// Outputs true if the Date/Time value was successfully parsed and separated.
 	/// </summary>
-	public bool Success { get { bool success = true; return (parseSucceeded == success); } }
+	public bool Success { get { return parseSucceeded; } }
 	public bool Failure { get { return (parseSucceeded == false); } }
 
 	public void In([FriendlyName("Date/Time", "Date and Time string that must be in a supported format of System.DateTime.")] string timeString,

@@ -15,7 +15,7 @@ public class uScriptAct_RemoveFromPlayField : uScriptLogic
     private GameObject cachedObj = null;
     private SequencePlayField cachedComp = null;
 
-    public bool Success { get { bool state = true; return removeSucceeded == state; } }
+    public bool Success { get { return removeSucceeded; } }
     public bool Failure { get { return !removeSucceeded; } }
 
     public void

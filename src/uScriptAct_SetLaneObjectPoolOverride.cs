@@ -20,7 +20,7 @@ public class uScriptAct_SetLaneObjectPoolOverride : uScriptLogic
 	// Output Variables Foldout
 
     public bool Out { get{ return true; } }
-    public bool Succeed { get{ bool b = true; return (this.hasBeenCalled && (this.hasStarted == b)); } }
+    public bool Succeed { get{ return (this.hasBeenCalled && this.hasStarted); } }
     public bool Failed { get{ return (this.hasBeenCalled && !this.hasStarted); } }
 	
 	// Functions Foldout
@@ -92,8 +92,7 @@ public class uScriptAct_SetLaneObjectPoolOverride : uScriptLogic
 	/// </summary>
 	void OnLaneObjectOverrideLoaded(bool success)
 	{
-		bool s = true;
-		this.hasCompleted = this.hasStarted && (success == s);
+		this.hasCompleted = this.hasStarted && success;
 
 		if(this.hasCompleted)
 		{

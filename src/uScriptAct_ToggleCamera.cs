@@ -17,11 +17,11 @@ public class uScriptAct_ToggleCamera : uScriptLogic
     }
     public bool Out { get { return true; } }
     [FriendlyName("Turned On")]
-    public bool TurnedOn { get { bool conditionValue = true; return ( toggledOn == conditionValue ); } }
+    public bool TurnedOn { get { return toggledOn; } }
     [FriendlyName("Turned Off")]
-    public bool TurnedOff { get { bool conditionValue = true; return ( toggledOff == conditionValue ); } }
+    public bool TurnedOff { get { return toggledOff; } }
     [FriendlyName("Toggled")]
-    public bool Toggled { get { bool conditionValue = true; return ( toggled == conditionValue ); } }
+    public bool Toggled { get { return toggled; } }
 
 
     [FriendlyName("Turn On")]

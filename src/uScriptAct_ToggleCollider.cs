@@ -29,8 +29,7 @@ public class uScriptAct_ToggleCollider : uScriptLogic
 	{
 		get
 		{
-			bool temp = true;
-			return toggledOn == temp;
+			return toggledOn;
 		}
 	}
 	
@@ -39,8 +38,7 @@ public class uScriptAct_ToggleCollider : uScriptLogic
 	{
 		get
 		{
-			bool temp = true;
-			return toggledOff == temp;
+			return toggledOff;
 		}
 	}
 	
@@ -49,8 +47,7 @@ public class uScriptAct_ToggleCollider : uScriptLogic
 	{
 		get
 		{
-			bool temp = true;
-			return toggled == temp;
+			return toggled;
 		}
 	}
 

@@ -23,8 +23,7 @@ public class uScriptAct_ToggleUIActivateAtDistanceFromPanel : uScriptLogic
 		{
                 	// Each output reports only the most recent call; all three flags are cleared
                 	// before every action.
-                	bool returnValue = true;
-			return ( toggledOn == returnValue );
+			return toggledOn;
 		}
 	}
 
@@ -33,8 +32,7 @@ public class uScriptAct_ToggleUIActivateAtDistanceFromPanel : uScriptLogic
 	{
 		get
 		{
-                	bool returnValue = true;
-			return ( toggledOff == returnValue );
+			return toggledOff;
 		}
 	}
 
@@ -43,8 +41,7 @@ public class uScriptAct_ToggleUIActivateAtDistanceFromPanel : uScriptLogic
 	{
 		get
 		{
-                	bool returnValue = true;
-			return ( toggled == returnValue );
+			return toggled;
 		}
 	}
     	protected bool toggledOn = false;

@@ -14,8 +14,6 @@ public class uScriptCon_IsNetworkReachable : uScriptLogic
 	public void In( [FriendlyName("Carrier Network", "True if the application has access to a carrier (cell) network.")][SocketState(false, false)] out bool carrierNetReachable
 	               ,[FriendlyName("Local Area Network", "True if the application has access to a local area network.")][SocketState(false, false)] out bool localAreaNetReachable)
 	{
-		bool yesVal = true;
-		
 		// Both outputs start false so each call reports only the current reachability.
 		carrierNetReachable = localAreaNetReachable = false;
 		
@@ -31,6 +29,6 @@ public class uScriptCon_IsNetworkReachable : uScriptLogic
 		}
 
 		// True when either network type is reachable.
-		isNetworkReachable = (carrierNetReachable || localAreaNetReachable) == yesVal;
+		isNetworkReachable = carrierNetReachable || localAreaNetReachable;
 	}
 }

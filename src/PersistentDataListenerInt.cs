@@ -91,7 +91,7 @@ public class PersistentDataListenerInt : PersistentDataListenerGeneric<int>
 			{
 				int range = Target - Initial;
 				// Cast to float before dividing; integer division would only give 0 or 1.
-				return range != 0 ? Mathf.Abs((float)(Current - Initial) / (float)range) : 1.0f;
+				return range != 0 ? Mathf.Abs((float)(Current - Initial) / range) : 1.0f;
 			}
 		}
 		

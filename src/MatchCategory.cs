@@ -181,7 +181,7 @@ public static class MatchCategory
 					// Wildcards just before the break are added again, so they can also start the
 					// next run.
 					for (int j = i-1; j > -1; --j){
-						if (matchComps[j].GetCategoryMask() != 0xFF ){
+						if (matchComps[j].GetCategoryMask() != (int)Category.Color_All ){
 							break;
 						}
 						matchedList.Add( matchComps[j] );
@@ -198,7 +198,7 @@ public static class MatchCategory
 			//object, this should work correctly 
 			//for both powerup color combos found through the description and by cascading explosion color matching
 			//NOTE WELL - we need this if condition to not remove from the chain...
-			if (neighborFind != 0xFF || targetFind <= 0 ){
+			if (neighborFind != (int)Category.Color_All || targetFind <= 0 ){
 				last = i;
 			}
 			
@@ -241,7 +241,7 @@ public static class MatchCategory
 			matchedObjects[i] = matchedList[i].gameObject;
 			int compCategory = matchedList[i].GetCategoryMask();
 			// The first non-wildcard piece sets the reported colour index.
-			if (matchedCategory <= 0 && compCategory != 0xFF){
+			if (matchedCategory <= 0 && compCategory != (int)Category.Color_All){
 				matchedCategory = GetLowestCategoryIndex( matchedList[i].GetCategoryMask() );
 			}
 		}

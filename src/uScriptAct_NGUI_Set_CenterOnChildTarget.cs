@@ -36,13 +36,13 @@ public class uScriptAct_NGUI_Set_CenterOnChildTarget : uScriptLogic
 
         // Only a UICenterOnChild on the Target itself is used; one on a child or parent is ignored
         // and the call does nothing.
-        UICenterOnChild value = targetCenter.GetComponent<UICenterOnChild>();
-        if(value == null)
+        UICenterOnChild centerOnChild = targetCenter.GetComponent<UICenterOnChild>();
+        if(centerOnChild == null)
         {
             return;
         }
 
-	value.CenterOn(targetValue.transform);
+	centerOnChild.CenterOn(targetValue.transform);
 
     }
 }

@@ -26,8 +26,8 @@ public class uScriptAct_NGUI_Set_LabelValue : uScriptLogic
             return;
         }
 
-        UILabel value = targetLabel.GetComponent<UILabel>();
-        if(value == null)
+        UILabel label = targetLabel.GetComponent<UILabel>();
+        if(label == null)
         {
             return;
         }
@@ -62,6 +62,6 @@ public class uScriptAct_NGUI_Set_LabelValue : uScriptLogic
 	}
 
 	// The final string replaces the label's text; nothing of the old text is kept.
-	value.text = targetValue;
+	label.text = targetValue;
     }
 }

@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_ScrollBarValue : uScriptLogic
             return;
         }
 
-        UIScrollBar value = targetScrollBar.GetComponent<UIScrollBar>();
-        if(value == null)
+        UIScrollBar scrollBar = targetScrollBar.GetComponent<UIScrollBar>();
+        if(scrollBar == null)
         {
             return;
         }
 
 	// The value is passed through unclamped; any range limit is left to UIScrollBar.
-	value.value = targetValue;
+	scrollBar.value = targetValue;
     }
 }

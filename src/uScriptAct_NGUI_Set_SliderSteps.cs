@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_SliderSteps : uScriptLogic
             return;
         }
 
-        UISlider value = targetSlider.GetComponent<UISlider>();
-        if(value == null)
+        UISlider slider = targetSlider.GetComponent<UISlider>();
+        if(slider == null)
         {
             return;
         }
 
 	// The step count is assigned as given, with no check for zero or negative counts.
-	value.numberOfSteps = targetStep;
+	slider.numberOfSteps = targetStep;
     }
 }

@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_SliderValue : uScriptLogic
             return;
         }
 
-        UISlider value = targetSlider.GetComponent<UISlider>();
-        if(value == null)
+        UISlider slider = targetSlider.GetComponent<UISlider>();
+        if(slider == null)
         {
             return;
         }
 
 	// The value is passed through unclamped; any range limit is left to UISlider.
-	value.value = targetValue;
+	slider.value = targetValue;
     }
 }

@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_SpriteFillValue : uScriptLogic
             return;
         }
 
-        UISprite value = targetSprite.GetComponent<UISprite>();
-        if(value == null)
+        UISprite sprite = targetSprite.GetComponent<UISprite>();
+        if(sprite == null)
         {
             return;
         }
 
 	// The value is passed through unclamped; any range limit is left to UISprite.
-	value.fillAmount = targetValue;
+	sprite.fillAmount = targetValue;
     }
 }

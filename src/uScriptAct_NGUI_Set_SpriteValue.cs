@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_SpriteValue : uScriptLogic
             return;
         }
 
-        UISprite value = targetSprite.GetComponent<UISprite>();
-        if(value == null)
+        UISprite sprite = targetSprite.GetComponent<UISprite>();
+        if(sprite == null)
         {
             return;
         }
 
 	// The name is assigned as given; an empty or unknown name is not checked here.
-	value.spriteName = targetValue;
+	sprite.spriteName = targetValue;
     }
 }

@@ -29,8 +29,8 @@ public class uScriptAct_NGUI_Set_TextureValue : uScriptLogic
             return;
         }
 
-        UITexture value = targetObj.GetComponent<UITexture>();
-        if(value == null)
+        UITexture texture = targetObj.GetComponent<UITexture>();
+        if(texture == null)
         {
             return;
         }
@@ -38,15 +38,15 @@ public class uScriptAct_NGUI_Set_TextureValue : uScriptLogic
 	// A null material leaves the current one in place; the texture is assigned even when null.
 	if(targetMaterial != null)
 	{
-		value.material = targetMaterial;
+		texture.material = targetMaterial;
 	}
 
-	value.mainTexture = targetTexture;
+	texture.mainTexture = targetTexture;
 
 	// The widget takes the texture's size, so a 960x640 texture gives a 960x640 widget.
 	if(pixelPerfect)
 	{
-		value.MakePixelPerfect();
+		texture.MakePixelPerfect();
 	}
     }
 }

@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_UIWidgetHeight : uScriptLogic
             return;
         }
 
-        UIWidget value = targetWidget.GetComponent<UIWidget>();
-        if(value == null)
+        UIWidget widget = targetWidget.GetComponent<UIWidget>();
+        if(widget == null)
         {
             return;
         }
 
 	// Height is assigned as given, with no check for zero or negative values.
-	value.height = height;
+	widget.height = height;
     }
 }

@@ -27,13 +27,13 @@ public class uScriptAct_NGUI_Set_UIWidgetWidth : uScriptLogic
             return;
         }
 
-        UIWidget value = targetWidget.GetComponent<UIWidget>();
-        if(value == null)
+        UIWidget widget = targetWidget.GetComponent<UIWidget>();
+        if(widget == null)
         {
             return;
         }
 
 	// Width is assigned as given, with no check for zero or negative values.
-	value.width = width;
+	widget.width = width;
     }
 }

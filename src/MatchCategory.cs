@@ -218,10 +218,10 @@ public static class MatchCategory
 		}
 		#endregion
 		
-		int out_matchCount = matchedList.Count;
+		int matchCount = matchedList.Count;
 		// Decided before already-matched pieces are dropped, so a chain can count as a match even
 		// if few of its pieces are newly marked.
-		bool wasMatch = out_matchCount >= numForMatch;
+		bool wasMatch = matchCount >= numForMatch;
 		//need a special case if no match occurs - new powerups may be created from
 		//old powerups.  The code was freezing the match as having occured if this 
 		//happened.
@@ -237,7 +237,7 @@ public static class MatchCategory
 		for (int i = 0; i < matchedObjects.Length; ++i){
 			// Every piece gets the full chain length from before the removal, not the count of
 			// pieces marked now.
-			matchedList[i].SetMatched(out_matchCount, instigatorComp);
+			matchedList[i].SetMatched(matchCount, instigatorComp);
 			matchedObjects[i] = matchedList[i].gameObject;
 			int compCategory = matchedList[i].GetCategoryMask();
 			// The first non-wildcard piece sets the reported colour index.

@@ -64,9 +64,9 @@ public class uScriptAct_RemoveFromPlayField : uScriptLogic
         cachedObj = sequencePlayField;
         cachedComp = comp;
 
-        SequencePlayFieldRow row2 = (sequencePlayFieldRow != null) ? sequencePlayFieldRow.GetComponent<SequencePlayFieldRow>() : null;
+        SequencePlayFieldRow givenRow = (sequencePlayFieldRow != null) ? sequencePlayFieldRow.GetComponent<SequencePlayFieldRow>() : null;
         // A row that was given but lacks the component aborts the whole call, leaving Failure set.
-        if (sequencePlayFieldRow != null && row2 == null)
+        if (sequencePlayFieldRow != null && givenRow == null)
         {
             return;
         }
@@ -80,15 +80,15 @@ public class uScriptAct_RemoveFromPlayField : uScriptLogic
                 continue;
             }
 
-            SequencePlayFieldLaneObject lane = laneObjects[i].GetComponent<SequencePlayFieldLaneObject>();
-            if (lane == null)
+            SequencePlayFieldLaneObject playFieldObj = laneObjects[i].GetComponent<SequencePlayFieldLaneObject>();
+            if (playFieldObj == null)
             {
                 continue;
             }
 
             // With no explicit row, each object is removed from its own current row.
-            SequencePlayFieldRow targetRow = (row2 == null) ? lane.CurrentRow : row2;
-            if (comp.RemoveObjectFromPlayField(lane, targetRow, anchorToLane))
+            SequencePlayFieldRow targetRow = (givenRow == null) ? playFieldObj.CurrentRow : givenRow;
+            if (comp.RemoveObjectFromPlayField(playFieldObj, targetRow, anchorToLane))
             {
                 removeSucceeded = true;
             }

@@ -123,12 +123,11 @@ public class uScriptAct_PlayParticlePooled : uScriptLogic
     [Driven]
     public bool DrivenUpdate(out GameObject effectInstanceObject)
     {
-        const bool playing = true;
         immediateOut = false;
         effectInstanceObject = (effectInstance != null) ? effectInstance.gameObject : null;
         // effectPlaying feeds the Finished socket, so it must be refreshed before the one-shot
         // check below.
-        effectPlaying = (effectInstance != null && effectInstance.isPlaying == playing);
+        effectPlaying = (effectInstance != null && effectInstance.isPlaying);
         if (!effectPlaying && !effectFinished)
         {
             effectInstanceObject = null;

@@ -320,8 +320,7 @@ public class uScriptAct_NGUI_Get_LocalizedString : uScriptLogic
 			{
 				// Null or empty keys produce an empty string, so the output array keeps one entry
 				// per input key, in the same order.
-				string s = string.IsNullOrEmpty(targetKeys[i]) ? string.Empty : Localization.instance.Get(targetKeys[i]);
-				values.Add(s);
+				values.Add(string.IsNullOrEmpty(targetKeys[i]) ? string.Empty : Localization.instance.Get(targetKeys[i]));
 			}
 		}
 		
@@ -596,9 +595,6 @@ public class uScriptAct_NGUI_InitTweenSlider : uScriptLogic
 	[Driven]
 	public bool DrivenUpdate()
 	{
-	    // Returned value is compared against this, so the result depends only on tweenFinished.
-	    bool didFinish = true;
-	    
 	    if(!tweenFinished)
 	    {
 			// A missing tweener, a factor of exactly 1, or a tweener that disabled itself all
@@ -616,7 +612,7 @@ public class uScriptAct_NGUI_InitTweenSlider : uScriptLogic
 		
 		// Once tweenFinished is set this returns false, so the driven update stops. While the
 		// tween is still running it returns true.
-		return (tweenFinished !=  didFinish);	    
+		return !tweenFinished;	    
 	}
 	
     /// <summary>

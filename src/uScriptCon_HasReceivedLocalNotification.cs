@@ -8,17 +8,17 @@ using Random = UnityEngine.Random;
 	[FriendlyName("Has Received Local?", "Outputs true or false depending upon whether the app has received local notifications (iOS).")]
 public class uScriptCon_HasReceivedLocalNotification : uScriptLogic
 {
-	private bool recevied = false;
+	private bool received = false;
 	
-	public bool True		{ get { return (recevied); } }
-	public bool False		{ get { return (false == recevied); } }
+	public bool True		{ get { return (received); } }
+	public bool False		{ get { return (false == received); } }
 
 	public void In(  )
 	{
-		recevied = false;
+		received = false;
 
 #if UNITY_IPHONE
-		recevied = NotificationServices.localNotificationCount > 0;
+		received = NotificationServices.localNotificationCount > 0;
 #endif
 	}
 }

@@ -181,7 +181,7 @@ public static class MatchCategory
 					// Wildcards just before the break are added again, so they can also start the
 					// next run.
 					for (int j = i-1; j > -1; --j){
-						if (matchComps[j].GetCategoryMask() != 0xFF ){
+						if (matchComps[j].GetCategoryMask() != (int)Category.Color_All ){
 							break;
 						}
 						matchedList.Add( matchComps[j] );
@@ -198,7 +198,7 @@ public static class MatchCategory
 			//object, this should work correctly 
 			//for both powerup color combos found through the description and by cascading explosion color matching
 			//NOTE WELL - we need this if condition to not remove from the chain...
-			if (neighborFind != 0xFF || targetFind <= 0 ){
+			if (neighborFind != (int)Category.Color_All || targetFind <= 0 ){
 				last = i;
 			}
 			
@@ -218,10 +218,10 @@ public static class MatchCategory
 		}
 		#endregion
 		
-		int out_matchCount = matchedList.Count;
+		int matchCount = matchedList.Count;
 		// Decided before already-matched pieces are dropped, so a chain can count as a match even
 		// if few of its pieces are newly marked.
-		bool wasMatch = out_matchCount >= numForMatch;
+		bool wasMatch = matchCount >= numForMatch;
 		//need a special case if no match occurs - new powerups may be created from
 		//old powerups.  The code was freezing the match as having occured if this 
 		//happened.
@@ -237,11 +237,11 @@ public static class MatchCategory
 		for (int i = 0; i < matchedObjects.Length; ++i){
 			// Every piece gets the full chain length from before the removal, not the count of
 			// pieces marked now.
-			matchedList[i].SetMatched(out_matchCount, instigatorComp);
+			matchedList[i].SetMatched(matchCount, instigatorComp);
 			matchedObjects[i] = matchedList[i].gameObject;
 			int compCategory = matchedList[i].GetCategoryMask();
 			// The first non-wildcard piece sets the reported colour index.
-			if (matchedCategory <= 0 && compCategory != 0xFF){
+			if (matchedCategory <= 0 && compCategory != (int)Category.Color_All){
 				matchedCategory = GetLowestCategoryIndex( matchedList[i].GetCategoryMask() );
 			}
 		}

@@ -35,6 +35,6 @@ public class uScriptAct_ScheduleLocalNotification : uScriptLogic
 
         // Only the Android plugin is called here. Alert action is passed as both the title and the
         // subtitle. badgeNumber is not passed.
-        EtceteraAndroid.scheduleNotification(secondsTillNotification, alertAction, alertBody, alertAction, notificationData, notificationId);
+        EtceteraAndroid.scheduleNotification((long)secondsTillNotification, alertAction, alertBody, alertAction, notificationData, notificationId);
     }
 }

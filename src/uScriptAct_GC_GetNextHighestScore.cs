@@ -16,7 +16,7 @@ public class uScriptAct_GC_GetNextHighestScore : uScriptLogic
 
    //Status outputs to enable state-based graphs
    public bool Out { get { return true; } }
-   public bool Success { get { bool result = true; return getSucceeded == result; } }
+   public bool Success { get { return getSucceeded; } }
    public bool Failure { get { return (!getSucceeded); } }
 
 

@@ -78,13 +78,7 @@ namespace UnityEngine
             go.components.RemoveAll(c => ReferenceEquals(c, this));
         }
 
-        internal static T[] Cast<T>(Component[] a)
-        {
-            T[] r = new T[a.Length];
-            for (int i = 0; i < a.Length; i++) r[i] = (T)(object)a[i];
-            return r;
-        }
-        internal static T[] CastObjects<T>(Object[] a)
+        internal static T[] Cast<T>(Object[] a)
         {
             T[] r = new T[a.Length];
             for (int i = 0; i < a.Length; i++) r[i] = (T)(object)a[i];

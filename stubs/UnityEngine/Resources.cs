@@ -27,7 +27,7 @@ namespace UnityEngine
                 if ((kv.Key == path || kv.Key.StartsWith(prefix)) && kv.Value && systemTypeInstance.IsInstanceOfType(kv.Value)) r.Add(kv.Value);
             return r.ToArray();
         }
-        public static T[] LoadAll<T>(string path) where T : Object { return Component.CastObjects<T>(LoadAll(path, typeof(T))); }
+        public static T[] LoadAll<T>(string path) where T : Object { return Component.Cast<T>(LoadAll(path, typeof(T))); }
         public static ResourceRequest LoadAsync(string path) { return new ResourceRequest(Load(path)); }
         public static ResourceRequest LoadAsync(string path, Type type) { return new ResourceRequest(Load(path, type)); }
         public static void UnloadAsset(Object assetToUnload) { }

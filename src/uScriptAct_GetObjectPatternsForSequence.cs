@@ -23,10 +23,11 @@ public class uScriptAct_GetObjectPatternsForSequence : uScriptLogic
 		found = false;
 		List<GameObject> patterns = new List<GameObject>();
 		Sequence sequence = targetSequence != null ? targetSequence.GetComponent<Sequence>() : null;
-		SequenceManager sequenceManager = targetSequence != null ? targetSequence.GetComponent<SequenceManager>() : null;
-		if (sequence == null && sequenceManager != null)
+		if (sequence == null && targetSequence != null)
 		{
-			sequence = sequenceManager.CurrentSequence;
+			SequenceManager sequenceManager = targetSequence.GetComponent<SequenceManager>();
+			if (sequenceManager != null)
+				sequence = sequenceManager.CurrentSequence;
 		}
 		LaneObjectSpawnManager manager = spawnManager != null ? spawnManager.GetComponent<LaneObjectSpawnManager>()
 			: (SingletonMonoBehavior<LaneObjectSpawnManager>.InstanceExists ? SingletonMonoBehavior<LaneObjectSpawnManager>.Instance : null);

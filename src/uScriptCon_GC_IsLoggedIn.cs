@@ -21,7 +21,7 @@ public class uScriptCon_GC_IsLoggedIn : uScriptLogic {
         // the setup is expected to be taking care of at a time rather than when this node is run. 
         #if UNITY_IPHONE && !UNITY_EDITOR
         loggedIn = GameCenterBinding.isPlayerAuthenticated();
-        if(!GameCenterBinding.isPlayerAuthenticated()) {
+        if(!loggedIn) {
             GameCenterBinding.authenticateLocalPlayer();        
         }
         #endif
